@@ -6,12 +6,12 @@ using System.Windows.Forms;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 
-using Kuh.Fx.CORE;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.COMMON;
-using Kuh.Fx.Base;
-using Kuh.DEV.Biz;
-using Kuh.Common.Biz;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.COMMON;
+using Taldavia.Fx.Base;
+using Taldavia.DEV.Biz;
+using Taldavia.Common.Biz;
 
 namespace GALNEREX.DEV.Template
 {

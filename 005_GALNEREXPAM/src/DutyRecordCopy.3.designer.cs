@@ -1,5 +1,5 @@
 using Infragistics.Win.Misc;
-using Kuh.Fx.CORE;
+using Taldavia.Fx.CORE;
 using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;

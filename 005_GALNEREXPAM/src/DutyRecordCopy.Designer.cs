@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace GALNEREX.PAM
 {
-    public partial class DutyRecordCopy : Kuh.Fx.CORE.baseForm
+    public partial class DutyRecordCopy : Taldavia.Fx.CORE.baseForm
     {
         /// <summary>
         /// 디자이너 지원에 필요한 메서드입니다.

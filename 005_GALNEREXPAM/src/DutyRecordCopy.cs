@@ -1,4 +1,4 @@
-using Kuh.Fx.COMMON;
+using Taldavia.Fx.COMMON;
 using GALNEREX.Common;
 using System;
 using System.Collections;
@@ -7,9 +7,9 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using GALNEREX.PAM.PR;
-using Kuh.Fx.CORE;
-using Kuh.Common.Biz;
-using Kuh.Fx;
+using Taldavia.Fx.CORE;
+using Taldavia.Common.Biz;
+using Taldavia.Fx;
 
 namespace GALNEREX.PAM
 {

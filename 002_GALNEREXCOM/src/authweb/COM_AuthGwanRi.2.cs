@@ -8,12 +8,12 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
-using Kuh.Common.Biz;
-using Kuh.Fx.Base;
-using Kuh.Fx.CORE;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.COMMON;
-using Kuh.Fx.Enum;
+using Taldavia.Common.Biz;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.COMMON;
+using Taldavia.Fx.Enum;
 
 #endregion
 
@@ -51,7 +51,7 @@ namespace GALNEREX.COM.authweb
                     ht.Add("cond6", "");
 
                     this.dsReq = new DsRequest(this.ClassName);
-                    this.dsReq.commandId = "KUHCommonMap.getDeptCodeList";
+                    this.dsReq.commandId = "TALDAVIACommonMap.getDeptCodeList";
                     this.dsReq.htParam = ht;
 
                     this.dsRes = this.dsReq.SelectCommand();

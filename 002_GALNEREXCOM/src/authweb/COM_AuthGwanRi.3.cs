@@ -8,11 +8,11 @@ using System.Windows.Forms;
 using Infragistics.Shared;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Kuh.Common.Biz;
-using Kuh.Fx.Base;
-using Kuh.Fx.CORE;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.COMMON;
+using Taldavia.Common.Biz;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.COMMON;
 using GALNEREX.Common.clsLib;
 
 #endregion

@@ -1,10 +1,10 @@
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
-using Kuh.Fx.Base;
-using Kuh.Fx.CORE;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.COMMON;
-using Kuh.Common.Biz;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.COMMON;
+using Taldavia.Common.Biz;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -4,11 +4,11 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.CORE;
-using Kuh.Fx.COMMON;
-using Kuh.Fx.Base;
-using Kuh.Common.Biz;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.COMMON;
+using Taldavia.Fx.Base;
+using Taldavia.Common.Biz;
 using System.Collections.Generic;
 
 #endregion

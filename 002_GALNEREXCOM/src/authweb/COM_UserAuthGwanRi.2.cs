@@ -5,19 +5,19 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using System.Collections;
-using Kuh.Fx.Base;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.COMMON;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.COMMON;
 
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
-using Kuh.Common.Biz;
+using Taldavia.Common.Biz;
 
 
 namespace GALNEREX.COM.authweb
 {
 
-    public partial class COM_UserAuthGwanRi : Kuh.Fx.CORE.baseForm
+    public partial class COM_UserAuthGwanRi : Taldavia.Fx.CORE.baseForm
     {
 
         /********************************************
@@ -48,7 +48,7 @@ namespace GALNEREX.COM.authweb
                 dr = UltraHelper.GetDataRowToUltraGrid(this.ultraGrid2);
                 DataTable dt = new DataTable();
                 //설정 그리드 PK를 위한 임시테이블 
-                dt = Kuh.Fx.CORE.LIB.ConvertHelper.ConvertUltraGridToDataTable(this.ultraGrid2);
+                dt = Taldavia.Fx.CORE.LIB.ConvertHelper.ConvertUltraGridToDataTable(this.ultraGrid2);
 
 				// 체크된 것만 체크한다.
 				foreach(DataRow drow in dt.Rows)
@@ -74,7 +74,7 @@ namespace GALNEREX.COM.authweb
 				// If no rows are checked, nothing is sent to the service.
 				if(arrHt == null)
 				{
-					Kuh.Fx.COMMON.MessageBoxs.InformationBox("삭제할 그룹이 선택되지 않았습니다.");
+					Taldavia.Fx.COMMON.MessageBoxs.InformationBox("삭제할 그룹이 선택되지 않았습니다.");
 					return;
 				}
 
@@ -322,7 +322,7 @@ namespace GALNEREX.COM.authweb
 				{
                     string confirm = string.Format("선택한 그룹 [ {0} ] 에서 사용자 [ {1} ]를 제거합니다.\n계속하시겠습니까?",ugrpname, userid );
 
-                    base.dig = Kuh.Fx.COMMON.MessageBoxs.QuestionBox(confirm, MessageBoxButtons.YesNo);
+                    base.dig = Taldavia.Fx.COMMON.MessageBoxs.QuestionBox(confirm, MessageBoxButtons.YesNo);
 					if(base.dig == DialogResult.No)
 					{
 						return;
@@ -338,7 +338,7 @@ namespace GALNEREX.COM.authweb
 					arrHt = new List<Hashtable>();
 					arrHt.Add(rsltHt);
                     this.dsReq = new DsRequest(ClassName);
-                    this.dsReq.commandBulkType = Kuh.Fx.Enum.CommandBulkType.NONXML;
+                    this.dsReq.commandBulkType = Taldavia.Fx.Enum.CommandBulkType.NONXML;
                     this.dsReq.ApiId = "com.auth.service.IAuthJeongBoGwanRiService:setUserGrpList";
                     this.dsReq.lhtParam = arrHt;
 
@@ -366,7 +366,7 @@ namespace GALNEREX.COM.authweb
 				}
 				else if (ownyn == "N")
 				{
-                    Kuh.Fx.COMMON.MessageBoxs.InformationBox("해당 사용자가 직접 등록된 그룹이 아니기 때문에 삭제할 수 없습니다.");
+                    Taldavia.Fx.COMMON.MessageBoxs.InformationBox("해당 사용자가 직접 등록된 그룹이 아니기 때문에 삭제할 수 없습니다.");
 					return;
 				}
 			}
@@ -432,7 +432,7 @@ namespace GALNEREX.COM.authweb
 				{
                     string confirm = string.Format("선택한 그룹 [ {0} ] 에서 사용자 [ {1} ]를 제거합니다.\n계속하시겠습니까?", role_name, userid);
 
-                    base.dig = Kuh.Fx.COMMON.MessageBoxs.QuestionBox(confirm, MessageBoxButtons.YesNo);
+                    base.dig = Taldavia.Fx.COMMON.MessageBoxs.QuestionBox(confirm, MessageBoxButtons.YesNo);
 					if(base.dig == DialogResult.No)
 					{
 						return;
@@ -447,7 +447,7 @@ namespace GALNEREX.COM.authweb
 					arrHt = new List<Hashtable>();
 					arrHt.Add(rsltHt);
                     this.dsReq = new DsRequest(ClassName);
-                    this.dsReq.commandBulkType = Kuh.Fx.Enum.CommandBulkType.NONXML;
+                    this.dsReq.commandBulkType = Taldavia.Fx.Enum.CommandBulkType.NONXML;
                     this.dsReq.ApiId = "com.auth.service.IAuthJeongBoGwanRiService:setUserFromRoleList";
                     this.dsReq.lhtParam = arrHt;
 
@@ -476,7 +476,7 @@ namespace GALNEREX.COM.authweb
 				}
 				else if (asgn_user_flag == "D" || asgn_user_flag == "G")
 				{
-                    Kuh.Fx.COMMON.MessageBoxs.InformationBox("해당 사용자가 직접 등록된 권한이 아니기 때문에 삭제할 수 없습니다.");
+                    Taldavia.Fx.COMMON.MessageBoxs.InformationBox("해당 사용자가 직접 등록된 권한이 아니기 때문에 삭제할 수 없습니다.");
 					return;
 				}
 			}
@@ -515,7 +515,7 @@ namespace GALNEREX.COM.authweb
 				// cannot be changed.
 				if(drMaster["tempstat"].ToString() == "D")
 				{
-                    Kuh.Fx.COMMON.MessageBoxs.InformationBox("이미 해당 권한이 삭제되었습니다.");
+                    Taldavia.Fx.COMMON.MessageBoxs.InformationBox("이미 해당 권한이 삭제되었습니다.");
 					return;
 				}
 
@@ -525,7 +525,7 @@ namespace GALNEREX.COM.authweb
 
                 string str = string.Format("선택하신 정보가 영구히 삭제됩니다.\n\n계속하시겠습니까?");
 
-                base.dig = Kuh.Fx.COMMON.MessageBoxs.QuestionBox(str, MessageBoxButtons.YesNo);
+                base.dig = Taldavia.Fx.COMMON.MessageBoxs.QuestionBox(str, MessageBoxButtons.YesNo);
 				if(base.dig == DialogResult.No)
 				{
 					return;
@@ -611,7 +611,7 @@ namespace GALNEREX.COM.authweb
 				if(dr == null) { return;	}
 
                 string str = string.Format("선택하신 권한 정보 및 해당 권한과 관련된 모든 정보가 영구히 삭제됩니다.\n\n계속하시겠습니까?");
-                base.dig = Kuh.Fx.COMMON.MessageBoxs.QuestionBox(str, MessageBoxButtons.YesNo);
+                base.dig = Taldavia.Fx.COMMON.MessageBoxs.QuestionBox(str, MessageBoxButtons.YesNo);
 				if(base.dig == DialogResult.No)
 				{
 					return;

@@ -8,13 +8,13 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Data.OleDb;
 
-using Kuh.Fx.COMMON;
-using Kuh.Fx.CORE;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.Base;
-using Kuh.Fx.BIZCOMMON;
-using Kuh.Fx.USERCONTROL;
-using Kuh.Common.Biz;
+using Taldavia.Fx.COMMON;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.BIZCOMMON;
+using Taldavia.Fx.USERCONTROL;
+using Taldavia.Common.Biz;
 using Infragistics.Win.UltraWinGrid;
 
 using GALNEREX.Common;
@@ -25,7 +25,7 @@ namespace GALNEREX.COM.authweb
     /// <summary>
     /// COM_GROUP_AUTH(SCRIN)	GALNEREX	MBP	인증	그룹별 메뉴 권한
     /// </summary>
-    public partial class COM_UserAuthGwanRi : Kuh.Fx.CORE.baseForm
+    public partial class COM_UserAuthGwanRi : Taldavia.Fx.CORE.baseForm
     {
         private Infragistics.Win.UltraWinStatusBar.UltraStatusBar sbMessage;
         private Infragistics.Win.Misc.UltraPanel pnlBackground;

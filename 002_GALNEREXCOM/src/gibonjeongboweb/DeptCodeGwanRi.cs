@@ -14,19 +14,19 @@ using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabs;
 using Infragistics.Win.UltraWinSchedule;
 
-using Kuh.Fx.Base;
-using Kuh.Fx.COMMON;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.COMMON;
 using GALNEREX.Common;
 using GALNEREX.Common.ClassLib;
-using Kuh.Fx.CORE;
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.CORE.Base;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.CORE.Base;
 
 using GALNEREX.Common.clsLib;
 
 namespace GALNEREX.COM.gibonjeongboweb
 {
-    public partial class DeptCodeGwanRi : Kuh.Fx.CORE.baseForm
+    public partial class DeptCodeGwanRi : Taldavia.Fx.CORE.baseForm
     {
         #region 폼로드시 등 사용자 정의 메서드 정의...
 
@@ -185,7 +185,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                 #region 쿼리필요 매개변수 만들기
                 //DB3.0전환 mybatis + IBatis
                 
-                htTemp.Add("commandId", "KUHCommonMap.reqSaveDeptInfo");  // mybatis
+                htTemp.Add("commandId", "TALDAVIACommonMap.reqSaveDeptInfo");  // mybatis
                 // The term flag decided above goes to the query as cond1.
                 htTemp.Add("cond1", sTermGb);
                 // The indexer overwrites any "status" value that came from the panel. Add would
@@ -201,13 +201,13 @@ namespace GALNEREX.COM.gibonjeongboweb
                 dsReq = new DsRequest(ClassName);
 
                 //DB3.0전환 mybatis + IBatis
-                dsReq.callType = Kuh.Fx.Enum.CallType.CallModifyCommand;                
+                dsReq.callType = Taldavia.Fx.Enum.CallType.CallModifyCommand;                
                 dsReq.ApiId = "com.gibonjeongbo.service.DeptCodeGwanRiService:reqSaveDeptInfo";
-                dsReq.commandId = "KUHCommonMap.reqSaveDeptInfo";
+                dsReq.commandId = "TALDAVIACommonMap.reqSaveDeptInfo";
 
                 dsReq.htParam = htTemp;
 
-                dsRes = Kuh.Common.Biz.baseExtension.ModifyCommand(dsReq);
+                dsRes = Taldavia.Common.Biz.baseExtension.ModifyCommand(dsReq);
                 #endregion
 
                 #region 결과처리

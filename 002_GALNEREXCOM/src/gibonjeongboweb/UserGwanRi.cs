@@ -9,17 +9,17 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinSchedule;
 
-using Kuh.Fx.CORE.LIB;
-using Kuh.Fx.COMMON;
-using Kuh.Fx.Base;
-using Kuh.Fx.Enum;
-using Kuh.Common.Biz;
+using Taldavia.Fx.CORE.LIB;
+using Taldavia.Fx.COMMON;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.Enum;
+using Taldavia.Common.Biz;
 
 using GALNEREX.Common.clsLib;
 
 namespace GALNEREX.COM.gibonjeongboweb
 {
-    public partial class UserGwanRi : Kuh.Fx.CORE.baseForm
+    public partial class UserGwanRi : Taldavia.Fx.CORE.baseForm
     {
         #region "기타 함수"
 
@@ -351,11 +351,11 @@ namespace GALNEREX.COM.gibonjeongboweb
                     case "true":
 
                         htReal.Add("Mode", "reqInsUserInfoNew");
-                        htReal.Add("commandId", "KUHCommonMap.insUserInfoStmt");
+                        htReal.Add("commandId", "TALDAVIACommonMap.insUserInfoStmt");
 
                         dsReq = new DsRequest(ClassName);
                         dsReq.callType = CallType.MODIFY;
-                        dsReq.commandId = "KUHCommonMap.insUserInfoStmt";
+                        dsReq.commandId = "TALDAVIACommonMap.insUserInfoStmt";
                         dsReq.htParam = htReal;
 
                         dsRes = baseExtension.ModifyCommand(dsReq);
@@ -367,14 +367,14 @@ namespace GALNEREX.COM.gibonjeongboweb
                             // the licence code under the "userid" condition. This brings the new
                             // account into ultraGrid1.
                             htReal = new Hashtable();
-                            htReal.Add("commandId", "KUHCommonMap.getUserListNewStmt");
+                            htReal.Add("commandId", "TALDAVIACommonMap.getUserListNewStmt");
                             htReal.Add("Mode", "reqGetUserListNew");
                             htReal.Add("cond", "userid");
                             htReal.Add("searchTxt", strLicensecd);
 
                             dsReq = new DsRequest(ClassName);
                             dsReq.callType = CallType.MODIFY;
-                            dsReq.commandId = "KUHCommonMap.getUserListNewStmt";
+                            dsReq.commandId = "TALDAVIACommonMap.getUserListNewStmt";
                             dsReq.htParam = htReal;
 
                             dsRes = baseExtension.SelectCommand(dsReq);
@@ -446,7 +446,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                         }
 
                         htHeader.Add("Mode", "reqSetUserInfoNew");
-                        htHeader.Add("commandId", "KUHCommonMap.setUserInfoForUpdateStmt");
+                        htHeader.Add("commandId", "TALDAVIACommonMap.setUserInfoForUpdateStmt");
                         htHeader.Add("commandType", "Update");
 
                         lhtParam = new List<Hashtable>();
@@ -457,13 +457,13 @@ namespace GALNEREX.COM.gibonjeongboweb
 
                         // The same values run a second time as an insert in the same bulk request,
                         // so each update also writes a new row.
-                        htHeader["commandId"] = "KUHCommonMap.insUserInfoNewStmt";
+                        htHeader["commandId"] = "TALDAVIACommonMap.insUserInfoNewStmt";
                         htHeader["commandType"] = "Insert";
 
                         lhtParam.Add((Hashtable)htHeader.Clone());
 
                         dsReq = new DsRequest(ClassName);
-                        dsReq.commandId = "KUHCommonMap.setUserInfoNew";
+                        dsReq.commandId = "TALDAVIACommonMap.setUserInfoNew";
                         dsReq.commandBulkType = CommandBulkType.MODIFY;
                         dsReq.lhtParam = lhtParam;
 
@@ -477,14 +477,14 @@ namespace GALNEREX.COM.gibonjeongboweb
                         if (dsRes.strResultCode == "0")
                         {
                             htHeader = new Hashtable();
-                            htHeader.Add("commandId", "KUHCommonMap.getUserListNewStmt");
+                            htHeader.Add("commandId", "TALDAVIACommonMap.getUserListNewStmt");
                             htHeader.Add("Mode", "reqGetUserListNew");
                             htHeader.Add("cond", "userid");
                             htHeader.Add("searchTxt", strLicensecd);
 
                             dsReq = new DsRequest(ClassName);
                             dsReq.callType = CallType.MODIFY;
-                            dsReq.commandId = "KUHCommonMap.getUserListNewStmt";
+                            dsReq.commandId = "TALDAVIACommonMap.getUserListNewStmt";
                             dsReq.htParam = htHeader;
 
                             dsRes = baseExtension.SelectCommand(dsReq);
@@ -556,7 +556,7 @@ namespace GALNEREX.COM.gibonjeongboweb
             htReal.Add("workid", TFGetSessionInfo("userid"));
 
             dsReq = new DsRequest(ClassName);
-            dsReq.commandId = "KUHCommonMap.setCleanUserPWStmt";
+            dsReq.commandId = "TALDAVIACommonMap.setCleanUserPWStmt";
             dsReq.htParam = htReal;
 
             dsRes = baseExtension.ModifyCommand(dsReq);

@@ -4,7 +4,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using System.Collections;
 using GALNEREX.Common.com.gibonjeongboweb;
-using Kuh.Fx.CORE.LIB;
+using Taldavia.Fx.CORE.LIB;
 
 namespace GALNEREX.Common.clsLib
 {

@@ -1,5 +1,5 @@
-using Kuh.Fx.Base;
-using Kuh.Fx.CORE.LIB;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.CORE.LIB;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -15,7 +15,7 @@ namespace GALNEREX.Common.com.authweb
     /// statements. The outcome goes to clsLib.clsCommonPopUp._objParam as "rtnflag" Y or N, and a
     /// picked row goes to clsLib.clsCommonPopUp._objItem.
     /// </summary>
-    public class COM_UserGrpListDeungRok : Kuh.Fx.CORE.baseForm
+    public class COM_UserGrpListDeungRok : Taldavia.Fx.CORE.baseForm
     {
         #region ▶ Member Variables
 
@@ -204,11 +204,11 @@ namespace GALNEREX.Common.com.authweb
         private void fSelect_getUserGrpList(string strParam)
         {
             Hashtable htSearch = null;
-            string strUgrpName = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(output1);
-            string strUgrpCode = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
-            string strRdGubun = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(radio1);
-            string strCboGubun = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(combo1);
-            string strKeyword = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(input1);
+            string strUgrpName = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(output1);
+            string strUgrpCode = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
+            string strRdGubun = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(radio1);
+            string strCboGubun = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(combo1);
+            string strKeyword = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(input1);
             try
             {
                
@@ -219,17 +219,17 @@ namespace GALNEREX.Common.com.authweb
                 dsReq.ApiId = "com.auth.service.IAuthJeongBoGwanRiService:getUserGrpList";
                 dsReq.htParam = htSearch;
                 dsRes = new DsResponse();
-                dsRes = Kuh.Common.Biz.baseExtension.SelectCommand(dsReq);
+                dsRes = Taldavia.Common.Biz.baseExtension.SelectCommand(dsReq);
 
                 // With no rows the grid is reset through InitGridControl instead of being bound to
                 // the empty table.
                 if (dsRes.dtRowCount > 0) ultraGrid3.DataSource = dsRes.DsResult.Tables["Cur_UserGrpList"];
-                else Kuh.Fx.CORE.LIB.UltraGridHelper.InitGridControl(ultraGrid3);
+                else Taldavia.Fx.CORE.LIB.UltraGridHelper.InitGridControl(ultraGrid3);
 
                 // The removed list is read only when exactly two tables come back and the second
                 // has rows. Otherwise ultraGrid2 is reset.
                 if ((dsRes.DsResult.Tables.Count == 2) && (dsRes.DsResult.Tables["Del_UserGrpList"].Rows.Count > 0)) ultraGrid2.DataSource = dsRes.DsResult.Tables["Del_UserGrpList"];
-                else Kuh.Fx.CORE.LIB.UltraGridHelper.InitGridControl(ultraGrid2);
+                else Taldavia.Fx.CORE.LIB.UltraGridHelper.InitGridControl(ultraGrid2);
             }
             catch (Exception e)
             {
@@ -256,7 +256,7 @@ namespace GALNEREX.Common.com.authweb
             }
             else
             {
-                Kuh.Fx.CORE.LIB.UltraGridHelper.InitGridControl(ultraGrid1);
+                Taldavia.Fx.CORE.LIB.UltraGridHelper.InitGridControl(ultraGrid1);
             }
         }
 
@@ -280,7 +280,7 @@ namespace GALNEREX.Common.com.authweb
 
                 this.Text = "사용자 그룹 리스트 등록";
                 lblTitle.Text = "사용자 그룹 리스트 등록";
-                Kuh.Fx.CORE.LIB.UltraGridHelper.SetGridFormat(ultraGrid1, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
+                Taldavia.Fx.CORE.LIB.UltraGridHelper.SetGridFormat(ultraGrid1, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
 
                 //그리드 속성
                 BaseUltraGrid.UltraGrid_Bind_Data.ColCount = 6;
@@ -300,7 +300,7 @@ namespace GALNEREX.Common.com.authweb
                 #region StdName_검색창그리드
                 
 
-                Kuh.Fx.CORE.LIB.UltraGridHelper.SetGridFormat(ultraGrid2, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
+                Taldavia.Fx.CORE.LIB.UltraGridHelper.SetGridFormat(ultraGrid2, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
                 clBaseGridView = new BaseUltraGrid();
 
                 //그리드 속성
@@ -321,7 +321,7 @@ namespace GALNEREX.Common.com.authweb
                 #region StdName_검색창그리드
 
 
-                Kuh.Fx.CORE.LIB.UltraGridHelper.SetGridFormat(ultraGrid3, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
+                Taldavia.Fx.CORE.LIB.UltraGridHelper.SetGridFormat(ultraGrid3, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
                 clBaseGridView = new BaseUltraGrid();
 
                 //그리드 속성
@@ -353,11 +353,11 @@ namespace GALNEREX.Common.com.authweb
         public DataTable GetSearchData()
         {
             Hashtable htSearch = null;
-            string strUgrpName = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(output1);
-            string strUgrpCode = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
-            string strRdGubun = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(radio1);
-            string strCboGubun = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(combo1);
-            string strKeyword = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(input1);
+            string strUgrpName = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(output1);
+            string strUgrpCode = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
+            string strRdGubun = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(radio1);
+            string strCboGubun = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(combo1);
+            string strKeyword = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(input1);
 
             try 
             {
@@ -374,7 +374,7 @@ namespace GALNEREX.Common.com.authweb
                 dsReq.htParam = htSearch;
                 dsRes = new DsResponse();
 
-                dsRes = Kuh.Common.Biz.baseExtension.SelectCommand(dsReq);
+                dsRes = Taldavia.Common.Biz.baseExtension.SelectCommand(dsReq);
 
                 return dsRes.DtFirstResult;
             }
@@ -395,11 +395,11 @@ namespace GALNEREX.Common.com.authweb
         /// </summary>
         private void InitControl()
         {
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(output1, "");
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(output2, "");
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(radio1, "G");
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(input1, "");
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(output1, "");
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(output2, "");
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(radio1, "G");
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(input1, "");
 
             // Handlers are added on every call, so running Init twice on one form would fire each
             // handler twice.
@@ -430,11 +430,11 @@ namespace GALNEREX.Common.com.authweb
             string pcboGubun = "01";
             string pcboSearch = "";
 
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(output1, pUgrpm_ugrpname);
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(output2, pUgrpm_ugrpcode);
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(radio1, prdGubun);
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, pcboGubun);
-            Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(input1, pcboSearch);
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(output1, pUgrpm_ugrpname);
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(output2, pUgrpm_ugrpcode);
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(radio1, prdGubun);
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, pcboGubun);
+            Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(input1, pcboSearch);
 
             // Called directly because radio1 may already hold "G", and then setting it raises no
             // change. This replaces combo1's designer items with the group search fields.
@@ -468,7 +468,7 @@ namespace GALNEREX.Common.com.authweb
             try
             {
                 // Reports "N" through clsLib.clsCommonPopUp._objParam before closing.
-                clsLib.clsCommonPopUp._objParam = Kuh.Fx.CORE.LIB.UltraHelper.AddHashtableItem(_objParam, "rtnflag", "N");
+                clsLib.clsCommonPopUp._objParam = Taldavia.Fx.CORE.LIB.UltraHelper.AddHashtableItem(_objParam, "rtnflag", "N");
                 this.Close();
             }
             catch (Exception ex)
@@ -501,7 +501,7 @@ namespace GALNEREX.Common.com.authweb
             }
             else
             {
-                dr = Kuh.Fx.CORE.LIB.UltraHelper.GetDataRowToUltraGrid(ultraGrid1);
+                dr = Taldavia.Fx.CORE.LIB.UltraHelper.GetDataRowToUltraGrid(ultraGrid1);
 
                 if (dr != null)
                 {
@@ -517,7 +517,7 @@ namespace GALNEREX.Common.com.authweb
                 }
                 else
                 {
-                    Kuh.Fx.COMMON.MessageBoxs.InformationBox("선택된 열이 존재하지 않습니다.");
+                    Taldavia.Fx.COMMON.MessageBoxs.InformationBox("선택된 열이 존재하지 않습니다.");
                 }
             }
         }
@@ -572,7 +572,7 @@ namespace GALNEREX.Common.com.authweb
             Infragistics.Win.UltraWinGrid.UltraGridBand PopupGridBand = ultraGrid1.DisplayLayout.Bands[0];
             try 
             {
-                string rdGbn = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(radio1);
+                string rdGbn = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(radio1);
 
                 switch (rdGbn)
                 {
@@ -580,9 +580,9 @@ namespace GALNEREX.Common.com.authweb
                         combo1.Items.Clear();
 
                         htCombo = new Hashtable();
-                        htCombo = Kuh.Common.Biz.CmmnCombo_Biz.GetCommonCombo("02,01", "그룹코드,그룹명", "");
-                        combo1.ValueList = Kuh.Fx.CORE.LIB.ConvertHelper.ConvertHashtableToValueList(htCombo);
-                        Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
+                        htCombo = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("02,01", "그룹코드,그룹명", "");
+                        combo1.ValueList = Taldavia.Fx.CORE.LIB.ConvertHelper.ConvertHashtableToValueList(htCombo);
+                        Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
 
                         // Stops after the combo rebuild while the search grid has no columns yet,
                         // since Columns[0] would otherwise fail.
@@ -598,9 +598,9 @@ namespace GALNEREX.Common.com.authweb
                     case "U":
                         combo1.Items.Clear();
                         htCombo = new Hashtable();
-                        htCombo = Kuh.Common.Biz.CmmnCombo_Biz.GetCommonCombo("02,01", "사용자ID,사용자명", "");
-                        combo1.ValueList = Kuh.Fx.CORE.LIB.ConvertHelper.ConvertHashtableToValueList(htCombo);
-                        Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
+                        htCombo = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("02,01", "사용자ID,사용자명", "");
+                        combo1.ValueList = Taldavia.Fx.CORE.LIB.ConvertHelper.ConvertHashtableToValueList(htCombo);
+                        Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
 
                         if (PopupGridBand.Columns.Count == 0) return;
                         PopupGridBand.Columns[0].Hidden = false;
@@ -614,9 +614,9 @@ namespace GALNEREX.Common.com.authweb
                     case "D":
                         combo1.Items.Clear();
                         htCombo = new Hashtable();
-                        htCombo = Kuh.Common.Biz.CmmnCombo_Biz.GetCommonCombo("02,01", "부서코드,부서명", "");
-                        combo1.ValueList = Kuh.Fx.CORE.LIB.ConvertHelper.ConvertHashtableToValueList(htCombo);
-                        Kuh.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
+                        htCombo = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("02,01", "부서코드,부서명", "");
+                        combo1.ValueList = Taldavia.Fx.CORE.LIB.ConvertHelper.ConvertHashtableToValueList(htCombo);
+                        Taldavia.Fx.CORE.LIB.UltraHelper.SetControlValue(combo1, "01");
 
                         if (PopupGridBand.Columns.Count == 0) return;
                         PopupGridBand.Columns[0].Hidden = false;
@@ -648,7 +648,7 @@ namespace GALNEREX.Common.com.authweb
           
             try 
             {
-                lstDataRow = Kuh.Fx.CORE.LIB.UltraHelper.GetListDataRowToUltraGrid(ultraGrid1);
+                lstDataRow = Taldavia.Fx.CORE.LIB.UltraHelper.GetListDataRowToUltraGrid(ultraGrid1);
                 fnAddMoveGridRow(lstDataRow);
             }
             catch (Exception ex)
@@ -689,7 +689,7 @@ namespace GALNEREX.Common.com.authweb
 
                     isAdd = true;
 
-                    if ((Kuh.Fx.CORE.LIB.UltraHelper.GetFindDataRowFromUltraGrid(ultraGrid3, "ugrph_asgncode", asgncode)) != null)
+                    if ((Taldavia.Fx.CORE.LIB.UltraHelper.GetFindDataRowFromUltraGrid(ultraGrid3, "ugrph_asgncode", asgncode)) != null)
                     {
                         isAdd = false;
                         continue;
@@ -702,7 +702,7 @@ namespace GALNEREX.Common.com.authweb
                         row.Cells["ugrph_asgncode"].Value = asgncode;
                         row.Cells["ugrph_asgnflag"].Value = asgnflag;
                         row.Cells["ugrph_status"].Value = "C";
-                        row.Cells["ugrph_ugrpcode"].Value = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
+                        row.Cells["ugrph_ugrpcode"].Value = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
                         row.Cells["status"].Value = "I";
                     }
                 }
@@ -727,7 +727,7 @@ namespace GALNEREX.Common.com.authweb
 
             try
             {
-                lstDataRow = Kuh.Fx.CORE.LIB.ConvertHelper.ConvertUltraGridToListDataRow(ultraGrid1);
+                lstDataRow = Taldavia.Fx.CORE.LIB.ConvertHelper.ConvertUltraGridToListDataRow(ultraGrid1);
                 fnAddMoveGridRow(lstDataRow);
             }
             catch (Exception ex)
@@ -748,7 +748,7 @@ namespace GALNEREX.Common.com.authweb
 
             try
             {
-                lstDataRow = Kuh.Fx.CORE.LIB.UltraHelper.GetListDataRowToUltraGrid(ultraGrid2);
+                lstDataRow = Taldavia.Fx.CORE.LIB.UltraHelper.GetListDataRowToUltraGrid(ultraGrid2);
                 fnRecoveryMoveGridRow(lstDataRow);
             }
             catch (Exception ex)
@@ -794,7 +794,7 @@ namespace GALNEREX.Common.com.authweb
 
                     // A code already among the current members is skipped. Its row stays in
                     // ultraGrid2, because the continue also bypasses the Delete below.
-                    if ((Kuh.Fx.CORE.LIB.UltraHelper.GetFindDataRowFromUltraGrid(ultraGrid3, "ugrph_asgncode", asgncode)) != null)
+                    if ((Taldavia.Fx.CORE.LIB.UltraHelper.GetFindDataRowFromUltraGrid(ultraGrid3, "ugrph_asgncode", asgncode)) != null)
                     {
                         isAdd = false;
                         continue;
@@ -807,7 +807,7 @@ namespace GALNEREX.Common.com.authweb
                         row.Cells["ugrph_asgnname"].Value = asgnname;
                         row.Cells["ugrph_asgncode"].Value = asgncode;
                         row.Cells["ugrph_asgnflag"].Value = asgnflag;
-                        row.Cells["ugrph_ugrpcode"].Value = Kuh.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
+                        row.Cells["ugrph_ugrpcode"].Value = Taldavia.Fx.CORE.LIB.UltraHelper.GetControlValue(output2);
                         row.Cells["ugrph_ugrpseq"].Value = ugrpseq;
 
                         if (status == "-")
@@ -845,7 +845,7 @@ namespace GALNEREX.Common.com.authweb
 
             try
             {
-                lstDataRow = Kuh.Fx.CORE.LIB.ConvertHelper.ConvertUltraGridToListDataRow(ultraGrid2);
+                lstDataRow = Taldavia.Fx.CORE.LIB.ConvertHelper.ConvertUltraGridToListDataRow(ultraGrid2);
                 fnRecoveryMoveGridRow(lstDataRow);
             }
             catch (Exception ex)
@@ -872,7 +872,7 @@ namespace GALNEREX.Common.com.authweb
                 {
                     if (ultraGrid3.Rows.Count < 1) return;
 
-                    row = Kuh.Fx.CORE.LIB.UltraHelper.GetActiveRow(ultraGrid3, e.X, e.Y);
+                    row = Taldavia.Fx.CORE.LIB.UltraHelper.GetActiveRow(ultraGrid3, e.X, e.Y);
 
                     if (row == null) return;
 
@@ -912,8 +912,8 @@ namespace GALNEREX.Common.com.authweb
             {
                 // The index is read before the delete so the selection can move to the row that
                 // takes its place.
-                iSelectedRowIndex = Kuh.Fx.CORE.LIB.UltraHelper.GetActiveRowIndex(ultraGrid3);
-                dataRow = Kuh.Fx.CORE.LIB.UltraHelper.GetDataRowToUltraGrid(ultraGrid3);
+                iSelectedRowIndex = Taldavia.Fx.CORE.LIB.UltraHelper.GetActiveRowIndex(ultraGrid3);
+                dataRow = Taldavia.Fx.CORE.LIB.UltraHelper.GetDataRowToUltraGrid(ultraGrid3);
                     
                 if (dataRow == null)
                 {
@@ -996,19 +996,19 @@ namespace GALNEREX.Common.com.authweb
                 ultraGrid2.UpdateData();
                 ultraGrid3.UpdateData();
 
-                ChengHashtable = Kuh.Fx.CORE.LIB.UltraGridHelper.GetChangedRowData2((DataTable)ultraGrid2.DataSource, commands, null, null);
-                ChengHashtable1 = Kuh.Fx.CORE.LIB.UltraGridHelper.GetChangedRowData2((DataTable)ultraGrid3.DataSource, commands, null, null);
+                ChengHashtable = Taldavia.Fx.CORE.LIB.UltraGridHelper.GetChangedRowData2((DataTable)ultraGrid2.DataSource, commands, null, null);
+                ChengHashtable1 = Taldavia.Fx.CORE.LIB.UltraGridHelper.GetChangedRowData2((DataTable)ultraGrid3.DataSource, commands, null, null);
                 
-                ChengHashtable2 = Kuh.Fx.CORE.LIB.ConvertHelper.MergeListHashtable(ChengHashtable, ChengHashtable1);
+                ChengHashtable2 = Taldavia.Fx.CORE.LIB.ConvertHelper.MergeListHashtable(ChengHashtable, ChengHashtable1);
 
                 // A null merged list means neither grid has changes, so nothing is sent.
                 if (ChengHashtable2 == null)
                 {
-                    Kuh.Fx.COMMON.MessageBoxs.InformationBox("저장할 자료가 존재하지 않습니다.");
+                    Taldavia.Fx.COMMON.MessageBoxs.InformationBox("저장할 자료가 존재하지 않습니다.");
                     return;
                 }
 
-                DialogResult drRtn = Kuh.Fx.COMMON.MessageBoxs.QuestionBox("변경된 자료가 존재합니다.\n\n저장할까요?", MessageBoxButtons.YesNo);
+                DialogResult drRtn = Taldavia.Fx.COMMON.MessageBoxs.QuestionBox("변경된 자료가 존재합니다.\n\n저장할까요?", MessageBoxButtons.YesNo);
 
                 if (drRtn == DialogResult.No)
                 {
@@ -1017,19 +1017,19 @@ namespace GALNEREX.Common.com.authweb
 
                 dsReq = new DsRequest(ClassName);
                 dsReq.ApiId = "com.auth.service.IAuthJeongBoGwanRiService:saveUserGrpList";
-                dsReq.commandBulkType = Kuh.Fx.Enum.CommandBulkType.ByV;
+                dsReq.commandBulkType = Taldavia.Fx.Enum.CommandBulkType.ByV;
                 dsReq.lhtParam = ChengHashtable2;
 
-                dsRes = Kuh.Common.Biz.baseExtension.ModifyCommand(dsReq);
+                dsRes = Taldavia.Common.Biz.baseExtension.ModifyCommand(dsReq);
 
                 // Result code "0" means success, and only then is "Y" reported. It is recorded
                 // before the follow-up question, so answering Yes keeps the form open with "Y"
                 // already set and the grids not reloaded.
                 if (dsRes.strResultCode == "0")
                 {
-                    clsLib.clsCommonPopUp._objParam = Kuh.Fx.CORE.LIB.UltraHelper.AddHashtableItem(_objParam, "rtnflag", "Y");
+                    clsLib.clsCommonPopUp._objParam = Taldavia.Fx.CORE.LIB.UltraHelper.AddHashtableItem(_objParam, "rtnflag", "Y");
 
-                    DialogResult drRtn2 = Kuh.Fx.COMMON.MessageBoxs.QuestionBox("변경된 자료를 저장했습니다. 추가 작업이 남았습니까?", MessageBoxButtons.YesNo);
+                    DialogResult drRtn2 = Taldavia.Fx.COMMON.MessageBoxs.QuestionBox("변경된 자료를 저장했습니다. 추가 작업이 남았습니까?", MessageBoxButtons.YesNo);
 
                     if (drRtn2 == DialogResult.No)
                     {
