@@ -87,7 +87,7 @@ namespace GALNEREX.DRAVEZA
                 {
                     case "GALNEREX.DRAVEZA":
                         // The new window gets the theme currently selected here.
-                        form = new GALNEREX.DRAVEZA.kismainweb.DravezaMain(UltraHelper.GetControlValue(selStyle), null);
+                        form = new GALNEREX.DRAVEZA.kismainweb.DravezaMain(selStyle.Text, null);
 
                         form.Show();
                         
@@ -99,7 +99,7 @@ namespace GALNEREX.DRAVEZA
                         break;
                     case "DRAVEZA":
                         p = new System.Diagnostics.Process();
-                        p.StartInfo = new System.Diagnostics.ProcessStartInfo(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + @"\Internet Explorer\" + System.IO.Path.GetFileName("iexplore.exe"), "http://10.20.200.20/");
+                        p.StartInfo = new System.Diagnostics.ProcessStartInfo(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + @"\Internet Explorer\" + System.IO.Path.GetFileName("iexplore.exe"), System.Configuration.ConfigurationManager.AppSettings["DravezaWebUrl"]);
                         p.Start();
                         break;
                 }

@@ -203,6 +203,10 @@ namespace GALNEREX.DRAVEZA.kismainweb
                     }
                 }
 
+                // The tab key is the menu code. FocusTab, Closigform, tabsForms_TabClosed and
+                // tabsForms_SelectedTabChanged all match on it. It is added before
+                // the screen is shown, so a modal screen's FormClosed (Closigform) removes it.
+                UltraHelper.UltraTreeStripAddTab(tabsForms, strMenuCode, strMenuName);//창띄운 메뉴 탭 추가
                 if (strFormType != "B")//모달이외에는 show실행
                 {
                     objForm.Show();
@@ -226,9 +230,6 @@ namespace GALNEREX.DRAVEZA.kismainweb
                 {
                     objForm.WindowState = FormWindowState.Normal;
                 }
-                // The tab key is the menu code. FocusTab, Closigform, tabsForms_TabClosed and
-                // tabsForms_SelectedTabChanged all match on it.
-                UltraHelper.UltraTreeStripAddTab(tabsForms, strMenuCode, strMenuName);//창띄운 메뉴 탭 추가
             }
             catch (Exception frmErr)
             {

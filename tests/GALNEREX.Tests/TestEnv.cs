@@ -1,0 +1,196 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Configuration;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using GALNEREX.Backend;
+using GALNEREX.DRAVEZA.kismainweb;
+using Infragistics.Win.UltraWinTree;
+using Taldavia.Fx.CORE;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GALNEREX.Tests
+{
+    // The test environment: the stand-in server on a free loopback port with a fresh database, the client
+    // setting pointed at it, a seeded user in the session, and the forms driven on an STA thread under Xvfb.
+    // Modal message boxes are answered and recorded; other modal forms go to the handlers a test registers.
+    public static class TestEnv
+    {
+        public static readonly string DbPath;
+        public static readonly string ServerUrl;
+        public const string UserId = "admin";
+
+        // Texts of the message boxes shown during the current Ui call, in order.
+        public static readonly List<string> Messages = new List<string>();
+        private static readonly Queue<DialogResult> mv_answers = new Queue<DialogResult>();
+        private static readonly List<KeyValuePair<Type, Action<Form>>> mv_handlers = new List<KeyValuePair<Type, Action<Form>>>();
+        private static readonly HashSet<Form> mv_seen = new HashSet<Form>();
+        private static Exception mv_error;
+
+        static TestEnv()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "galnerex-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            DbPath = Path.Combine(dir, "galnerex.db");
+            Server.CreateDatabase(DbPath);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            new Server(DbPath).Start(port);
+            ServerUrl = "http://127.0.0.1:" + port + "/";
+
+            NameValueCollection settings = ConfigurationManager.AppSettings;
+            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
+            settings["ServerUrl"] = ServerUrl;
+
+            Global.TaldaviaInfo.session.userid = UserId;
+            Global.TaldaviaInfo.session.username = "관리자";
+            Global.TaldaviaInfo.session.userdeptcd = "000010";
+        }
+
+        // A fresh copy of the seeded database for a test that changes data.
+        public static void FreshDatabase()
+        {
+            Server.CreateDatabase(DbPath);
+        }
+
+        // The answers the next message boxes get (default: Yes, which also closes an OK box).
+        public static void Answer(params DialogResult[] answers)
+        {
+            foreach (DialogResult a in answers) mv_answers.Enqueue(a);
+        }
+
+        // The next modal form of type T is handed to the handler (which should close it).
+        public static void OnModal<T>(Action<T> handler) where T : Form
+        {
+            mv_handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => handler((T)f)));
+        }
+
+        // Runs the body on an STA thread with a message loop; open forms are closed afterwards.
+        public static void Ui(Action body)
+        {
+            Messages.Clear();
+            mv_answers.Clear();
+            mv_handlers.Clear();
+            mv_seen.Clear();
+            mv_error = null;
+            var thread = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 30 };
+                timer.Tick += (s, e) => HandleModals();
+                timer.Start();
+                try { body(); }
+                catch (Exception ex) { if (mv_error == null) mv_error = ex; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        try { f.Close(); f.Dispose(); } catch { }
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromSeconds(90)))
+                throw new TimeoutException("UI body did not finish (an unanswered dialog?)");
+            if (mv_error != null)
+                throw new Exception("UI failure: " + mv_error.Message, mv_error);
+        }
+
+        private static void HandleModals()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (!f.Modal || !f.Visible || mv_seen.Contains(f))
+                    continue;
+                mv_seen.Add(f);
+                try
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(f));
+                        f.DialogResult = mv_answers.Count > 0 ? mv_answers.Dequeue() : DialogResult.Yes;
+                        continue;
+                    }
+                    int i = mv_handlers.FindIndex(h => h.Key.IsInstanceOfType(f));
+                    if (i < 0)
+                        throw new InvalidOperationException("unexpected modal form " + f.GetType().FullName);
+                    Action<Form> handler = mv_handlers[i].Value;
+                    mv_handlers.RemoveAt(i);
+                    handler(f);
+                }
+                catch (Exception ex)
+                {
+                    if (mv_error == null) mv_error = ex;
+                    f.Close();
+                }
+            }
+        }
+
+        public static void DoEvents()
+        {
+            for (int i = 0; i < 5; i++) { Application.DoEvents(); Thread.Sleep(10); }
+        }
+
+        public static T Find<T>(Control root, string name) where T : Control
+        {
+            Control[] found = root.Controls.Find(name, true);
+            if (found.Length == 0) throw new ArgumentException("no control " + name + " in " + root.Name);
+            return (T)found[0];
+        }
+
+        // The main window as the launcher's tile opens it.
+        public static DravezaMain OpenMain()
+        {
+            var main = new DravezaMain(null, null);
+            main.Show();
+            DoEvents();
+            return main;
+        }
+
+        // Chooses the menu node whose row names the screen type (rescnameeng ends with typeName) and
+        // returns the screen opened in the main window (null for a modal screen: use OnModal first).
+        public static Form OpenScreen(DravezaMain main, string typeName)
+        {
+            UltraTree tree = Find<UltraTree>(main, "treeMenu");
+            UltraTreeNode node = AllNodes(tree.Nodes).First(n => n.Tag is DataRow
+                && ((DataRow)n.Tag)["rescnameeng"].ToString().EndsWith(typeName));
+            tree.ActiveNode = node;
+            node.Selected = true;
+            DoEvents();
+            Control area = Find<Control>(main, "pnlFormArea2");
+            return area.Controls.OfType<Form>().FirstOrDefault(f => f.Tag is DataRow
+                && ((DataRow)f.Tag)["resccode"].ToString() == ((DataRow)node.Tag)["resccode"].ToString());
+        }
+
+        public static IEnumerable<UltraTreeNode> AllNodes(TreeNodesCollection nodes)
+        {
+            foreach (UltraTreeNode n in nodes)
+            {
+                yield return n;
+                foreach (UltraTreeNode c in AllNodes(n.Nodes)) yield return c;
+            }
+        }
+
+        // A statement run directly against the test database (for checking what a save wrote).
+        public static DataTable Query(string sql)
+        {
+            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + DbPath + ";Version=3"))
+            using (var da = new Mono.Data.Sqlite.SqliteDataAdapter(sql, cn))
+            {
+                var dt = new DataTable();
+                da.Fill(dt);
+                return dt;
+            }
+        }
+    }
+}
