@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Collections.Specialized;
 using System.Configuration;
 using System.Data;
 using System.IO;
@@ -10,6 +9,7 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using System.Xml;
 using GALNEREX.Backend;
 using GALNEREX.DRAVEZA.kismainweb;
 using Infragistics.Win.UltraWinTree;
@@ -21,12 +21,13 @@ namespace GALNEREX.Tests
 {
     // The test environment: the stand-in server on a free loopback port with a fresh database, the client
     // setting pointed at it, a seeded user in the session, and the forms driven on an STA thread under Xvfb.
-    // Modal message boxes are answered and recorded; other modal forms go to the handlers a test registers.
+    // Message boxes are answered and recorded; other forms go to the handlers a test registers (OnShown).
     public static class TestEnv
     {
         public static readonly string DbPath;
         public static readonly string ServerUrl;
         public const string UserId = "admin";
+        private static readonly Server mv_server;
 
         // Texts of the message boxes shown during the current Ui call, in order.
         public static readonly List<string> Messages = new List<string>();
@@ -45,12 +46,27 @@ namespace GALNEREX.Tests
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            new Server(DbPath).Start(port);
+            mv_server = new Server(DbPath);
+            mv_server.Start(port);
             ServerUrl = "http://127.0.0.1:" + port + "/";
 
-            NameValueCollection settings = ConfigurationManager.AppSettings;
-            typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(settings, false, null);
-            settings["ServerUrl"] = ServerUrl;
+            // The program's own settings (GALNEREX.DRAVEZA.exe.config) with the server on this test's port, put into
+            // this test domain's configuration file.
+            var program = new XmlDocument();
+            program.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GALNEREX.DRAVEZA.exe.config"));
+            ((XmlElement)program.SelectSingleNode("//appSettings/add[@key='ServerUrl']")).SetAttribute("value", ServerUrl);
+            string configFile = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile;
+            var config = new XmlDocument();
+            if (File.Exists(configFile)) config.Load(configFile);
+            else config.AppendChild(config.CreateElement("configuration"));
+            XmlNode old = config.SelectSingleNode("/configuration/appSettings");
+            if (old != null) old.ParentNode.RemoveChild(old);
+            config.DocumentElement.AppendChild(config.ImportNode(program.SelectSingleNode("//appSettings"), true));
+            config.Save(configFile);
+            // Mono keeps the configuration it read first and RefreshSection does not drop it: drop it here.
+            object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            system.GetType().GetField("cfg", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(system, null);
+
 
             Global.TaldaviaInfo.session.userid = UserId;
             Global.TaldaviaInfo.session.username = "관리자";
@@ -69,8 +85,9 @@ namespace GALNEREX.Tests
             foreach (DialogResult a in answers) mv_answers.Enqueue(a);
         }
 
-        // The next modal form of type T is handed to the handler (which should close it).
-        public static void OnModal<T>(Action<T> handler) where T : Form
+        // The next form of type T that is shown (modal or not) is handed to the handler; a modal one
+        // should be closed by it. Register inside the Ui body.
+        public static void OnShown<T>(Action<T> handler) where T : Form
         {
             mv_handlers.Add(new KeyValuePair<Type, Action<Form>>(typeof(T), f => handler((T)f)));
         }
@@ -109,24 +126,31 @@ namespace GALNEREX.Tests
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
-                if (!f.Modal || !f.Visible || mv_seen.Contains(f))
+                if (!f.Visible || mv_seen.Contains(f))
                     continue;
-                mv_seen.Add(f);
                 try
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                    int i = mv_handlers.FindIndex(h => h.Key.IsInstanceOfType(f));
+                    if (text == null && i < 0 && !f.Modal)
+                        continue;
+                    mv_seen.Add(f);
                     if (text != null)
                     {
                         Messages.Add((string)text.GetValue(f));
                         f.DialogResult = mv_answers.Count > 0 ? mv_answers.Dequeue() : DialogResult.Yes;
                         continue;
                     }
-                    int i = mv_handlers.FindIndex(h => h.Key.IsInstanceOfType(f));
                     if (i < 0)
                         throw new InvalidOperationException("unexpected modal form " + f.GetType().FullName);
                     Action<Form> handler = mv_handlers[i].Value;
                     mv_handlers.RemoveAt(i);
-                    handler(f);
+                    // Posted, so that the handler runs outside this tick and the dialogs it opens are handled too.
+                    f.BeginInvoke((MethodInvoker)(() =>
+                    {
+                        try { handler(f); }
+                        catch (Exception ex) { if (mv_error == null) mv_error = ex; f.Close(); }
+                    }));
                 }
                 catch (Exception ex)
                 {
@@ -178,6 +202,17 @@ namespace GALNEREX.Tests
             {
                 yield return n;
                 foreach (UltraTreeNode c in AllNodes(n.Nodes)) yield return c;
+            }
+        }
+
+        // Extra rows for a test (run FreshDatabase afterwards).
+        public static void Exec(string sql)
+        {
+            using (var cn = new Mono.Data.Sqlite.SqliteConnection("Data Source=" + DbPath + ";Version=3"))
+            using (var cmd = new Mono.Data.Sqlite.SqliteCommand(sql, cn))
+            {
+                cn.Open();
+                cmd.ExecuteNonQuery();
             }
         }
 
