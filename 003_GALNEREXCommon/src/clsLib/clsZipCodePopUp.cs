@@ -24,6 +24,7 @@ namespace GALNEREX.Common.clsLib
 
             try
             {
+                _objItem = null; //닫기(미선택)일 때 이전 선택값이 callback 으로 넘어가지 않게
                 ZipCodePopUp fZip = new ZipCodePopUp(strEventType, _PopId, _width, _Height, strSearchKeyword, _txtZipCode, _txtAddr, _txtAddr_s, _btnPop, htObjEtcSearch);
 
                 #region 주소변환 팝업 실행시, 파라매터의 우편번호, 주소가 존재하는 경우 하나의 데이터가 존재시 팝업 과정없이 바로 주소 변환!!

@@ -311,8 +311,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
 
                 grd = new BaseUltraGrid();
 
-                // 17 entries per list, in the order of the ColumnKey below. Hidden is not set
-                // again for this grid.
+                // 17 entries per list, in the order of the ColumnKey below. Hidden is set again,
+                // or grid1's list would hide the address.
                 BaseUltraGrid.UltraGrid_Bind_Data.ColCount = 17;
 
                 BaseUltraGrid.UltraGrid_Bind_Data.ColumnKey = "zipcd,zipcd1,zipcd2,zipcdseq,loc,sdnm,sggnm,emdnm,maninm,rinm,dsnm,fromblock,toblock,lastupdtid,lastupdtdt,zipcdseqcp,status";
@@ -320,6 +320,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 BaseUltraGrid.UltraGrid_Bind_Data.HDCaption = "우편번호^ZIPCD1^ZIPCD2^일련번호^주소 (*다량배달처는 괄호()로 표시 됩니다.)^SDNM^SGGNM^EMDNM^MANINM^RINM^DSNM^시작번지^종료번지^LASTUPDTID^LASTUPDTDT^ZIPCDSEQCP^STATUS";
 
                 BaseUltraGrid.UltraGrid_Bind_Data.Width = "80,0,0,55,460,0,0,0,0,0,0,80,80,0,0,0,0";
+
+                BaseUltraGrid.UltraGrid_Bind_Data.Hidden = "false,true,true,false,false,true,true,true,true,true,true,false,false,true,true,true,true";
 
                 BaseUltraGrid.UltraGrid_Bind_Data.CellHAlignment = "center,,,center,left,,,,,,,center,center,,,,";
 
@@ -544,10 +546,10 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                         {
                             UltraHelper.SetControlValue(this.ultraTabControl3, "OLDZIP_SEARCH2");
 
-                            // This also forces "1" here, even though the search word goes to
-                            // input8.
-                            UltraHelper.SetControlValue(this.OOcombo1, "1");
-                            UltraHelper.SetControlValue(this.OOcombo2, "1");
+                            // The search word goes to input8, so the combos keep cond1's word
+                            // mode.
+                            UltraHelper.SetControlValue(this.OOcombo1, cond1);
+                            UltraHelper.SetControlValue(this.OOcombo2, cond1);
 
                             UltraHelper.SetControlValue(this.input8, zipcode);
                         }
