@@ -145,8 +145,8 @@ namespace GALNEREX.Tests
                 Assert.Contains(TestEnv.AllNodes(tree.Nodes), n => n.Text == "사용자관리");
 
                 Form screen = TestEnv.OpenScreen(main, "DEV_Complex_UI");
-                Assert.NotNull(screen);
-                Assert.Same(main, screen.MdiParent);
+                Assert.True(screen != null, string.Join(" / ", TestEnv.Messages));
+                Assert.Same(TestEnv.Find<Control>(main, "pnlFormArea2"), screen.Parent);
                 Assert.Equal(new System.Drawing.Size(1300, 750), screen.Size);
                 Assert.Equal(1, Tabs(main).Tabs.Count);
 
@@ -200,10 +200,10 @@ namespace GALNEREX.Tests
 
                 dev.WindowState = FormWindowState.Minimized;
                 TestEnv.DoEvents();
-                Assert.False(dev.Visible);
+                Assert.False(dev.Visible, "minimized " + dev.WindowState);
                 tabs.SelectedTab = tabs.Tabs.Cast<UltraTab>().First(t => t.Key == ((DataRow)dev.Tag)["resccode"].ToString());
                 TestEnv.DoEvents();
-                Assert.True(dev.Visible);
+                Assert.True(dev.Visible, "restored " + dev.WindowState);
                 Assert.Equal(FormWindowState.Maximized, dev.WindowState);
 
                 dept.Close();

@@ -168,7 +168,9 @@ namespace GALNEREX.DRAVEZA.kismainweb
 
                 if (strFormType != "B")
                 {
-                    objForm.MdiParent = this;
+                    // A child window of pnlFormArea2, as adding it to the panel makes it on .NET (Mono refuses
+                    // to add a form with an MDI parent to a panel).
+                    objForm.TopLevel = false;
                 }
                 // Tag has to be set before Show or ShowDialog, because showing raises Activated
                 // and GotFocus, and Formfocus_Activated casts Tag to a DataRow to read resccode.
@@ -350,7 +352,8 @@ namespace GALNEREX.DRAVEZA.kismainweb
                     // state. A visible one is just raised.
                     if (frmItem.WindowState == FormWindowState.Minimized && frmItem.Visible == false)
                     {
-                        frmItem.Visible = true;
+                        // The state is restored before the screen is shown: showing it while still
+                        // minimized raises Resize, and frmResize would hide it again.
                         if (mvFormWindowState == FormWindowState.Maximized)
                         {
                             frmItem.WindowState = mvFormWindowState;
@@ -359,6 +362,7 @@ namespace GALNEREX.DRAVEZA.kismainweb
                         {
                             frmItem.WindowState = FormWindowState.Normal;
                         }
+                        frmItem.Visible = true;
 
                     }
                     else
