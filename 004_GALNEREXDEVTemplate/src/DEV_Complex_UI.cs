@@ -13,6 +13,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.Misc;
 using Taldavia.DEV.Biz;
 using GALNEREX.Common;
+using clsLib = GALNEREX.Common.clsLib;
 
 namespace GALNEREX.DEV.Template
 {

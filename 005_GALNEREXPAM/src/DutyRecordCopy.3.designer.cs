@@ -6,6 +6,7 @@ using Infragistics.Win.UltraWinGrid;
 using System;
 using Infragistics.Win.UltraWinSchedule.CalendarCombo;
 using Infragistics.Win.UltraWinEditors;
+using Appearance = Infragistics.Win.Appearance;
 namespace GALNEREX.PAM
 {
     partial class DutyRecordCopy

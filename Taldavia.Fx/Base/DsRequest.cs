@@ -63,6 +63,7 @@ namespace Taldavia.Fx.Base
                 dsRes.strResultCode = Convert.ToString(dtResult.Rows[0]["code"]);
                 dsRes.strMessage = Convert.ToString(dtResult.Rows[0]["message"]);
                 ds.Tables.Remove(dtResult);
+                ds.AcceptChanges();     // 조회된 행은 변경 없음(Unchanged): 화면은 RowState/Original 로 수정 여부를 본다
                 dsRes.DsResult = ds;
             }
             catch (Exception ex)

@@ -196,6 +196,12 @@ namespace GALNEREX.Tests
                 && ((DataRow)f.Tag)["resccode"].ToString() == ((DataRow)node.Tag)["resccode"].ToString());
         }
 
+        // The main window opened, then the screen from its menu row.
+        public static Form OpenScreen(string typeName)
+        {
+            return OpenScreen(OpenMain(), typeName);
+        }
+
         public static IEnumerable<UltraTreeNode> AllNodes(TreeNodesCollection nodes)
         {
             foreach (UltraTreeNode n in nodes)

@@ -156,7 +156,7 @@ namespace Taldavia.Fx.CORE.LIB
 
         public static void SetControlKey(this UltraTextEditor ctl, string strKey)
         {
-            mv_controlKey.GetOrCreateValue(ctl)[0] = strKey;
+            mv_controlKey.GetValue(ctl, k => new string[1])[0] = strKey;
         }
         #endregion
 

@@ -1,0 +1,255 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AxClipsoft;
+using GALNEREX.Common.com.gibonjeongboweb;
+using Infragistics.Win.FormattedLinkLabel;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
+using Infragistics.Win.UltraWinTree;
+using Xunit;
+
+namespace GALNEREX.Tests
+{
+    // Part 005, DutyRecordCopy (의무기록 사본), opened from its menu row (issue 11).
+    public class RecordCopyTests
+    {
+        // Seeded: 10000001 홍길동 (M, 1980) with visits and records of every tab within the last month.
+        const string Pid = "10000001";
+
+        static void Screen(Action<Form> body)
+        {
+            TestEnv.Ui(() => body(TestEnv.OpenScreen("DutyRecordCopy")));
+        }
+
+        static T C<T>(Form f, string name) where T : Control => TestEnv.Find<T>(f, name);
+
+        static void Call(Control c, string method, EventArgs e)
+        {
+            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            TestEnv.DoEvents();
+        }
+
+        static void Click(Form f, string button) { C<UltraButton>(f, button).PerformClick(); TestEnv.DoEvents(); }
+
+        static void EnterPid(Form f, string pid)
+        {
+            C<UltraTextEditor>(f, "utePid").Text = pid;
+            Call(C<UltraTextEditor>(f, "utePid"), "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        static DataTable Rows(Form f, string grid) => C<UltraGrid>(f, grid).DataSource as DataTable;
+
+        [Fact]
+        public void PatientNumberShowsNameAndSexAge_UnknownSaysSo()
+        {
+            Screen(f =>
+            {
+                EnterPid(f, Pid);
+                Assert.Equal("홍길동", C<UltraFormattedTextEditor>(f, "utfteName").Text);
+                Assert.EndsWith("/남", C<UltraFormattedTextEditor>(f, "utfteGenderAndAge").Text);
+
+                EnterPid(f, "99999999");
+                Assert.Contains(TestEnv.Messages, m => m.Contains("등록되지 않은"));
+                Assert.Equal("", C<UltraFormattedTextEditor>(f, "utfteName").Text);
+            });
+        }
+
+        [Fact]
+        public void SearchButtonFindsPatientThroughLookup()
+        {
+            Screen(f =>
+            {
+                C<UltraTextEditor>(f, "utePid").Text = "10000002";
+                TestEnv.OnShown<PatientGichoList>(p =>
+                {
+                    TestEnv.DoEvents();
+                    Assert.Equal(1, TestEnv.Find<UltraGrid>(p, "ultraGrid1").Rows.Count);
+                    TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick();
+                });
+                Click(f, "utbtnPidSearch");
+                Assert.Equal("김영희", C<UltraFormattedTextEditor>(f, "utfteName").Text);
+                Assert.EndsWith("/여", C<UltraFormattedTextEditor>(f, "utfteGenderAndAge").Text);
+            });
+        }
+
+        [Fact]
+        public void SideButtonsSwitchPagesAndHighlight()
+        {
+            Screen(f =>
+            {
+                TabControl tabs = C<TabControl>(f, "tabControl1");
+                string[] subs = { "utbtDoctor", "utbtGeomsa", "utbtCheobang", "utbtGanho", "utbtOCR", "utbtJiweon" };
+                Assert.All(subs, s => Assert.False(C<UltraButton>(f, s).Visible));
+
+                Click(f, "utbtGiganbyeolSearch");
+                Assert.Equal("tabPage2", tabs.SelectedTab.Name);
+                Click(f, "utbtSeosikjibyeolSearch");
+                Assert.Equal("tabPage3", tabs.SelectedTab.Name);
+                Assert.All(subs, s => Assert.True(C<UltraButton>(f, s).Visible));
+                for (int i = 0; i < subs.Length; i++)
+                {
+                    Click(f, subs[i]);
+                    Assert.Equal("tabPage" + (i + 3), tabs.SelectedTab.Name);
+                    Assert.Equal(subs[i], subs.Single(s => C<UltraButton>(f, s).Appearance.BackColor != SystemColorsControl));
+                }
+                Click(f, "utbtSujingwabyeolSearch");
+                Assert.Equal("tabPage1", tabs.SelectedTab.Name);
+                Assert.All(subs, s => Assert.False(C<UltraButton>(f, s).Visible));
+                Assert.NotEqual(SystemColorsControl, C<UltraButton>(f, "utbtSujingwabyeolSearch").Appearance.BackColor);
+                Assert.Equal(SystemColorsControl, C<UltraButton>(f, "utbtSeosikjibyeolSearch").Appearance.BackColor);
+            });
+        }
+
+        static readonly System.Drawing.Color SystemColorsControl = System.Drawing.SystemColors.Control;
+
+        [Fact]
+        public void DepartmentComboFillsDoctorCombo()
+        {
+            Screen(f =>
+            {
+                for (int tab = 1; tab <= 6; tab++)
+                {
+                    UltraCombo dept = C<UltraCombo>(f, "utcFlashDept" + tab), doctor = C<UltraCombo>(f, "utcFlashDoctor" + tab);
+                    Assert.Contains(dept.Rows, r => r.Cells["deptnm"].Value.ToString() == "내과");
+                    dept.Value = "000102";   // 외과: doc02 이외과 only, after 전체
+                    Assert.Equal(new[] { "전체", "이외과" }, doctor.Rows.Select(r => r.Cells["drnm"].Value.ToString()).ToArray());
+                }
+            });
+        }
+
+        [Fact]
+        public void ListSearchNeedsPatientThenListsEachTab()
+        {
+            Screen(f =>
+            {
+                Click(f, "utbtListSearch1");
+                Assert.Contains(TestEnv.Messages, m => m.Contains("환자를 먼저"));
+
+                EnterPid(f, Pid);
+                Click(f, "utbtListSearch1");
+                Assert.Contains(Rows(f, "ugSujingwabyeol").Rows.Cast<DataRow>(), r => (string)r["ioflag"] == "I");
+                Click(f, "utbtGiganbyeolSearch");
+                Click(f, "utbtListSearch2");
+                Assert.True(Rows(f, "ugGiganbyeol").Rows.Count > 1);
+
+                string[] subs = { "utbtDoctor", "utbtGeomsa", "utbtCheobang", "utbtGanho", "utbtOCR", "utbtJiweon" };
+                string[] grids = { "ugDoctor", "ugGeomsa", "ugCheobang", "ugGanho", "ugOCR", "ugJiweon" };
+                string[] kinds = { "DR", "EX", "PR", "NR", "OC", "SP" };
+                Click(f, "utbtSeosikjibyeolSearch");
+                for (int i = 0; i < subs.Length; i++)
+                {
+                    Click(f, subs[i]);
+                    Click(f, "utbtListSearch" + (i + 3));
+                    DataTable dt = Rows(f, grids[i]);
+                    Assert.True(dt.Rows.Count > 0, grids[i]);
+                    Assert.All(dt.Rows.Cast<DataRow>(), r => Assert.Equal(kinds[i], r["tabkind"]));
+                }
+            });
+        }
+
+        [Fact]
+        public void KindBoxesFilterTheList_DoctorTabInpatientLine()
+        {
+            Screen(f =>
+            {
+                EnterPid(f, Pid);
+                Click(f, "utbtSeosikjibyeolSearch");
+                C<UltraCheckEditor>(f, "uceIPSusul1").Checked = true;
+                C<UltraCheckEditor>(f, "uceIPEtc1").Checked = true;
+                Click(f, "utbtListSearch3");
+                DataTable dt = Rows(f, "ugDoctor");
+                Assert.True(dt.Rows.Count > 0);
+                Assert.All(dt.Rows.Cast<DataRow>(), r =>
+                {
+                    Assert.Equal("I", r["ioflag"]);
+                    Assert.Contains((string)r["reckind"], new[] { "SUSUL", "ETC" });
+                });
+            });
+        }
+
+        [Fact]
+        public void PrintSendsCheckedRecordsToViewer_CheckCellToggles()
+        {
+            Screen(f =>
+            {
+                EnterPid(f, Pid);
+                Click(f, "utbtSeosikjibyeolSearch");
+                Click(f, "utbtListSearch3");
+                Click(f, "utbtPrintSearch3");
+                Assert.Contains(TestEnv.Messages, m => m.Contains("출력할 기록을 선택"));
+
+                UltraGrid grid = C<UltraGrid>(f, "ugDoctor");
+                DataGridView view = grid.Controls.OfType<DataGridView>().Single();
+                int col = view.Columns["isselect"].Index;
+                Call(view, "OnCellClick", new DataGridViewCellEventArgs(col, 0));
+                Call(view, "OnCellClick", new DataGridViewCellEventArgs(col, 1));
+                Call(view, "OnCellClick", new DataGridViewCellEventArgs(col, 1));
+                DataTable dt = Rows(f, "ugDoctor");
+                Assert.Equal(new[] { "true", "false" }, new[] { dt.Rows[0]["isselect"], dt.Rows[1]["isselect"] });
+
+                Click(f, "utbtPrintSearch3");
+                AxRexViewerCtrl30 viewer = C<AxRexViewerCtrl30>(f, "axrvDoctor");
+                Assert.Equal(dt.Rows[0]["recno"], viewer.Records.Rows.Cast<DataRow>().Single()["recno"]);
+                Assert.Contains((string)dt.Rows[0]["recnm"], viewer.PageText);
+
+                // A left click on a record shows that record alone (preview).
+                System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(col + 2, 2, false);
+                Call(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, view.Left + cell.X + 3, view.Top + cell.Y + 3, 0));
+                Assert.Equal(dt.Rows[2]["recno"], viewer.Records.Rows.Cast<DataRow>().Single()["recno"]);
+
+                // 수진과별: a checked visit prints all of its records.
+                Click(f, "utbtSujingwabyeolSearch");
+                Click(f, "utbtListSearch1");
+                DataRow visit = Rows(f, "ugSujingwabyeol").Rows[0];
+                visit["isselect"] = "true";
+                Click(f, "utbtPrintSearch1");
+                Assert.Equal(int.Parse((string)visit["reccnt"]), C<AxRexViewerCtrl30>(f, "axrvSujingwabyeol").Records.Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void AllBoxesSetTheirGroup_EtcKeepsAllInStep()
+        {
+            Screen(f =>
+            {
+                string[] ip = { "uceIPChojin1", "uceIPKyeongwa1", "uceIPSusul1", "uceIPIptwewonYoyakDangi1", "uceIPMachee1", "uceIPTagwaHwesin1", "uceIPEtc1" };
+                UltraCheckEditor all = C<UltraCheckEditor>(f, "uceIPAll1"), etc = C<UltraCheckEditor>(f, "uceIPEtc1");
+                all.Checked = true;
+                Assert.All(ip, n => Assert.True(C<UltraCheckEditor>(f, n).Checked));
+                etc.Checked = false;
+                Assert.False(all.Checked);
+                Assert.True(C<UltraCheckEditor>(f, "uceIPChojin1").Checked);
+                etc.Checked = true;
+                Assert.True(all.Checked);
+
+                C<UltraCheckEditor>(f, "uceAll5").Checked = true;
+                Assert.All(new[] { "uceOP5", "uceIP5", "uceEM5" }, n => Assert.True(C<UltraCheckEditor>(f, n).Checked));
+                C<UltraCheckEditor>(f, "ucePRAll1").Checked = true;
+                Assert.True(C<UltraCheckEditor>(f, "ucePRJisee1").Checked);
+            });
+        }
+
+        [Fact]
+        public void ClosingReleasesViewersAndLists()
+        {
+            Screen(f =>
+            {
+                EnterPid(f, Pid);
+                Click(f, "utbtListSearch1");
+                Rows(f, "ugSujingwabyeol").Rows[0]["isselect"] = "true";
+                Click(f, "utbtPrintSearch1");
+                AxRexViewerCtrl30 viewer = C<AxRexViewerCtrl30>(f, "axrvSujingwabyeol");
+                UltraGrid grid = C<UltraGrid>(f, "ugSujingwabyeol");
+                Assert.NotNull(viewer.Records);
+                f.Close();
+                TestEnv.DoEvents();
+                Assert.Null(viewer.Records);
+                Assert.Null(grid.DataSource);
+            });
+        }
+    }
+}
