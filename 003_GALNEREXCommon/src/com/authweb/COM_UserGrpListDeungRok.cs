@@ -412,6 +412,8 @@ namespace GALNEREX.Common.com.authweb
             button6.Click += new EventHandler(button6_Click);
             button5.Click += new EventHandler(button5_Click);
             button1.Click += new EventHandler(button1_Click);
+            btnConfirm.Click += new EventHandler(btnConfirm_Click);
+            btnClose.Click += new EventHandler(btnClose_Click);
         }
 
         /// <summary>

@@ -64,14 +64,14 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         }
 
         /// <summary>
-        /// The his info parameters are applied before the popup setup runs. Only the popup id is
-        /// passed; no caller editors or column names are given, so confirming writes nothing back
-        /// into text boxes.
+        /// The his info parameters are applied before the popup setup runs. Only the popup id and
+        /// the code column (which confirming needs to find the chosen row) are passed; no caller
+        /// editors are given, so confirming writes nothing back into text boxes.
         /// </summary>
         private void InitForm(DataRow drFormInfo)
         {
             base.InitHisInfoParameter(drFormInfo);
-            this.InitDoctorKindIpRyeok(null, "DoctorKindIpRyeok", 0, 0, "", null, null, null, null, null);
+            this.InitDoctorKindIpRyeok(null, "DoctorKindIpRyeok", 0, 0, "bascode", null, null, null, null, null);
         }
 
         public DoctorKindIpRyeok(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, UltraTextEditor _txtCode, UltraTextEditor _txtName, Hashtable htObjEtcSearch)
@@ -96,7 +96,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             {
                 // Init wires the button Click handlers. Each call to this public method therefore
                 // adds one more handler per button.
-                this.Init();
                 base.Width = _width;
                 base.Height = _Height;
                 this.strEventType = _strEventType;
@@ -107,6 +106,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 this._strPopId = _PopId;
                 this._htObjEtcSearch = htObjEtcSearch;
                 this._strSearchKeyword = strSearchKeyword;
+                this.Init();
             }
             catch (Exception exception)
             {

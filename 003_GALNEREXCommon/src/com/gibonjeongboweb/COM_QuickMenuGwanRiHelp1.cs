@@ -1,0 +1,17 @@
+using System.Collections;
+
+using Infragistics.Win.UltraWinEditors;
+
+namespace GALNEREX.Common.com.gibonjeongboweb
+{
+    /// <summary>
+    /// 퀵메뉴 조회 팝업 : 공통 조회 팝업(CommonPopUp)으로 팝업 ID 문장(TALDAVIACommonMap.COM_QuickMenuGwanRiHelp1)을 조회한다.
+    /// </summary>
+    public class COM_QuickMenuGwanRiHelp1 : CommonPopUp
+    {
+        public COM_QuickMenuGwanRiHelp1(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, UltraTextEditor _txtCode, UltraTextEditor _txtName, Hashtable htObjEtcSearch)
+            : base(_strEventType, _PopId, _width, _Height, strCodeColumnName, strTextColumnName, strSearchKeyword, _txtCode, _txtName, htObjEtcSearch)
+        {
+        }
+    }
+}

@@ -1,0 +1,324 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Windows.Forms;
+
+using Taldavia.Common.Biz;
+using Taldavia.Fx.Base;
+using Taldavia.Fx.COMMON;
+using Taldavia.Fx.CORE;
+using Taldavia.Fx.CORE.LIB;
+
+using GALNEREX.Common.clsLib;
+
+namespace GALNEREX.Common.com.gibonjeongboweb
+{
+    /// <summary>
+    /// 공통 조회 팝업. 팝업 ID와 같은 이름의 문장(TALDAVIACommonMap.팝업ID)으로 검색어(keyword)와
+    /// htObjEtcSearch 의 값을 넘겨 조회하고, 선택한 행의 코드/명을 호출화면의 컨트롤에 넣은 뒤
+    /// clsCommonPopUp._objItem 으로 행을 넘긴다.
+    /// </summary>
+    public partial class CommonPopUp : baseForm
+    {
+        #region  매개변수
+        public string strEventType
+        {
+            get { return this.eventType; }
+            set { this.eventType = value; }
+        }
+        public string _strPopId
+        {
+            get { return this.popId; }
+            set { this.popId = value; }
+        }
+        public string _strCodeColumnName
+        {
+            get { return this.codeColumnName; }
+            set { this.codeColumnName = value; }
+        }
+        public string _strTextColumnName
+        {
+            get { return this.textColumnName; }
+            set { this.textColumnName = value; }
+        }
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor _txtCode
+        {
+            get { return this.codeEditor; }
+            set { this.codeEditor = value; }
+        }
+        public Infragistics.Win.UltraWinEditors.UltraTextEditor _txtName
+        {
+            get { return this.nameEditor; }
+            set { this.nameEditor = value; }
+        }
+        public int _ipopWidth
+        {
+            get { return this.popWidth; }
+            set { this.popWidth = value; }
+        }
+        public int _ipopHeight
+        {
+            get { return this.popHeight; }
+            set { this.popHeight = value; }
+        }
+        public string _strSearchKeyword
+        {
+            get { return this.searchKeyword; }
+            set { this.searchKeyword = value; }
+        }
+        public Hashtable _htObjEtcSearch
+        {
+            get { return this.etcSearch; }
+            set { this.etcSearch = value; }
+        }
+        private string eventType;
+        private string popId;
+        private string codeColumnName;
+        private string textColumnName;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor codeEditor;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor nameEditor;
+        private int popWidth;
+        private int popHeight;
+        private string searchKeyword;
+        private Hashtable etcSearch;
+        #endregion
+
+        // InitGridView 를 거치지 않고 열린 경우(호출측이 부르지 않는 팝업 ID) Load 에서 조회한다
+        private bool mv_bInitGrid = false;
+
+        /// <summary>
+        /// Constructors
+        /// </summary>
+        /// <param name="_strEventType">"always" : 단건 자동입력 없이 항상 팝업</param>
+        /// <param name="_PopId">팝업 ID (조회 문장 이름)</param>
+        /// <param name="_width">Form의 Width</param>
+        /// <param name="_Height">Form의 Height</param>
+        /// <param name="strCodeColumnName">Code Colums 명</param>
+        /// <param name="strTextColumnName">Text Colums 명</param>
+        /// <param name="strSearchKeyword">Keyword명</param>
+        /// <param name="_txtCode">Code 입력할 Control 명</param>
+        /// <param name="_txtName">Name 입력할 Control 명</param>
+        public CommonPopUp(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtCode, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtName, Hashtable htObjEtcSearch)
+        {
+            InitializeComponent();
+
+            try
+            {
+                this.InitCommonPopUp(_strEventType, _PopId, _width, _Height, strCodeColumnName,
+                    strTextColumnName, strSearchKeyword, _txtCode, _txtName, htObjEtcSearch);
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+            }
+        }
+
+        /// <summary>
+        /// 팝업 호출 전 세팅할 것.
+        /// </summary>
+        public void InitCommonPopUp(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName,
+            string strSearchKeyword, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtCode, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtName, Hashtable htObjEtcSearch)
+        {
+            try
+            {
+                if (_width > 0) this.Width = _width;
+                if (_Height > 0) this.Height = _Height;
+                this._ipopWidth = _width;
+                this._ipopHeight = _Height;
+                this.strEventType = _strEventType;
+                this._txtCode = _txtCode;
+                this._txtName = _txtName;
+                this._strCodeColumnName = strCodeColumnName;
+                this._strTextColumnName = strTextColumnName;
+                this._strPopId = _PopId;
+                this._htObjEtcSearch = htObjEtcSearch;
+
+                this.InitSearchKeyword(strSearchKeyword);
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+            }
+        }
+
+        #region Functions
+        /// <summary>
+        /// 검색어 세팅 ("" 이면 전체 조회)
+        /// </summary>
+        public void InitSearchKeyword(string strSearchKeyword)
+        {
+            this._strSearchKeyword = CMFunction.NullToString(strSearchKeyword);
+            UltraHelper.SetControlValue(this.input1, this._strSearchKeyword);
+        }
+
+        /// <summary>
+        /// 데이타 조회 : 팝업 ID 문장에 keyword 와 htObjEtcSearch 값을 넘긴다. 실패하면 null
+        /// </summary>
+        public DataTable GetSearchData()
+        {
+            Hashtable htSearch = null;
+
+            try
+            {
+                htSearch = new Hashtable();
+                if (this._htObjEtcSearch != null)
+                {
+                    foreach (DictionaryEntry de in this._htObjEtcSearch)
+                    {
+                        htSearch[de.Key] = de.Value;
+                    }
+                }
+                htSearch["keyword"] = UltraHelper.GetControlValue(this.input1);
+
+                this.dsReq = new DsRequest(this.ClassName);
+                this.dsReq.commandId = "TALDAVIACommonMap." + this._strPopId;
+                this.dsReq.htParam = htSearch;
+                this.dsRes = baseExtension.SelectCommand(this.dsReq);
+
+                if (this.dsRes.strResultCode != "0")
+                {
+                    UltraHelper.SetControlValue(this.sbMessage, this.dsRes.strMessage);
+                    return null;
+                }
+
+                return this.dsRes.DtFirstResult;
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+                htSearch = null;
+            }
+        }
+
+        /// <summary>
+        /// 그리드 초기화 후 조회
+        /// </summary>
+        public void InitGridView()
+        {
+            try
+            {
+                mv_bInitGrid = true;
+                UltraGridHelper.SetGridFormat(this.ultraGrid1, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
+
+                this.Search();
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+            }
+        }
+
+        private void Search()
+        {
+            DataTable dt = this.GetSearchData();
+
+            if (dt != null && dt.Rows.Count > 0)
+            {
+                this.ultraGrid1.DataSource = dt;
+                UltraHelper.SetControlValue(this.sbMessage, dt.Rows.Count + "건이 조회되었습니다.");
+            }
+            else
+            {
+                UltraGridHelper.InitGridControl(this.ultraGrid1);
+                if (dt != null) UltraHelper.SetControlValue(this.sbMessage, "요청하신 자료가 존재하지 않습니다.");
+            }
+        }
+
+        /// <summary>
+        /// 행을 넘기면 그 행을, null 이면 그리드의 선택 행을 호출화면에 넘기고 닫는다.
+        /// </summary>
+        public void ControlDataBinding(DataRow dr)
+        {
+            if (dr == null)
+            {
+                dr = UltraHelper.GetDataRowToUltraGrid(this.ultraGrid1);
+            }
+
+            if (dr != null)
+            {
+                if (this._txtCode != null && CMFunction.NullToString(this._strCodeColumnName) != "")
+                {
+                    this._txtCode.Value = dr[this._strCodeColumnName].ToString();
+                }
+                if (this._txtName != null && CMFunction.NullToString(this._strTextColumnName) != "")
+                {
+                    this._txtName.Value = dr[this._strTextColumnName].ToString();
+                }
+
+                clsCommonPopUp._objItem = dr;
+
+                this.Close();
+            }
+            else
+            {
+                MessageBoxs.InformationBox("선택된 열이 존재하지 않습니다.");
+            }
+        }
+        #endregion
+
+        #region Events
+        private void CommonPopUp_Load(object sender, EventArgs e)
+        {
+            if (!mv_bInitGrid) this.InitGridView();
+        }
+
+        private void btnSearch_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.Search();
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+            }
+        }
+
+        private void input1_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (this.IsReturnKey(e)) this.btnSearch_Click(null, null);
+        }
+
+        private void ultraGrid1_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
+        {
+            this.ultraGrid1.ActiveRow = e.Row;
+            this.ControlDataBinding(null);
+        }
+
+        private void btnConfirm_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                this.ControlDataBinding(null);
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+            }
+        }
+
+        private void btnClose_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,19 @@
+using System.Collections;
+
+using Infragistics.Win.UltraWinEditors;
+
+using GALNEREX.Common.com.gibonjeongboweb;
+
+namespace GALNEREX.Common.pam.boheomcheongguweb
+{
+    /// <summary>
+    /// 수가 조회 팝업 : 공통 조회 팝업(CommonPopUp)으로 팝업 ID 문장(TALDAVIACommonMap.OPI_CSuGaJoHoiHelp)을 조회한다.
+    /// </summary>
+    public class OPI_CSuGaJoHoiHelp : CommonPopUp
+    {
+        public OPI_CSuGaJoHoiHelp(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, UltraTextEditor _txtCode, UltraTextEditor _txtName, Hashtable htObjEtcSearch)
+            : base(_strEventType, _PopId, _width, _Height, strCodeColumnName, strTextColumnName, strSearchKeyword, _txtCode, _txtName, htObjEtcSearch)
+        {
+        }
+    }
+}

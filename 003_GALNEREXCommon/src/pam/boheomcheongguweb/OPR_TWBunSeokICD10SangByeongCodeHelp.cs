@@ -1,0 +1,19 @@
+using System.Collections;
+
+using Infragistics.Win.UltraWinEditors;
+
+using GALNEREX.Common.com.gibonjeongboweb;
+
+namespace GALNEREX.Common.pam.boheomcheongguweb
+{
+    /// <summary>
+    /// ICD10 상병코드 조회 팝업 : 공통 조회 팝업(CommonPopUp)으로 팝업 ID 문장(TALDAVIACommonMap.OPR_TWBunSeokICD10SangByeongCodeHelp)을 조회한다.
+    /// </summary>
+    public class OPR_TWBunSeokICD10SangByeongCodeHelp : CommonPopUp
+    {
+        public OPR_TWBunSeokICD10SangByeongCodeHelp(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, UltraTextEditor _txtCode, UltraTextEditor _txtName, Hashtable htObjEtcSearch)
+            : base(_strEventType, _PopId, _width, _Height, strCodeColumnName, strTextColumnName, strSearchKeyword, _txtCode, _txtName, htObjEtcSearch)
+        {
+        }
+    }
+}
