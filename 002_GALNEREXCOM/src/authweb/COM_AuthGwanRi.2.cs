@@ -971,7 +971,7 @@ namespace GALNEREX.COM.authweb
         /// <param name="e"></param>
         private void button8_Click(object sender, EventArgs e)
         {
-            
+            this.Close();
         }
 
     }

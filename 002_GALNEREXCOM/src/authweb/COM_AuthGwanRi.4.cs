@@ -347,7 +347,7 @@ namespace GALNEREX.COM.authweb
 				// dicColumnItems entry under that column key.
 				BaseUltraGrid.UltraGrid_Bind_Data.ColumnStyle = ",cbo,,,,,,cbo,chk,chk,chk,,,cbo,,";
 				BaseUltraGrid.UltraGrid_Bind_Data.Width = "0,40,0,0,144,120,0,0,32,32,32,0,0,0,0,0";
-				BaseUltraGrid.UltraGrid_Bind_Data.CellEditable = "true,false,true,true,false,false,true,true,false,false,false,true,true,true,true,true";
+				BaseUltraGrid.UltraGrid_Bind_Data.CellEditable = "true,false,true,true,false,false,true,true,true,true,true,true,true,true,true,true";
 				BaseUltraGrid.UltraGrid_Bind_Data.CellHAlignment = "center,center,center,center,left,center,center,center,center,center,center,center,center,center,center,center";
 
 				//Col 2 
@@ -365,7 +365,7 @@ namespace GALNEREX.COM.authweb
 				BaseUltraGrid.UltraGrid_Bind_Data.dicColumnItems.Add("asgnrescflag", htItemInfo);
 
 				htItemInfo = new Hashtable();
-				htItemInfo = CmmnCombo_Biz.GetCommonCombo("-,I,U,D", "-,신규,삭제,수정", "");
+				htItemInfo = CmmnCombo_Biz.GetCommonCombo("-,I,U,D", "-,신규,수정,삭제", "");
 				BaseUltraGrid.UltraGrid_Bind_Data.dicColumnItems.Add("stat", htItemInfo);
 
 				ult.Gv_InitGridView(ultraBand);
@@ -382,6 +382,20 @@ namespace GALNEREX.COM.authweb
 		#endregion
 
 		#region 리소스 정보
+		/// <summary>
+		/// 거부/읽기/실행 변경시 상태 수정(U) : 저장 대상이 된다
+		/// </summary>
+		private void ultraGrid5_AfterCellUpdate(object sender, CellEventArgs e)
+		{
+			DataRow dr = (e.Cell.Row.ListObject as DataRowView).Row;
+			string key = e.Cell.Column.Key;
+			if ((key == "d" || key == "r" || key == "x") && dr["tempstat"].ToString() == "-")
+			{
+				dr["tempstat"] = "U";
+				fSetRoleInfoChange("roleresc", "Y");
+			}
+		}
+
 		private void combo6_ValueChanged(object sender, System.EventArgs e)
 		{
 			Hashtable ht = null;

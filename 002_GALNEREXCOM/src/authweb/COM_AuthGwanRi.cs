@@ -547,7 +547,7 @@ namespace GALNEREX.COM.authweb
                 // have a width. The zero-width columns keep codes, sequences and flags with each
                 // row without showing them.
                 BaseUltraGrid.UltraGrid_Bind_Data.Width = "0,40,0,0,144,120,0,0,32,32,32,0,0,0,0,0";
-                BaseUltraGrid.UltraGrid_Bind_Data.CellEditable = "true,false,true,true,false,false,true,true,false,false,false,true,true,true,true,true";
+                BaseUltraGrid.UltraGrid_Bind_Data.CellEditable = "true,false,true,true,false,false,true,true,true,true,true,true,true,true,true,true";
                 BaseUltraGrid.UltraGrid_Bind_Data.CellHAlignment = "center,center,center,center,left,center,center,center,center,center,center,center,center,center,center,center";
                 BaseUltraGrid.UltraGrid_Bind_Data.dicColumnItems = new Dictionary<string, Hashtable>();
 

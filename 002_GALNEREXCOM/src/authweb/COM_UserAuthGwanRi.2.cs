@@ -64,7 +64,7 @@ namespace GALNEREX.COM.authweb
 
                         rsltHt.Add("userid", UltraHelper.GetControlValue(this.input9));
                         rsltHt.Add("status", status);
-                        rsltHt.Add("asgnflag ", asgnflag);
+                        rsltHt.Add("asgnflag", asgnflag);
                         rsltHt.Add("ugrpseq", drow["ugrpseq"].ToString());
                         rsltHt.Add("ugrpcode", drow["ugrpcode"].ToString());
                         arrHt.Add(rsltHt);
@@ -331,7 +331,7 @@ namespace GALNEREX.COM.authweb
 					rsltHt = new Hashtable();
 					rsltHt.Add("userid", UltraHelper.GetControlValue(this.input9));
 					rsltHt.Add("status", status);
-					rsltHt.Add("asgnflag ", asgnflag);
+					rsltHt.Add("asgnflag", asgnflag);
 					rsltHt.Add("ugrpseq", drDel["ugrpseq"].ToString());
 					rsltHt.Add("ugrpcode", drDel["ugrpcode"].ToString());
 					
@@ -442,7 +442,7 @@ namespace GALNEREX.COM.authweb
 					rsltHt.Add("userid", UltraHelper.GetControlValue(this.input9));
 					rsltHt.Add("status", status);
 					rsltHt.Add("rolecode", drDel["rolecode"].ToString());
-					rsltHt.Add("asgnuserflag ", asgn_user_flag);
+					rsltHt.Add("asgnuserflag", asgn_user_flag);
 
 					arrHt = new List<Hashtable>();
 					arrHt.Add(rsltHt);

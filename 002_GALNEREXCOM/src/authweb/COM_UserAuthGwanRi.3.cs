@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Collections;
 
 using Infragistics.Win;
+using Appearance = Infragistics.Win.Appearance;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinStatusBar;

@@ -241,7 +241,7 @@ namespace GALNEREX.COM.authweb
                         // "D" matches the code of the status combo set up in InitGrid for
                         // ultraGrid3.
                         htParam.Add("status", Delete);
-                        htParam.Add("asgnuserflag ", strAsgnUserFlag);
+                        htParam.Add("asgnuserflag", strAsgnUserFlag);
                         lhtParam.Add(htParam);
 
                     }
@@ -728,17 +728,17 @@ namespace GALNEREX.COM.authweb
                 // The chosen department code is written only into input3. No callback is passed,
                 // so nothing else reacts to the selection.
                 clsCommonPopUp.OpenPopUp(
-                     popUpType: "DeptCodeListJoHoi"
-                   , Width: 618                                         // width
-                   , Height: 680                                        // height
-                   , NeedFlag: "deptcd"                    // parameter code value
-                   , FormText: null                                     // 화면 캡션
-                   , SearchText: ""
-                   , txtReturn1: this.input3                        // 코드
-                   , txtReturn2: null                                    // 이름
-                   , htParam: null
+                     strEventType: null, _PopId: "DeptCodeListJoHoi"
+                   , _width: 618                                         // width
+                   , _Height: 680                                        // height
+                   , strCodeColumnName: "deptcd"                    // parameter code value
+                   , strTextColumnName: null                                     // 화면 캡션
+                   , strSearchKeyword: ""
+                   , _txtCode: this.input3                        // 코드
+                   , _txtName: null                                    // 이름
+                   , htObjEtcSearch: null
                    , objParam: null
-                   , fpCallBack: null
+                   , callback: null
                     );
             }
             catch (Exception err)
@@ -767,6 +767,8 @@ namespace GALNEREX.COM.authweb
         {
             try
             {
+                // 그룹 조회 팝업 : 선택한 그룹코드를 input4 에 표시
+                clsCommonPopUp.OpenPopUp(null, "COM_UserGrpHelp", 500, 500, "asgncode", "asgnname", UltraHelper.GetControlValue(this.input4), this.input4, null, null, null, null);
             }
             catch (Exception err)
             {
