@@ -1188,6 +1188,39 @@ namespace GALNEREX.COM.authweb
                         }
                     }
                 }
+
+                // 복사된 메뉴를 선택한 행 아래에 신규 행으로 추가한다. fGridAddPopUp2와 같이 상위메뉴는
+                // 저장되어 있어야 하고 삭제 상태가 아니어야 한다.
+                string svrc_svrccode = UltraHelper.GetControlValue(output1);
+                string upresccode = row == null ? "*" : row["menu_resccode"].ToString();
+                if (svrc_svrccode == "" || upresccode == "")
+                {
+                    MessageBoxs.InformationBox("먼저 저장해 주세요.");
+                    return;
+                }
+                if (row != null && row["viewstat"].ToString() == "D")
+                {
+                    MessageBoxs.InformationBox("삭제 상태에선 추가할 수 없습니다.");
+                    return;
+                }
+
+                foreach (DataRow drCopy in copyrescmnlist.Rows)
+                {
+                    // A level-n row is added through band 0 for level 1, else through "relHierarchy" + (n - 1).
+                    UltraGridRow ret = destRowLevel == 1 ? ultraGrid2.DisplayLayout.Bands[0].AddNew() : ultraGrid2.DisplayLayout.Bands["relHierarchy" + (destRowLevel - 1)].AddNew();
+                    foreach (string col in new string[] { "menu_rescname", "menu_baseflag", "menu_dlmflag", "menu_sortno", "resc_rescname", "resc_rescid", "resc_rescflag", "resc_rescparam" })
+                    {
+                        ret.Cells[col].Value = drCopy[col];
+                    }
+                    ret.Cells["menu_svrccode"].Value = svrc_svrccode;
+                    ret.Cells["levl"].Value = destRowLevel.ToString();
+                    ret.Cells["menu_upresccode"].Value = upresccode;
+                    ret.Cells["menu_status"].Value = "C";
+                    ret.Cells["status"].Value = "I";
+                    ret.Cells["viewstat"].Value = "I";
+                    ret.Cells["menustat"].Value = "I";
+                    ret.Cells["rescstat"].Value = drCopy["resc_rescid"].ToString() == "" ? "" : "I";
+                }
             }
             catch (System.Exception exp)
             {
@@ -1754,11 +1787,11 @@ namespace GALNEREX.COM.authweb
                     // row was loaded and not newly added.
                     string delorignal_menurescode = dr["menu_resccode", DataRowVersion.Original].ToString();
 
-                    if (delmenulevl != 3)
+                    if (delmenulevl < ((DataSet)ultraGrid2.DataSource).Tables.Count)
                     {
-                        DataTable dt = ((DataSet)ultraGrid2.DataSource).Tables[1];
+                        DataTable dt = ((DataSet)ultraGrid2.DataSource).Tables[delmenulevl];
                         // Quotes are doubled so the codes are safe inside the Select filter
-                        // string. Only Tables[1] is searched for children.
+                        // string. Children of a level-n row sit in Tables[n].
                         childrows = dt.Select("menu_svrccode = '" + delmenu_svrccode.Replace("'", "''") + "' and menu_upresccode = '" + delmenu_resccode.Replace("'", "''") + "'");
                         foreach (DataRow drChild in childrows)
                         {
@@ -1795,9 +1828,9 @@ namespace GALNEREX.COM.authweb
                         return;
                     }
 
-                    if (delmenulevl != 3)
+                    if (delmenulevl < ((DataSet)ultraGrid2.DataSource).Tables.Count)
                     {
-                        DataTable dt = ((DataSet)ultraGrid2.DataSource).Tables[1];
+                        DataTable dt = ((DataSet)ultraGrid2.DataSource).Tables[delmenulevl];
                         childrows = dt.Select("menu_svrccode = '" + delmenu_svrccode.Replace("'", "''") + "' and menu_upresccode = '" + delmenu_resccode.Replace("'", "''") + "'");
                         foreach (DataRow drChild in childrows)
                         {

@@ -145,7 +145,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                     {
                         foreach (UltraGridRow nodes in grdDeptHistory.Rows)
                         {
-                            if (((object)nodes.Cells["todd"].Value == (object)itodd))
+                            if (Convert.ToString(nodes.Cells["todd"].Value) == itodd)
                             {
                                 MessageBoxs.WarningBox("종료일자가 존재 합니다. 종료일자를 확인해 주세요", "확인");
                                 calTodd.Focus();

@@ -68,7 +68,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                         // A throwaway editor receives the code chosen in the popup. An empty value
                         // means nothing was chosen; the warning repeats and nothing is saved.
                         UltraTextEditor input1 = new UltraTextEditor();
-                        clsCommonPopUp.OpenPopUp(null , "DoctorKindIpRyeok", 500, 185, "bascode", null, "", input1, null, null, null);
+                        clsCommonPopUp.OpenPopUp(null , "DoctorKindIpRyeok", 500, 185, "bascode", null, "", input1, null, null, null, null);
 
                         string strResultderek = UltraHelper.GetControlValue(input1);
 
@@ -121,7 +121,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                     MessageBoxs.WarningBox("직종이 입력되어 있지 않습니다.\n반드시 직종을 입력해야 합니다.", "확인");
 
                     UltraTextEditor input5 = new UltraTextEditor();
-                    clsCommonPopUp.OpenPopUp(null , "OccuKindIpRyeok", 500, 185, "bascode", null, "", input5 , null, null, null);
+                    clsCommonPopUp.OpenPopUp(null , "OccuKindIpRyeok", 500, 185, "bascode", null, "", input5 , null, null, null, null);
 
                     string strResultocuru = UltraHelper.GetControlValue(input5);
 
@@ -311,7 +311,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                 Dictionary<string, object> result;
                 result =
                 (Dictionary<string, object>)
-                clsCommonPopUp.OpenPopUp(null , "COM_BalRyeongSaHang", 1200, 450, null, null, "", null, null, htData, htParam);
+                clsCommonPopUp.OpenPopUp(null , "COM_BalRyeongSaHang", 1200, 450, null, null, "", null, null, htData, htParam, null);
                 #endregion
 
                 #region Result 받은 결과 처리
@@ -421,7 +421,7 @@ namespace GALNEREX.COM.gibonjeongboweb
         {
             try
             {
-                clsCommonPopUp.OpenPopUp(null , "UserGwanRiHelp1", 300, 190, "userid", null, "", input1, null, null, null);
+                clsCommonPopUp.OpenPopUp(null , "UserGwanRiHelp1", 300, 190, "userid", null, "", input1, null, null, null, null);
             }
             catch (System.Exception ex)
             {
@@ -433,7 +433,7 @@ namespace GALNEREX.COM.gibonjeongboweb
         {
             try
             {
-                clsCommonPopUp.OpenPopUp(null , "DeptCodeListJoHoi", 618, 680, "deptcd", "deptnm", this.input2.Text, input2, input5, null, null);
+                clsCommonPopUp.OpenPopUp(null , "DeptCodeListJoHoi", 618, 680, "deptcd", "deptnm", this.input2.Text, input2, input5, null, null, null);
             }
             catch (System.Exception ex)
             {
@@ -611,7 +611,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                 htParam.Add("MRD_GRJoHoiHelp.parm", userid);
                 htParam.Add("MRD_GRJoHoiHelp.Mode", "Y");
 
-                clsCommonPopUp.OpenPopUp(null , "MRD_GRJoHoiHelp", 600, 345, null, null,userid, null, null, htParam, null);
+                clsCommonPopUp.OpenPopUp(null , "MRD_GRJoHoiHelp", 600, 345, null, null,userid, null, null, htParam, null, null);
             }
             catch (Exception ex)
             {

@@ -535,9 +535,9 @@ namespace GALNEREX.COM.gibonjeongboweb
 
         private void f_setpwInit()
         {
-            String targetid = UltraHelper.GetControlValue(input6);
-            // Guards against resetting with no user loaded. The id comes from input6, not from the
-            // grid selection.
+            String targetid = UltraHelper.GetControlValue(input1);
+            // Guards against resetting with no user loaded. The id comes from input1 (Tag userid),
+            // not from the grid selection.
             if (targetid == "")
             {
                 MessageBoxs.WarningBox("사용자 id를 먼저 선택하세요", "확인");

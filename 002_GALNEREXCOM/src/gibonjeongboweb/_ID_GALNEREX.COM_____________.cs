@@ -361,7 +361,7 @@ namespace GALNEREX.COM.gibonjeongboweb
 
                 // Internet reservation shows the labels "reservable" and "not reservable" but
                 // stores Y and N.
-                htCommonItem = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("예약가능,예약불가능", "Y,N", "-,해당사항없음");
+                htCommonItem = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("Y,N", "예약가능,예약불가능", "-,해당사항없음");
                 BaseUltraGrid.UltraGrid_Bind_Data.dicColumnItems.Add("inetyn", htCommonItem);
 
                 objGrid.Gv_InitGridView(this.ultraGrid2.DisplayLayout.Bands[0]);

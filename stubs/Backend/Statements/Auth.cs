@@ -18,11 +18,12 @@ namespace GALNEREX.Backend.Statements
             r.Select("AuthMap.getSvrcListStmt", @"select '-' status, svrcname svrc_svrcname, svrccode svrc_svrccode, deptnm svrc_deptnm,
   status svrc_status, deptcd svrc_deptcd from svrc where status <> 'D' order by svrccode");
 
-            r.Select("AuthMap.getRescMNListStmt", @"select '-' status, '-' viewstat, '-' menustat, '-' rescstat, '-' tempstat,
+            // Columns in 업무관리's grid order: its AfterCellUpdate tells menu and resource edits apart by column index.
+            r.Select("AuthMap.getRescMNListStmt", @"select '-' status, '-' viewstat,
   m.rescname menu_rescname, ifnull(m.baseflag, '-') menu_baseflag, m.resccode menu_resccode, ifnull(u.rescname, '') menu_uprescname,
   m.upresccode menu_upresccode, ifnull(m.dlmflag, '-') menu_dlmflag, ifnull(m.sortno, '') menu_sortno, m.svrccode menu_svrccode, m.status menu_status,
-  ifnull(c.rescname, '') resc_rescname, ifnull(m.rescid, '') resc_rescid, ifnull(m.rescparam, '') resc_rescparam, ifnull(c.rescflag, '') resc_rescflag,
-  m.levl, m.levl level
+  '-' menustat, ifnull(c.rescname, '') resc_rescname, ifnull(m.rescid, '') resc_rescid, ifnull(m.rescparam, '') resc_rescparam, ifnull(c.rescflag, '') resc_rescflag,
+  '-' rescstat, m.levl level, m.levl, '-' tempstat
 from rescmenu m left join rescmenu u on u.resccode = m.upresccode left join resc c on c.rescid = m.rescid
 where m.svrccode = @cond2 and m.status <> 'D' order by m.levl, m.resccode");
 
