@@ -1787,7 +1787,7 @@ namespace GALNEREX.COM.authweb
                     // row was loaded and not newly added.
                     string delorignal_menurescode = dr["menu_resccode", DataRowVersion.Original].ToString();
 
-                    if (delmenulevl < ((DataSet)ultraGrid2.DataSource).Tables.Count)
+                    if (delmenulevl != 3)
                     {
                         DataTable dt = ((DataSet)ultraGrid2.DataSource).Tables[delmenulevl];
                         // Quotes are doubled so the codes are safe inside the Select filter
@@ -1828,7 +1828,7 @@ namespace GALNEREX.COM.authweb
                         return;
                     }
 
-                    if (delmenulevl < ((DataSet)ultraGrid2.DataSource).Tables.Count)
+                    if (delmenulevl != 3)
                     {
                         DataTable dt = ((DataSet)ultraGrid2.DataSource).Tables[delmenulevl];
                         childrows = dt.Select("menu_svrccode = '" + delmenu_svrccode.Replace("'", "''") + "' and menu_upresccode = '" + delmenu_resccode.Replace("'", "''") + "'");
