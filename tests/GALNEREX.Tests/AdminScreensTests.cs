@@ -21,8 +21,10 @@ namespace GALNEREX.Tests
 {
     // Part 002: 업무관리 (COM_RescGrpGwanRi), 사용자관리 (UserGwanRi), 부서코드관리 (DeptCodeGwanRi),
     // each opened from its menu row in the main window.
-    public class AdminScreensTests
+    public class AdminScreensTests : IDisposable
     {
+        public void Dispose() { TestEnv.FreshDatabase(); }
+
         #region helpers
         static object Call(object f, string name, params object[] args)
         {

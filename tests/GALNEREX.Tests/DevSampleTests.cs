@@ -17,8 +17,10 @@ using Xunit;
 namespace GALNEREX.Tests
 {
     // Part 004, the developer sample screen DEV_Complex_UI, opened from its menu row (issue 10).
-    public class DevSampleTests
+    public class DevSampleTests : IDisposable
     {
+        public void Dispose() { TestEnv.FreshDatabase(); }
+
         static void Screen(Action<Form> body)
         {
             TestEnv.Ui(() => body(TestEnv.OpenScreen("DEV_Complex_UI")));

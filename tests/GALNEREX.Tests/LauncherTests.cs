@@ -19,8 +19,10 @@ using Xunit;
 namespace GALNEREX.Tests
 {
     // Part 001: the start, the launcher (frmMetro) and the main window (DravezaMain).
-    public class LauncherTests
+    public class LauncherTests : IDisposable
     {
+        public void Dispose() { TestEnv.FreshDatabase(); }
+
         private static void ChooseTheme(UltraComboEditor selStyle, string theme)
         {
             selStyle.Value = selStyle.Items.First(i => i.DisplayText == theme).DataValue;
@@ -177,7 +179,6 @@ namespace GALNEREX.Tests
                 tabsAfter = Tabs(main).Tabs.Count;
                 TestEnv.OpenScreen(main, "NoSuchForm");
             });
-            TestEnv.FreshDatabase();
             Assert.Equal(1, tabsWhileOpen);
             Assert.Equal(0, tabsAfter);
             Assert.Single(TestEnv.Messages);

@@ -21,8 +21,10 @@ namespace GALNEREX.Tests
 {
     // Part 003, the popup dispatcher: each popup opened through clsCommonPopUp.OpenPopUp as the screens call
     // it (and from the menu where it has a menu row), over the seeded data (issue 3).
-    public class PopupTests
+    public class PopupTests : IDisposable
     {
+        public void Dispose() { TestEnv.FreshDatabase(); }
+
         static T C<T>(Form f, string name) where T : Control => TestEnv.Find<T>(f, name);
 
         static void Raise(Control c, string method, EventArgs e)

@@ -15,8 +15,10 @@ using Xunit;
 namespace GALNEREX.Tests
 {
     // Part 005, DutyRecordCopy (의무기록 사본), opened from its menu row (issue 11).
-    public class RecordCopyTests
+    public class RecordCopyTests : IDisposable
     {
+        public void Dispose() { TestEnv.FreshDatabase(); }
+
         // Seeded: 10000001 홍길동 (M, 1980) with visits and records of every tab within the last month.
         const string Pid = "10000001";
 

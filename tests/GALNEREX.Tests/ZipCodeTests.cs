@@ -16,8 +16,10 @@ namespace GALNEREX.Tests
 {
     // Part 003, postal code search: ZipCodeNewHelp from its menu row and with a caller's preset, and the
     // address popup through clsZipCodePopUp.OpenPopUp (issue 4), over the seeded zipcode rows.
-    public class ZipCodeTests
+    public class ZipCodeTests : IDisposable
     {
+        public void Dispose() { TestEnv.FreshDatabase(); }
+
         static T C<T>(Form f, string name) where T : Control => TestEnv.Find<T>(f, name);
 
         static void Raise(Control c, string method, EventArgs e)

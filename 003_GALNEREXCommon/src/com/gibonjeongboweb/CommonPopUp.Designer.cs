@@ -261,21 +261,21 @@ namespace GALNEREX.Common.com.gibonjeongboweb
 
         private UltraPanel pnlBackground;
         private UltraPanel pnlTitle;
-        private UltraLabel lblTitle;
+        protected UltraLabel lblTitle;
         private UltraPanel ultraPanel2;
         private UltraGroupBox ultraGroupBox1;
-        private Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid1;
+        protected Infragistics.Win.UltraWinGrid.UltraGrid ultraGrid1;
         private UltraPanel ultraPanel3;
         private UltraPanel ultraPanel1;
-        private UltraPanel pnlSearchArea;
-        private TableLayoutPanel tableLayoutPanel2;
-        private UltraLabel ultraLabel1;
-        private UltraTextEditor input1;
+        protected UltraPanel pnlSearchArea;
+        protected TableLayoutPanel tableLayoutPanel2;
+        protected UltraLabel ultraLabel1;
+        protected UltraTextEditor input1;
         private UltraButton btnSearch;
         private UltraPanel pnlBottom;
         private TableLayoutPanel tableLayoutPanel1;
         private UltraButton btnConfirm;
         private UltraButton btnClose;
-        private UltraStatusBar sbMessage;
+        protected UltraStatusBar sbMessage;
     }
 }

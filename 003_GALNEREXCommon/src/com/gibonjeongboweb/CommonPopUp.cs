@@ -17,6 +17,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
     /// 공통 조회 팝업. 팝업 ID와 같은 이름의 문장(TALDAVIACommonMap.팝업ID)으로 검색어(keyword)와
     /// htObjEtcSearch 의 값을 넘겨 조회하고, 선택한 행의 코드/명을 호출화면의 컨트롤에 넣은 뒤
     /// clsCommonPopUp._objItem 으로 행을 넘긴다.
+    /// 같은 틀의 팝업(부서코드, 사용자그룹, 리소스, 우편번호)은 이 폼을 상속해 조회 문장, 조회 조건,
+    /// 그리드 컬럼, 검색 콤보처럼 다른 것만 재정의한다.
     /// </summary>
     public partial class CommonPopUp : baseForm
     {
@@ -71,6 +73,11 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             get { return this.etcSearch; }
             set { this.etcSearch = value; }
         }
+        public object _objParam
+        {
+            get { return this.objParam; }
+            set { this.objParam = value; }
+        }
         private string eventType;
         private string popId;
         private string codeColumnName;
@@ -81,10 +88,20 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         private int popHeight;
         private string searchKeyword;
         private Hashtable etcSearch;
+        private object objParam;
         #endregion
 
         // InitGridView 를 거치지 않고 열린 경우(호출측이 부르지 않는 팝업 ID) Load 에서 조회한다
         private bool mv_bInitGrid = false;
+
+        // 조회 문장 (null 이면 팝업 ID 문장 TALDAVIACommonMap.팝업ID)
+        protected string mv_strCommandId = null;
+
+        // 목록 팝업 : 조회 오류는 경고창으로 알리고, 자료가 없으면 늘 상태줄에 알린다
+        protected bool mv_bWarnError = false;
+
+        // objParam 을 받는 팝업 : 확인은 _objParam 에 rtnflag "Y", 닫기는 rtnflag "N" 을 넣어 clsCommonPopUp._objParam 으로 넘긴다
+        private bool mv_bRtnFlag = false;
 
         /// <summary>
         /// Constructors
@@ -117,6 +134,16 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         }
 
         /// <summary>
+        /// objParam 을 받는 팝업 (rtnflag 를 돌려준다)
+        /// </summary>
+        protected CommonPopUp(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtCode, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtName, Hashtable htObjEtcSearch, object objParam)
+            : this(_strEventType, _PopId, _width, _Height, strCodeColumnName, strTextColumnName, strSearchKeyword, _txtCode, _txtName, htObjEtcSearch)
+        {
+            this._objParam = objParam;
+            this.mv_bRtnFlag = true;
+        }
+
+        /// <summary>
         /// 팝업 호출 전 세팅할 것.
         /// </summary>
         public void InitCommonPopUp(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName,
@@ -136,7 +163,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 this._strPopId = _PopId;
                 this._htObjEtcSearch = htObjEtcSearch;
 
-                this.InitSearchKeyword(strSearchKeyword);
+                this._strSearchKeyword = CMFunction.NullToString(strSearchKeyword);
+                UltraHelper.SetControlValue(this.input1, this._strSearchKeyword);
             }
             catch (System.Exception ex)
             {
@@ -151,39 +179,49 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         /// <summary>
         /// 검색어 세팅 ("" 이면 전체 조회)
         /// </summary>
-        public void InitSearchKeyword(string strSearchKeyword)
+        public virtual void InitSearchKeyword(string strSearchKeyword)
         {
             this._strSearchKeyword = CMFunction.NullToString(strSearchKeyword);
             UltraHelper.SetControlValue(this.input1, this._strSearchKeyword);
         }
 
         /// <summary>
-        /// 데이타 조회 : 팝업 ID 문장에 keyword 와 htObjEtcSearch 값을 넘긴다. 실패하면 null
+        /// 조회 조건 : htObjEtcSearch 값과 검색어(keyword)
         /// </summary>
-        public DataTable GetSearchData()
+        protected virtual Hashtable fGetSearchParam()
+        {
+            Hashtable htSearch = new Hashtable();
+            if (this._htObjEtcSearch != null)
+            {
+                foreach (DictionaryEntry de in this._htObjEtcSearch)
+                {
+                    htSearch[de.Key] = de.Value;
+                }
+            }
+            htSearch["keyword"] = UltraHelper.GetControlValue(this.input1);
+            return htSearch;
+        }
+
+        /// <summary>
+        /// 데이타 조회 : 조회 문장에 조회 조건을 넘긴다. 실패하면 null
+        /// </summary>
+        public virtual DataTable GetSearchData()
         {
             Hashtable htSearch = null;
 
             try
             {
-                htSearch = new Hashtable();
-                if (this._htObjEtcSearch != null)
-                {
-                    foreach (DictionaryEntry de in this._htObjEtcSearch)
-                    {
-                        htSearch[de.Key] = de.Value;
-                    }
-                }
-                htSearch["keyword"] = UltraHelper.GetControlValue(this.input1);
+                htSearch = this.fGetSearchParam();
 
                 this.dsReq = new DsRequest(this.ClassName);
-                this.dsReq.commandId = "TALDAVIACommonMap." + this._strPopId;
+                this.dsReq.commandId = this.mv_strCommandId ?? "TALDAVIACommonMap." + this._strPopId;
                 this.dsReq.htParam = htSearch;
                 this.dsRes = baseExtension.SelectCommand(this.dsReq);
 
                 if (this.dsRes.strResultCode != "0")
                 {
-                    UltraHelper.SetControlValue(this.sbMessage, this.dsRes.strMessage);
+                    if (this.mv_bWarnError) MessageBoxs.WarningBox(this.dsRes.strMessage);
+                    else UltraHelper.SetControlValue(this.sbMessage, this.dsRes.strMessage);
                     return null;
                 }
 
@@ -202,12 +240,13 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         /// <summary>
         /// 그리드 초기화 후 조회
         /// </summary>
-        public void InitGridView()
+        public virtual void InitGridView()
         {
             try
             {
                 mv_bInitGrid = true;
                 UltraGridHelper.SetGridFormat(this.ultraGrid1, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
+                this.fInitGridColumns();
 
                 this.Search();
             }
@@ -220,7 +259,14 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             }
         }
 
-        private void Search()
+        /// <summary>
+        /// 그리드 컬럼 (기본 : 조회 결과의 컬럼 그대로)
+        /// </summary>
+        protected virtual void fInitGridColumns()
+        {
+        }
+
+        protected virtual void Search()
         {
             DataTable dt = this.GetSearchData();
 
@@ -232,7 +278,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             else
             {
                 UltraGridHelper.InitGridControl(this.ultraGrid1);
-                if (dt != null) UltraHelper.SetControlValue(this.sbMessage, "요청하신 자료가 존재하지 않습니다.");
+                if (dt != null || this.mv_bWarnError) UltraHelper.SetControlValue(this.sbMessage, "요청하신 자료가 존재하지 않습니다.");
             }
         }
 
@@ -248,16 +294,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
 
             if (dr != null)
             {
-                if (this._txtCode != null && CMFunction.NullToString(this._strCodeColumnName) != "")
-                {
-                    this._txtCode.Value = dr[this._strCodeColumnName].ToString();
-                }
-                if (this._txtName != null && CMFunction.NullToString(this._strTextColumnName) != "")
-                {
-                    this._txtName.Value = dr[this._strTextColumnName].ToString();
-                }
-
-                clsCommonPopUp._objItem = dr;
+                this.fSetReturnValue(dr);
 
                 this.Close();
             }
@@ -266,10 +303,28 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 MessageBoxs.InformationBox("선택된 열이 존재하지 않습니다.");
             }
         }
+
+        /// <summary>
+        /// 선택 행의 코드/명을 호출화면의 컨트롤에 넣고 clsCommonPopUp._objItem 으로 행을 넘긴다.
+        /// </summary>
+        protected virtual void fSetReturnValue(DataRow dr)
+        {
+            if (this._txtCode != null && CMFunction.NullToString(this._strCodeColumnName) != "")
+            {
+                this._txtCode.Value = dr[this._strCodeColumnName].ToString();
+            }
+            if (this._txtName != null && CMFunction.NullToString(this._strTextColumnName) != "")
+            {
+                this._txtName.Value = dr[this._strTextColumnName].ToString();
+            }
+
+            clsCommonPopUp._objItem = dr;
+            if (this.mv_bRtnFlag) clsCommonPopUp._objParam = UltraHelper.AddHashtableItem(this._objParam, "rtnflag", "Y");
+        }
         #endregion
 
         #region Events
-        private void CommonPopUp_Load(object sender, EventArgs e)
+        protected virtual void CommonPopUp_Load(object sender, EventArgs e)
         {
             if (!mv_bInitGrid) this.InitGridView();
         }
@@ -317,7 +372,18 @@ namespace GALNEREX.Common.com.gibonjeongboweb
 
         private void btnClose_Click(object sender, EventArgs e)
         {
-            this.Close();
+            try
+            {
+                if (this.mv_bRtnFlag) clsCommonPopUp._objParam = UltraHelper.AddHashtableItem(this._objParam, "rtnflag", "N");
+                this.Close();
+            }
+            catch (System.Exception ex)
+            {
+                throw ex;
+            }
+            finally
+            {
+            }
         }
         #endregion
     }

@@ -19,20 +19,15 @@ namespace GALNEREX.Common.com.gibonjeongboweb
     /// <summary>
     /// 주소변환 팝업 (clsZipCodePopUp). 검색어로 도로명 주소를 찾아 우편번호(ZipCode), 도로명 주소(Addr),
     /// 지번 주소(Addr_s)를 호출화면의 세 컨트롤에 넣고 clsZipCodePopUp._objItem 으로 행을 넘긴다.
+    /// 화면과 확인/닫기는 공통 조회 팝업(CommonPopUp)의 것을 쓴다.
     /// </summary>
-    public partial class ZipCodePopUp : baseForm
+    public partial class ZipCodePopUp : CommonPopUp
     {
         #region  매개변수
-        public string strEventType { get; set; }
-        public string _strPopId { get; set; }
-        public int _ipopWidth { get; set; }
-        public int _ipopHeight { get; set; }
-        public string _strSearchKeyword { get; set; }
         public UltraTextEditor _txtZipCode { get; set; }
         public UltraTextEditor _txtAddr { get; set; }
         public UltraTextEditor _txtAddr_s { get; set; }
         public UltraButton _btnPop { get; set; }
-        public Hashtable _htObjEtcSearch { get; set; }
         #endregion
 
         // GetSearchData / InitSearchKeyword 를 거치지 않고 열린 경우("always") Load 에서 검색어로 조회한다
@@ -51,25 +46,16 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         /// <param name="_txtAddr_s">지번 주소 입력할 Control</param>
         /// <param name="_btnPop">팝업을 연 버튼</param>
         public ZipCodePopUp(string _strEventType, string _PopId, int _width, int _Height, string strSearchKeyword, UltraTextEditor _txtZipCode, UltraTextEditor _txtAddr, UltraTextEditor _txtAddr_s, UltraButton _btnPop, Hashtable htObjEtcSearch)
+            : base(_strEventType, _PopId, _width, _Height, null, null, strSearchKeyword, null, null, htObjEtcSearch)
         {
             InitializeComponent();
 
             try
             {
-                if (_width > 0) this.Width = _width;
-                if (_Height > 0) this.Height = _Height;
-                this._ipopWidth = _width;
-                this._ipopHeight = _Height;
-                this.strEventType = _strEventType;
-                this._strPopId = _PopId;
                 this._txtZipCode = _txtZipCode;
                 this._txtAddr = _txtAddr;
                 this._txtAddr_s = _txtAddr_s;
                 this._btnPop = _btnPop;
-                this._htObjEtcSearch = htObjEtcSearch;
-
-                this._strSearchKeyword = CMFunction.NullToString(strSearchKeyword);
-                UltraHelper.SetControlValue(this.input1, this._strSearchKeyword);
 
                 this.InitGridView();
             }
@@ -86,18 +72,17 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         /// <summary>
         /// 검색어 세팅 후 조회 전 화면으로 되돌린다.
         /// </summary>
-        public void InitSearchKeyword(string strSearchKeyword)
+        public override void InitSearchKeyword(string strSearchKeyword)
         {
             this.mv_bSearched = true;
-            this._strSearchKeyword = CMFunction.NullToString(strSearchKeyword);
-            UltraHelper.SetControlValue(this.input1, this._strSearchKeyword);
+            base.InitSearchKeyword(strSearchKeyword);
             UltraGridHelper.InitGridControl(this.ultraGrid1);
         }
 
         /// <summary>
         /// 그리드 설정
         /// </summary>
-        public void InitGridView()
+        public override void InitGridView()
         {
             UltraGridHelper.SetGridFormat(this.ultraGrid1, UltraGridType.DataInfoGrid, Infragistics.Win.UltraWinGrid.Scrollbars.Automatic, false);
 
@@ -117,7 +102,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         /// 데이타 조회 : 검색어로 도로명/건물명/우편번호/지번 주소를 찾아 ZipCode, Addr, Addr_s 로 돌려주고
         /// 그리드에 보인다. 검색어가 없거나 실패하면 null
         /// </summary>
-        public DataTable GetSearchData()
+        public override DataTable GetSearchData()
         {
             Hashtable htSearch = null;
             DataTable dtRtn = null;
@@ -188,96 +173,45 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         }
 
         /// <summary>
-        /// 행을 넘기면 그 행을, null 이면 그리드의 선택 행을 호출화면의 세 컨트롤에 넣고 닫는다.
+        /// 선택 행을 호출화면의 세 컨트롤에 넣고 clsZipCodePopUp._objItem 으로 넘긴다.
         /// </summary>
-        public void ControlDataBinding(DataRow dr)
+        protected override void fSetReturnValue(DataRow dr)
         {
-            if (dr == null)
+            if (this._txtZipCode != null)
             {
-                dr = UltraHelper.GetDataRowToUltraGrid(this.ultraGrid1);
+                this._txtZipCode.Value = dr["ZipCode"].ToString();
+            }
+            if (this._txtAddr != null)
+            {
+                this._txtAddr.Value = dr["Addr"].ToString();
+            }
+            if (this._txtAddr_s != null)
+            {
+                this._txtAddr_s.Value = dr.Table.Columns.Contains("Addr_s") ? dr["Addr_s"].ToString() : "";
             }
 
-            if (dr != null)
-            {
-                if (this._txtZipCode != null)
-                {
-                    this._txtZipCode.Value = dr["ZipCode"].ToString();
-                }
-                if (this._txtAddr != null)
-                {
-                    this._txtAddr.Value = dr["Addr"].ToString();
-                }
-                if (this._txtAddr_s != null)
-                {
-                    this._txtAddr_s.Value = dr.Table.Columns.Contains("Addr_s") ? dr["Addr_s"].ToString() : "";
-                }
+            clsZipCodePopUp._objItem = dr;
+        }
 
-                clsZipCodePopUp._objItem = dr;
-
-                this.Close();
-            }
-            else
+        /// <summary>
+        /// 검색 : 검색어가 없으면 알린다 (그리드는 GetSearchData 가 채운다)
+        /// </summary>
+        protected override void Search()
+        {
+            if (UltraHelper.GetControlValue(this.input1) == "")
             {
-                MessageBoxs.InformationBox("선택된 열이 존재하지 않습니다.");
+                MessageBoxs.WarningBox("검색할 단어를 넣어주세요.");
+                return;
             }
+
+            this.GetSearchData();
         }
         #endregion
 
         #region Events
-        private void ZipCodePopUp_Load(object sender, EventArgs e)
+        protected override void CommonPopUp_Load(object sender, EventArgs e)
         {
             if (!mv_bSearched) this.GetSearchData();
-        }
-
-        private void btnSearch_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                if (UltraHelper.GetControlValue(this.input1) == "")
-                {
-                    MessageBoxs.WarningBox("검색할 단어를 넣어주세요.");
-                    return;
-                }
-
-                this.GetSearchData();
-            }
-            catch (System.Exception ex)
-            {
-                throw ex;
-            }
-            finally
-            {
-            }
-        }
-
-        private void input1_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (this.IsReturnKey(e)) this.btnSearch_Click(null, null);
-        }
-
-        private void ultraGrid1_DoubleClickRow(object sender, Infragistics.Win.UltraWinGrid.DoubleClickRowEventArgs e)
-        {
-            this.ControlDataBinding(null);
-        }
-
-        private void btnConfirm_Click(object sender, EventArgs e)
-        {
-            try
-            {
-                this.ControlDataBinding(null);
-            }
-            catch (System.Exception ex)
-            {
-                throw ex;
-            }
-            finally
-            {
-            }
-        }
-
-        private void btnClose_Click(object sender, EventArgs e)
-        {
-            this.Close();
         }
         #endregion
     }
