@@ -143,7 +143,6 @@ namespace GALNEREX.Tests
         [Fact]
         public void ServerSamplesOnZipCodes_SelectInsertUpdateDelete()
         {
-            TestEnv.FreshDatabase();
             Screen(f =>
             {
                 UltraGrid grid = C<UltraGrid>(f, "ultraGrid1");
@@ -178,7 +177,7 @@ namespace GALNEREX.Tests
                 C<UltraComboEditor>(f, "cboTreeNodeSample").Value = "000833";
                 TestEnv.DoEvents();
                 Assert.Equal("000833", ((DataRow)tree.ActiveNode.Tag)["deptcd"]);
-                Assert.True(tree.ActiveNode.Parent.Expanded);
+                Assert.True(tree.ActiveNode.Parent.Expanded && tree.ActiveNode.Expanded);
                 Assert.Contains(tree.ActiveNode.Nodes.Cast<UltraTreeNode>(), n => n.Text == "전산실");
 
                 C<UltraComboEditor>(f, "cboTreeNodeSample").Value = "000001";

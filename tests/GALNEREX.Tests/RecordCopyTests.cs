@@ -9,7 +9,6 @@ using Infragistics.Win.FormattedLinkLabel;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
-using Infragistics.Win.UltraWinTree;
 using Xunit;
 
 namespace GALNEREX.Tests
@@ -163,13 +162,7 @@ namespace GALNEREX.Tests
                 C<UltraCheckEditor>(f, "uceIPSusul1").Checked = true;
                 C<UltraCheckEditor>(f, "uceIPEtc1").Checked = true;
                 Click(f, "utbtListSearch3");
-                DataTable dt = Rows(f, "ugDoctor");
-                Assert.True(dt.Rows.Count > 0);
-                Assert.All(dt.Rows.Cast<DataRow>(), r =>
-                {
-                    Assert.Equal("I", r["ioflag"]);
-                    Assert.Contains((string)r["reckind"], new[] { "SUSUL", "ETC" });
-                });
+                Assert.Equal(new[] { "I:SUSUL", "I:ETC" }, Rows(f, "ugDoctor").Rows.Cast<DataRow>().Select(r => r["ioflag"] + ":" + r["reckind"]).ToArray());
             });
         }
 

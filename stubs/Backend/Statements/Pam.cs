@@ -1,6 +1,6 @@
 // Stand-in for the GALNEREX application server: statements of part 005 (DutyRecordCopy 의무기록 사본):
 // patients, clinical departments and their doctors, visits and medical records by tab kind
-// (tables patient, visit, medrec; names from comcode). Ids, params and columns: /work/notes/PAM-STATEMENTS.md.
+// (tables patient, visit, medrec; names from comcode).
 namespace GALNEREX.Backend.Statements
 {
     internal static class PamStatements
