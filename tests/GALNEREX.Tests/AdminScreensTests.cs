@@ -26,11 +26,20 @@ namespace GALNEREX.Tests
         public void Dispose() { TestEnv.FreshDatabase(); }
 
         #region helpers
-        static object Call(object f, string name, params object[] args)
+        // Right-clicks the grid row whose column has the value (its parents expanded) and chooses the context menu item.
+        static void RightClick(Control f, string grid, string col, string val, string item)
         {
-            MethodInfo m = f.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance);
-            try { return m.Invoke(f, args); }
-            catch (TargetInvocationException e) { throw e.InnerException; }
+            UltraGrid g = C<UltraGrid>(f, grid);
+            UltraGridRow r = Row(g, col, val);
+            for (UltraGridRow p = r.ParentRow; p != null; p = p.ParentRow) p.Expanded = true;
+            TestEnv.DoEvents();
+            AuthScreensTests.RightClick(g, r, item);
+        }
+
+        static void EditorButton(Control f, string name)
+        {
+            C<UltraTextEditor>(f, name).Controls.OfType<Button>().First().PerformClick();
+            TestEnv.DoEvents();
         }
 
         static T C<T>(Control f, string name) where T : Control => TestEnv.Find<T>(f, name);
@@ -108,12 +117,10 @@ namespace GALNEREX.Tests
                     UltraHelper.SetControlValue(C<UltraComboEditor>(p, "combo1"), "000010");
                     Click(p, "btnConfirm");
                 });
-                Call(f, "ultraGrid1_Insert", null, EventArgs.Empty);
-                Activate(f, "ultraGrid1", "svrc_svrccode", "SVRC00000004");
+                RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000001", "추가");
                 TestEnv.OnShown<COM_RescGrpGwanRiHelp1>(p => { C<UltraTextEditor>(p, "input1").Value = "원무"; Click(p, "btnConfirm"); });
-                Call(f, "ultraGrid1_Update", null, EventArgs.Empty);
-                Activate(f, "ultraGrid1", "svrc_svrccode", "SVRC00000003");
-                Call(f, "ultraGrid1_Delete", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000004", "수정");
+                RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000003", "삭제");
                 Click(f, "button2");
 
                 Assert.Equal(4, g1.Rows.Count);
@@ -143,8 +150,7 @@ namespace GALNEREX.Tests
                 string code = Db("select resccode from rescmenu where rescname='새메뉴' and levl=1 and upresccode='*'");
                 Assert.NotNull(code);
 
-                Activate(f, "ultraGrid2", "menu_resccode", code);
-                Call(f, "ultraGrid2_insert", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", code, "업무추가");
                 g2.ActiveRow.Cells["menu_rescname"].Value = "하위메뉴";
                 MenuSave(f);
                 Assert.Equal("2", Db("select levl from rescmenu where rescname='하위메뉴' and upresccode='" + code + "'"));
@@ -161,14 +167,12 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenResc("SVRC00000002");
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020005");
-                Call(f, "ultraGrid2_insert", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "업무추가");
                 Assert.True(Said("하위 레벨을 만들 수 없습니다"));
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020002");
-                Call(f, "ultraGrid2_insert", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "업무추가");
                 Assert.True(Said("리소스가 등록되어 추가할 수 없습니다"));
                 Click(f, "button10");
-                Call(f, "ultraGrid2_insert", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "status", "I", "업무추가");
                 Assert.True(Said("먼저 저장해 주세요"));
 
                 MenuSave(f);
@@ -191,8 +195,7 @@ namespace GALNEREX.Tests
                 Assert.Equal("U", r.Cells["status"].Value);
 
                 // A level-2 menu's level-3 children are marked with it (fGridDelRow looks in the next level's table).
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020004");
-                Call(f, "ultraGrid2_delete", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020004", "업무삭제");
                 UltraGrid g2 = C<UltraGrid>(f, "ultraGrid2");
                 foreach (string child in new[] { "RESC000000020005", "RESC000000020006", "RESC000000020007" })
                     Assert.Equal("D", Row(g2, "menu_resccode", child).Cells["viewstat"].Value);
@@ -212,14 +215,12 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenResc("SVRC00000002");
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020003");
-                Call(f, "ultraGrid2_deleteResource", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "리소스삭제");
                 MenuSave(f);
                 Assert.Equal("", Db("select ifnull(rescid,'') from rescmenu where resccode='RESC000000020003'"));
 
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020003");
                 TestEnv.OnShown<COM_RescGrpGwanRiHelp2>(p => Pick(p, "rescid", "ZipCodeNewHelp"));
-                Call(f, "ultraGrid2_insertResource", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "리소스추가");
                 Assert.Equal("I", Row(C<UltraGrid>(f, "ultraGrid2"), "menu_resccode", "RESC000000020003").Cells["rescstat"].Value);
                 MenuSave(f);
                 Assert.Equal("ZipCodeNewHelp", Db("select rescid from rescmenu where resccode='RESC000000020003'"));
@@ -233,19 +234,15 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenResc("SVRC00000002");
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020003");
-                Call(f, "ultraGrid2_setBaseResc", null, EventArgs.Empty);
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020002");
-                Call(f, "ultraGrid2_insertDelim", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "기본업무설정");
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "구분자추가");
                 MenuSave(f);
                 Assert.Equal("Y", Db("select baseflag from rescmenu where resccode='RESC000000020003'"));
                 Assert.Equal("-", Db("select baseflag from rescmenu where resccode='RESC000000020002'"));
                 Assert.Equal("Y", Db("select dlmflag from rescmenu where resccode='RESC000000020002'"));
 
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020003");
-                Call(f, "ultraGrid2_setBaseCancel", null, EventArgs.Empty);
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020002");
-                Call(f, "ultraGrid2_deleteDelim", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "기본업무취소");
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "구분자삭제");
                 MenuSave(f);
                 Assert.Equal("-", Db("select baseflag from rescmenu where resccode='RESC000000020003'"));
                 Assert.Equal("-", Db("select dlmflag from rescmenu where resccode='RESC000000020002'"));
@@ -259,13 +256,11 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenResc("SVRC00000002");
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020005");
-                Call(f, "ultraGrid2_copy", null, EventArgs.Empty);
-                Call(f, "ultraGrid2_paste", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "메뉴복사");
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "메뉴붙이기");
                 Assert.True(Said("Depth가 너무 깊어"));
 
-                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020004");
-                Call(f, "ultraGrid2_paste", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020004", "메뉴붙이기");
                 UltraGridRow added = AllRows(C<UltraGrid>(f, "ultraGrid2").Rows).Single(r => Convert.ToString(r.Cells["status"].Value) == "I");
                 Assert.Equal("부서리스트조회", added.Cells["menu_rescname"].Value);
                 Assert.Equal("RESC000000020004", added.Cells["menu_upresccode"].Value);
@@ -286,11 +281,12 @@ namespace GALNEREX.Tests
             Click(f, "btnSearch");
         }
 
-        // Search by id and open the user as a double-click does.
+        // Search by id and double-click the one row found (a double-click on a cell of the grid's view).
         static void OpenUserRow(Form f, string userid, bool noTerm = false)
         {
             Search(f, "userid", userid, noTerm);
-            Call(f, "ultraGrid1_DoubleClickRow", null, null);
+            DataGridView view = C<UltraGrid>(f, "ultraGrid1").Controls.OfType<DataGridView>().First();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
             TestEnv.DoEvents();
         }
 
@@ -357,10 +353,10 @@ namespace GALNEREX.Tests
                 Form f = OpenUser();
                 Click(f, "btnNew");
                 TestEnv.OnShown<UserGwanRiHelp1>(p => { C<UltraTextEditor>(p, "input1").Value = "newuser1"; Click(p, "btnConfirm"); });
-                Call(f, "input1_EditorButtonClick", null, null);
+                EditorButton(f, "input1");
                 Assert.Equal("newuser1", Val(f, "input1"));
                 TestEnv.OnShown<DeptCodeListJoHoi>(p => Pick(p, "deptcd", "000102"));
-                Call(f, "input2_EditorButtonClick", null, null);
+                EditorButton(f, "input2");
                 Assert.Equal("외과", Val(f, "input5"));
                 UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo18"), "20");
                 UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo19"), "1");
@@ -428,7 +424,7 @@ namespace GALNEREX.Tests
                     Assert.Contains(p.Controls.Find("output1", true).Concat(p.Controls.Find("output2", true)), c => c.Text.Contains("doc02") || c.Text.Contains("이외과"));
                     Click(p, "btnClose");
                 });
-                Call(f, "mnuUserInfo_OnClick", null, EventArgs.Empty);
+                RightClick(f, "ultraGrid1", "userid", "doc02", "사용자정보조회");
 
                 TestEnv.OnShown<COM_BalRyeongSaHang>(p =>
                 {
@@ -614,13 +610,13 @@ namespace GALNEREX.Tests
                     t.ActiveNode.Selected = true;
                     Click(p, "btnConfirm");
                 });
-                Call(f, "txtUpDeptCd_KeyDown", null, new KeyEventArgs(Keys.Enter));
+                AuthScreensTests.Enter(C<UltraTextEditor>(f, "txtUpDeptCd"));
                 Assert.Equal("000100", Val(f, "txtUpDeptCd"));
                 Click(f, "btnSave");
                 Assert.Equal("000100", Db("select updeptcd from dept where deptcd='000001'"));
 
                 SelectDept(f, "0000000");
-                Call(f, "txtUpDeptCd_EditorButtonClick", null, null);
+                EditorButton(f, "txtUpDeptCd");
                 Assert.True(Said("상위 부서를 변경 할 수 없습니다"));
             });
         }

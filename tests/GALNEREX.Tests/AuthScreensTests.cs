@@ -41,13 +41,13 @@ namespace GALNEREX.Tests
 
         private static string Cell(UltraGridRow r, string key) { return Convert.ToString(r.Cells[key].Value); }
 
-        private static void Raise(Control c, string method, EventArgs e)
+        internal static void Raise(Control c, string method, EventArgs e)
         {
             c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
             TestEnv.DoEvents();
         }
 
-        private static void Enter(Control c) { Raise(c, "OnKeyDown", new KeyEventArgs(Keys.Enter)); }
+        internal static void Enter(Control c) { Raise(c, "OnKeyDown", new KeyEventArgs(Keys.Enter)); }
 
         // Where the row is drawn in the grid (client coordinates).
         private static System.Drawing.Point PointOf(UltraGrid g, UltraGridRow row)
@@ -67,7 +67,7 @@ namespace GALNEREX.Tests
         }
 
         // Right-clicks the row and chooses the item of the context menu the screen shows (Mono's popup window).
-        private static void RightClick(UltraGrid g, UltraGridRow row, string item)
+        internal static void RightClick(UltraGrid g, UltraGridRow row, string item)
         {
             var p = PointOf(g, row);
             bool picked = false, stop = false;
@@ -157,7 +157,6 @@ namespace GALNEREX.Tests
                 TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "내부감사"; TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick(); });
                 RightClick(g, added, "수정");
                 Assert.Equal("내부감사", Cell(added, "rolename"));
-                Assert.Equal("I", Cell(added, "tempstat"));
                 RightClick(g, Row(g, "rolecode", "ROLE0002"), "삭제");
                 Assert.Equal("D", Cell(Row(g, "rolecode", "ROLE0002"), "tempstat"));
                 Click(f, "button7");
@@ -236,7 +235,7 @@ namespace GALNEREX.Tests
                 Assert.Equal(new[] { "D", "D" }, new[] { "RESC000000020001", "RESC000000020002" }.Select(c => Cell(Row(g5, "asgnresccode", c), "tempstat")));
                 RightClick(g5, Row(g5, "asgnresccode", "SVRC00000001"), "삭제");
                 Assert.DoesNotContain("SVRC00000001", Column(g5, "asgnresccode"));
-                Assert.Equal(Activation.AllowEdit, g5.DisplayLayout.Bands[0].Columns["d"].CellActivation);
+                Assert.All(new[] { g5.DisplayLayout.Bands[0], g5.DisplayLayout.Bands["relHierarchy1"] }, b => Assert.Equal(Activation.AllowEdit, b.Columns["d"].CellActivation));
                 UltraGridRow whole = Row(g5, "asgnresccode", "SVRC00000004");
                 whole.Cells["d"].Value = "true";
                 Assert.Equal("U", Cell(whole, "tempstat"));

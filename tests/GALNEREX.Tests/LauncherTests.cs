@@ -104,6 +104,8 @@ namespace GALNEREX.Tests
                 TestEnv.DoEvents();
                 DravezaMain main = Application.OpenForms.OfType<DravezaMain>().Single();
                 mainTheme = TestEnv.Find<UltraComboEditor>(main, "selStyle").Text;
+                ChooseTheme(TestEnv.Find<UltraComboEditor>(main, "selStyle"), "Aero");
+                ClickTile(metro, "GALNEREX.DRAVEZA");                        // the next window: the launcher's Chameleon again
             });
             Assert.Equal("Chameleon", afterSwitch);
             Assert.Equal("Chameleon", mainTheme);
@@ -140,6 +142,7 @@ namespace GALNEREX.Tests
         [Fact]
         public void The_menu_tree_loads_and_a_node_opens_its_screen_once_with_its_tab_and_size()
         {
+            TestEnv.Exec("update resc set rescsize = '' where rescid = 'DeptCodeGwanRi'");
             TestEnv.Ui(() =>
             {
                 DravezaMain main = TestEnv.OpenMain();
@@ -152,11 +155,13 @@ namespace GALNEREX.Tests
                 Assert.Equal(new System.Drawing.Size(1300, 750), screen.Size);
                 Assert.Equal(1, Tabs(main).Tabs.Count);
 
-                tree.ActiveNode = null;
+                tree.Nodes[0].Selected = true;                               // a folder: opens nothing
                 Form again = TestEnv.OpenScreen(main, "DEV_Complex_UI");
                 Assert.Same(screen, again);
                 Assert.Equal(1, TestEnv.Find<Control>(main, "pnlFormArea2").Controls.Count);
                 Assert.Equal(1, Tabs(main).Tabs.Count);
+
+                Assert.Equal(new System.Drawing.Size(1300, 700), TestEnv.OpenScreen(main, "DeptCodeGwanRi").Size);   // no rescsize
             });
         }
 
@@ -214,6 +219,7 @@ namespace GALNEREX.Tests
                 TestEnv.DoEvents();
                 Assert.Equal(0, tabs.Tabs.Count);
                 Assert.Empty(TestEnv.Find<Control>(main, "pnlFormArea2").Controls);
+                Assert.Equal(FormWindowState.Maximized, TestEnv.OpenScreen(main, "DEV_Complex_UI").WindowState);   // the next one opened
             });
         }
 
@@ -230,6 +236,9 @@ namespace GALNEREX.Tests
                 toggle.PerformClick();
                 Assert.Equal(228, panel.Width);
 
+                ChooseTheme(TestEnv.Find<UltraComboEditor>(main, "selStyle"), "Office2013 - White");
+                Assert.Equal("Office2013 - White", baseForm.CurrentUxStyle);
+
                 UltraTree tree = TestEnv.Find<UltraTree>(main, "treeMenu");
                 UltraButton expand = TestEnv.Find<UltraButton>(main, "btnMenuTreeDisplayToggle");
                 expand.PerformClick();
@@ -244,9 +253,6 @@ namespace GALNEREX.Tests
                 Mouse(tree, "OnMouseDoubleClick", p, 2);
                 TestEnv.DoEvents();
                 Assert.Single(TestEnv.Find<Control>(main, "pnlFormArea2").Controls);
-
-                ChooseTheme(TestEnv.Find<UltraComboEditor>(main, "selStyle"), "Office2013 - White");
-                Assert.Equal("Office2013 - White", baseForm.CurrentUxStyle);
             });
         }
     }

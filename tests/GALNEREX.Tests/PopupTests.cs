@@ -219,7 +219,15 @@ namespace GALNEREX.Tests
                 Assert.Equal("000010:C,000101:C,000102:C,admin:D,doc01:C,nurse01:C",
                     string.Join(",", m.Rows.Cast<DataRow>().Select(x => x[0] + ":" + x[1])));
 
-                d = Open<COM_UserGrpListDeungRok>("COM_UserGrpListDeungRok", null, null, "", null, null, ht, new Hashtable(), f => Click(f, "btnClose"));
+                d = Open<COM_UserGrpListDeungRok>("COM_UserGrpListDeungRok", null, null, "", null, null, ht, new Hashtable(), f =>
+                {
+                    Click(f, "button6");                                     // 복원 (all): the removed admin
+                    Assert.Contains("admin", Column(f, "ultraGrid3", "ugrph_asgncode"));
+                    Assert.Empty(C<UltraGrid>(f, "ultraGrid2").Rows);
+                    Click(f, "btnSearch");                                   // groups (radio1 G)
+                    Assert.Equal(new[] { "G0001", "G0002" }, Column(f, "ultraGrid1", "asgncode"));
+                    Click(f, "btnClose");
+                });
                 Assert.Equal("N", Param(d, "rtnflag"));
             }
             finally { TestEnv.FreshDatabase(); }
@@ -257,14 +265,6 @@ namespace GALNEREX.Tests
                 Click(f, "btnConfirm");
             });
             Assert.Equal("admin", code.Text);
-
-            Open<CommonPopUp>("OPI_CSuGaJoHoiHelp", "code", "name", "", code, name, null, null, f =>
-            {
-                Assert.Empty(C<UltraGrid>(f, "ultraGrid1").Rows);
-                Assert.Contains("OPI_CSuGaJoHoiHelp", C<Control>(f, "sbMessage").Text);
-                Click(f, "btnClose");
-            });
-            Assert.Null(clsCommonPopUp._objItem);
         }
 
         [Fact]

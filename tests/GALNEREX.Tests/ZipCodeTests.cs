@@ -83,7 +83,7 @@ namespace GALNEREX.Tests
                 Set(f, "cmbNG2", "중구");
                 Assert.Equal(new[] { "남산동", "충무로1가", "충무로2가" }, Items(f, "cmbNG3"));
                 Set(f, "cmbNG3", "남산동");
-                Set(f, "input4", "소월로");
+                Set(f, "input4", "로");                                  // in 남산동 only
                 Enter(f, "input4");
                 Assert.Equal(new[] { "서울 중구 소월로 10", "서울 중구 소월로 12 (남산빌딩)" }, Column(f, "ultraGrid1", "newloc"));
 
@@ -115,9 +115,9 @@ namespace GALNEREX.Tests
                 Set(f, "OOcombo2", "3");
                 Assert.Equal("3", C<UltraComboEditor>(f, "OOcombo1").Value);
                 Assert.Equal("OLDZIP_SEARCH2", Tab(f, "ultraTabControl3"));
-                Set(f, "input8", "역삼동");                              // sent as 역삼
+                Set(f, "input8", "충무로가");                            // sent as 충무로: 충무로1가 and 충무로2가
                 Click(f, "button6");
-                Assert.Equal(new[] { "135-080", "135-081" }, Column(f, "ultraGrid2", "zipcd"));
+                Assert.Equal(new[] { "100-011", "100-012" }, Column(f, "ultraGrid2", "zipcd"));
                 Set(f, "input8", "충무로1가");                           // 충무로1: not 충무로2가
                 Enter(f, "input8");
                 Assert.Equal(new[] { "100-011" }, Column(f, "ultraGrid2", "zipcd"));

@@ -1034,6 +1034,7 @@ namespace GALNEREX.COM.authweb
                 rName = ((DataRow)(dReturn["objItem"]))["rolename"].ToString();
 
 
+                dr["tempstat"] = tmpstat;
                 dr["rolename"] = rName;
 
 

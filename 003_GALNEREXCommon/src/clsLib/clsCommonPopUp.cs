@@ -471,7 +471,7 @@ namespace GALNEREX.Common.clsLib
                         // text boxes to differ from the row.
                         if (IsValidationHelper.IsColumn(dr, strCodeColumnName)
                             && IsValidationHelper.IsColumn(dr, strTextColumnName)
-                            && (_txtCode?.Text != dr[strCodeColumnName].ToString() || _txtName?.Text != dr[strTextColumnName].ToString()))
+                            && (_txtCode.Text != dr[strCodeColumnName].ToString() || _txtName.Text != dr[strTextColumnName].ToString()))
                         {
                             fPopUp.ControlDataBinding(dt.Rows[0]);
                             showPopup = false;

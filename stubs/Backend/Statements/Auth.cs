@@ -105,8 +105,9 @@ where g.rolecode = @rolecode order by code", "cur_roleresc");
                             switch (tag + st)
                             {
                                 case "Data1D": sql = "delete from role_resc where rolecode = @rolecode; delete from role_user where rolecode = @rolecode; delete from role where rolecode = @rolecode"; break;
-                                case "Data1U": sql = "update role set rolename = @rolename where rolecode = @rolecode"; break;
-                                case "Data1I":
+                                case "Data1U" when c.S("rolecode") != "": sql = "update role set rolename = @rolename where rolecode = @rolecode"; break;
+                                // MERGE: a role without a code (new, renamed before saving: tempstat U) is inserted.
+                                case "Data1I": case "Data1U":
                                     newRole = c.Scalar("select 'ROLE' || substr('000' || (ifnull(max(cast(substr(rolecode, 5) as integer)), 0) + 1), -4) from role");
                                     row["rolecode"] = newRole;
                                     sql = "insert into role (rolecode, rolename) values (@rolecode, @rolename)"; break;

@@ -533,8 +533,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                             // input7 and the second to input6.
                             string[] strTemp = zipcode.Split('-');
 
-                            // This overrides the cond1 value set into OOcombo1 and OOcombo2 above,
-                            // so with a zipcode present both combos always end at "1".
+                            // This sets again the cond1 value "1" set into OOcombo1 and OOcombo2
+                            // above.
                             UltraHelper.SetControlValue(this.OOcombo1, "1");
                             UltraHelper.SetControlValue(this.OOcombo2, "1");
 
