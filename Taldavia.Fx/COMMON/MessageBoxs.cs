@@ -24,10 +24,5 @@ namespace Taldavia.Fx.COMMON
         {
             return MessageBox.Show(message, "확인", buttons, MessageBoxIcon.Question);
         }
-
-        public static DialogResult ErrorBox(string message)
-        {
-            return MessageBox.Show(message, "오류", MessageBoxButtons.OK, MessageBoxIcon.Error);
-        }
     }
 }
