@@ -81,10 +81,7 @@ namespace Taldavia.Common.Biz
             foreach (DataRow dr in FilterRows(dtCode, strCodeFlag))
                 dt.ImportRow(dr);
 
-            combo.DataSource = null;
-            combo.ValueMember = strValueCol;
-            combo.DisplayMember = strTextCol;
-            combo.DataSource = dt;
+            UltraHelper.SetCommonCombo(combo, dt, strColumns);
         }
 
         private static void AddFirstItem(Hashtable ht, string strFirstItem)
