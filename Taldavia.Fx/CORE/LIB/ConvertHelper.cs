@@ -81,15 +81,16 @@ namespace Taldavia.Fx.CORE.LIB
             {
                 DataTable dtLevel = dt.Clone();
                 dtLevel.TableName = strRelName + "Level" + levl;
-                foreach (DataRow dr in dt.Select("", strSort))
-                {
-                    int rowLevel;
-                    int.TryParse(CMFunction.NullToString(dr[strLevelCol]), out rowLevel);
-                    // 레벨 0 이하는 1 로, 최대 깊이를 넘으면 마지막 레벨로
-                    if (Math.Max(1, Math.Min(maxDepth, rowLevel)) == levl)
-                        dtLevel.ImportRow(dr);
-                }
                 ds.Tables.Add(dtLevel);
+            }
+            if (maxDepth < 1)
+                return ds;
+            foreach (DataRow dr in dt.Select("", strSort))
+            {
+                int rowLevel;
+                int.TryParse(CMFunction.NullToString(dr[strLevelCol]), out rowLevel);
+                // 레벨 0 이하는 1 로, 최대 깊이를 넘으면 마지막 레벨로
+                ds.Tables[Math.Max(1, Math.Min(maxDepth, rowLevel)) - 1].ImportRow(dr);
             }
             for (int i = 1; i < ds.Tables.Count; i++)
                 ds.Relations.Add(strRelName + i, ds.Tables[i - 1].Columns[strKeyCol], ds.Tables[i].Columns[strUpKeyCol], false);
