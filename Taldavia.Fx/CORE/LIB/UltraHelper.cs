@@ -94,7 +94,7 @@ namespace Taldavia.Fx.CORE.LIB
         public static void SetControlValue(this UltraCalendarCombo ctl, string value)
         {
             DateTime dt;
-            if (string.IsNullOrEmpty(value) || value.Trim() == "")
+            if (string.IsNullOrWhiteSpace(value))
                 ctl.Value = null;
             else if (DateTime.TryParseExact(value.Trim(), "yyyyMMdd", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt)
                 || DateTime.TryParse(value, out dt))
@@ -109,14 +109,9 @@ namespace Taldavia.Fx.CORE.LIB
         // Key 가 같은 탭 선택
         public static void SetControlValue(this UltraTabControl ctl, string strKey)
         {
-            foreach (UltraTab tab in ctl.Tabs)
-            {
-                if (tab.Key == strKey)
-                {
-                    ctl.SelectedTab = tab;
-                    return;
-                }
-            }
+            UltraTab tab = ctl.Tabs[strKey];
+            if (tab != null)
+                ctl.SelectedTab = tab;
         }
 
         // 활성 행의 셀 값 쓰기 (AfterCellUpdate 발생)
@@ -241,9 +236,8 @@ namespace Taldavia.Fx.CORE.LIB
         // 키가 없거나 ht 가 null 이면 null
         public static string GetHashtableValue(Hashtable ht, string strKey)
         {
-            if (ht == null || strKey == null || !ht.ContainsKey(strKey) || ht[strKey] == null)
-                return null;
-            return ht[strKey].ToString();
+            object value = ht == null || strKey == null ? null : ht[strKey];
+            return value == null ? null : value.ToString();
         }
 
         // objParam 이 Hashtable 이면 거기에, 아니면 새 Hashtable 에 담아 돌려준다
@@ -304,8 +298,9 @@ namespace Taldavia.Fx.CORE.LIB
                 if (dr != null && !lst.Contains(dr))
                     lst.Add(dr);
             }
-            if (lst.Count == 0 && GetDataRowToUltraGrid(grid) != null)
-                lst.Add(GetDataRowToUltraGrid(grid));
+            DataRow drActive = lst.Count == 0 ? GetDataRowToUltraGrid(grid) : null;
+            if (drActive != null)
+                lst.Add(drActive);
             return lst.Count == 0 ? null : lst;
         }
 
@@ -540,14 +535,7 @@ namespace Taldavia.Fx.CORE.LIB
         // Key 탭이 없으면 추가하고 선택
         public static void UltraTreeStripAddTab(UltraTabStripControl tabStrip, string strKey, string strText)
         {
-            UltraTab tab = null;
-            foreach (UltraTab item in tabStrip.Tabs)
-            {
-                if (item.Key == strKey)
-                    tab = item;
-            }
-            if (tab == null)
-                tab = tabStrip.Tabs.Add(strKey, strText);
+            UltraTab tab = tabStrip.Tabs[strKey] ?? tabStrip.Tabs.Add(strKey, strText);
             tabStrip.SelectedTab = tab;
         }
         #endregion
