@@ -1,8 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
@@ -16,6 +14,7 @@ using Infragistics.Win.UltraWinSchedule;
 using Infragistics.Win.UltraWinTree;
 using Taldavia.Fx.CORE.LIB;
 using Xunit;
+using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
@@ -26,59 +25,25 @@ namespace GALNEREX.Tests
         public void Dispose() { TestEnv.FreshDatabase(); }
 
         #region helpers
-        // Right-clicks the grid row whose column has the value (its parents expanded) and chooses the context menu item.
+        // Right-clicks the grid row whose column has the value and chooses the context menu item.
         static void RightClick(Control f, string grid, string col, string val, string item)
         {
-            UltraGrid g = C<UltraGrid>(f, grid);
-            UltraGridRow r = Row(g, col, val);
-            for (UltraGridRow p = r.ParentRow; p != null; p = p.ParentRow) p.Expanded = true;
-            TestEnv.DoEvents();
-            AuthScreensTests.RightClick(g, r, item);
+            UltraGrid g = Find<UltraGrid>(f, grid);
+            TestEnv.RightClick(g, Row(g, col, val), item);
         }
 
         static void EditorButton(Control f, string name)
         {
-            C<UltraTextEditor>(f, name).Controls.OfType<Button>().First().PerformClick();
+            Find<UltraTextEditor>(f, name).Controls.OfType<Button>().First().PerformClick();
             TestEnv.DoEvents();
         }
 
-        static T C<T>(Control f, string name) where T : Control => TestEnv.Find<T>(f, name);
-        static void Click(Control f, string name) { C<UltraButton>(f, name).PerformClick(); TestEnv.DoEvents(); }
         static string Val(Control f, string name)
         {
-            Control c = C<Control>(f, name);
+            Control c = Find<Control>(f, name);
             if (c is UltraCalendarCombo) return UltraHelper.GetControlValue((UltraCalendarCombo)c);
             if (c is UltraComboEditor) return UltraHelper.GetControlValue((UltraComboEditor)c);
             return UltraHelper.GetControlValue((UltraTextEditor)c);
-        }
-
-        static IEnumerable<UltraGridRow> AllRows(RowsCollection rows)
-        {
-            foreach (UltraGridRow r in rows)
-            {
-                yield return r;
-                foreach (UltraGridChildBand cb in r.ChildBands)
-                    foreach (UltraGridRow c in AllRows(cb.Rows)) yield return c;
-            }
-        }
-
-        static UltraGridRow Row(UltraGrid g, string col, string val) =>
-            AllRows(g.Rows).First(r => Convert.ToString(r.Cells[col].Value) == val);
-
-        static UltraGridRow Activate(Control f, string grid, string col, string val)
-        {
-            UltraGrid g = C<UltraGrid>(f, grid);
-            UltraGridRow r = Row(g, col, val);
-            g.ActiveRow = r;
-            TestEnv.DoEvents();
-            return r;
-        }
-
-        // In a lookup popup: the grid row whose column has the value, then 확인.
-        static void Pick(Form popup, string col, string val)
-        {
-            Activate(popup, "ultraGrid1", col, val);
-            Click(popup, "btnConfirm");
         }
 
         static string Db(string sql)
@@ -94,7 +59,7 @@ namespace GALNEREX.Tests
         #region 업무관리 (COM_RescGrpGwanRi)
         static Form OpenResc(string svrccode)
         {
-            Form f = TestEnv.OpenScreen(TestEnv.OpenMain(), "COM_RescGrpGwanRi");
+            Form f = TestEnv.OpenScreen("COM_RescGrpGwanRi");
             if (svrccode != null) Activate(f, "ultraGrid1", "svrc_svrccode", svrccode);
             return f;
         }
@@ -108,23 +73,23 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenResc(null);
-                UltraGrid g1 = C<UltraGrid>(f, "ultraGrid1");
+                UltraGrid g1 = Find<UltraGrid>(f, "ultraGrid1");
                 Assert.Equal(4, g1.Rows.Count);
 
                 TestEnv.OnShown<COM_RescGrpGwanRiHelp1>(p =>
                 {
-                    C<UltraTextEditor>(p, "input1").Value = "신규업무";
-                    UltraHelper.SetControlValue(C<UltraComboEditor>(p, "combo1"), "000010");
+                    Find<UltraTextEditor>(p, "input1").Value = "신규업무";
+                    UltraHelper.SetControlValue(Find<UltraComboEditor>(p, "combo1"), "000010");
                     Click(p, "btnConfirm");
                 });
                 RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000001", "추가");
-                TestEnv.OnShown<COM_RescGrpGwanRiHelp1>(p => { C<UltraTextEditor>(p, "input1").Value = "원무"; Click(p, "btnConfirm"); });
+                TestEnv.OnShown<COM_RescGrpGwanRiHelp1>(p => { Find<UltraTextEditor>(p, "input1").Value = "원무"; Click(p, "btnConfirm"); });
                 RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000004", "수정");
                 RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000003", "삭제");
                 Click(f, "button2");
 
                 Assert.Equal(4, g1.Rows.Count);
-                Assert.Contains(AllRows(g1.Rows), r => r.Cells["svrc_svrcname"].Value.ToString() == "신규업무" && r.Cells["status"].Value.ToString() == "-");
+                Assert.Contains(AllRows(g1), r => r.Cells["svrc_svrcname"].Value.ToString() == "신규업무" && r.Cells["status"].Value.ToString() == "-");
                 Assert.Equal("원무", Db("select svrcname from svrc where svrccode='SVRC00000004'"));
                 Assert.Equal("D", Db("select status from svrc where svrccode='SVRC00000003'"));
             });
@@ -140,7 +105,7 @@ namespace GALNEREX.Tests
                 Form f = OpenResc("SVRC00000003");
                 Assert.Equal("SVRC00000003", Val(f, "output1"));
                 Assert.Equal("개발템플릿", Val(f, "output2"));
-                UltraGrid g2 = C<UltraGrid>(f, "ultraGrid2");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2");
                 Assert.IsType<DataTable>(g2.DataSource);
 
                 Click(f, "button10");
@@ -155,7 +120,7 @@ namespace GALNEREX.Tests
                 MenuSave(f);
                 Assert.Equal("2", Db("select levl from rescmenu where rescname='하위메뉴' and upresccode='" + code + "'"));
 
-                var tree = C<UltraTree>(TestEnv.OpenMain(), "treeMenu");
+                var tree = Find<UltraTree>(TestEnv.OpenMain(), "treeMenu");
                 Assert.Contains(TestEnv.AllNodes(tree.Nodes), n => n.Text == "하위메뉴");
             });
         }
@@ -196,7 +161,7 @@ namespace GALNEREX.Tests
 
                 // A level-2 menu's level-3 children are marked with it (fGridDelRow looks in the next level's table).
                 RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020004", "업무삭제");
-                UltraGrid g2 = C<UltraGrid>(f, "ultraGrid2");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2");
                 foreach (string child in new[] { "RESC000000020005", "RESC000000020006", "RESC000000020007" })
                     Assert.Equal("D", Row(g2, "menu_resccode", child).Cells["viewstat"].Value);
 
@@ -221,7 +186,7 @@ namespace GALNEREX.Tests
 
                 TestEnv.OnShown<COM_RescGrpGwanRiHelp2>(p => Pick(p, "rescid", "ZipCodeNewHelp"));
                 RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "리소스추가");
-                Assert.Equal("I", Row(C<UltraGrid>(f, "ultraGrid2"), "menu_resccode", "RESC000000020003").Cells["rescstat"].Value);
+                Assert.Equal("I", Row(Find<UltraGrid>(f, "ultraGrid2"), "menu_resccode", "RESC000000020003").Cells["rescstat"].Value);
                 MenuSave(f);
                 Assert.Equal("ZipCodeNewHelp", Db("select rescid from rescmenu where resccode='RESC000000020003'"));
             });
@@ -261,7 +226,7 @@ namespace GALNEREX.Tests
                 Assert.True(Said("Depth가 너무 깊어"));
 
                 RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020004", "메뉴붙이기");
-                UltraGridRow added = AllRows(C<UltraGrid>(f, "ultraGrid2").Rows).Single(r => Convert.ToString(r.Cells["status"].Value) == "I");
+                UltraGridRow added = AllRows(Find<UltraGrid>(f, "ultraGrid2")).Single(r => Convert.ToString(r.Cells["status"].Value) == "I");
                 Assert.Equal("부서리스트조회", added.Cells["menu_rescname"].Value);
                 Assert.Equal("RESC000000020004", added.Cells["menu_upresccode"].Value);
                 MenuSave(f);
@@ -271,13 +236,13 @@ namespace GALNEREX.Tests
         #endregion
 
         #region 사용자관리 (UserGwanRi)
-        static Form OpenUser() => TestEnv.OpenScreen(TestEnv.OpenMain(), "UserGwanRi");
+        static Form OpenUser() => TestEnv.OpenScreen("UserGwanRi");
 
         static void Search(Form f, string cond, string text, bool noTerm = false)
         {
-            UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo5"), cond);
-            C<UltraTextEditor>(f, "input7").Value = text;
-            UltraHelper.SetControlValue(C<UltraCheckEditor>(f, "chkNoTermCheck"), noTerm ? "Y" : "N");
+            UltraHelper.SetControlValue(Find<UltraComboEditor>(f, "combo5"), cond);
+            Find<UltraTextEditor>(f, "input7").Value = text;
+            UltraHelper.SetControlValue(Find<UltraCheckEditor>(f, "chkNoTermCheck"), noTerm ? "Y" : "N");
             Click(f, "btnSearch");
         }
 
@@ -285,9 +250,7 @@ namespace GALNEREX.Tests
         static void OpenUserRow(Form f, string userid, bool noTerm = false)
         {
             Search(f, "userid", userid, noTerm);
-            DataGridView view = C<UltraGrid>(f, "ultraGrid1").Controls.OfType<DataGridView>().First();
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, 0) });
-            TestEnv.DoEvents();
+            DoubleClickRow(f, "ultraGrid1", 0);
         }
 
         [Fact]
@@ -297,7 +260,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenUser();
-                UltraGrid g1 = C<UltraGrid>(f, "ultraGrid1");
+                UltraGrid g1 = Find<UltraGrid>(f, "ultraGrid1");
                 Search(f, "userid", "doc01");
                 Assert.Equal("김의사", Row(g1, "userid", "doc01").Cells["username"].Value);
                 Search(f, "usernm", "정퇴직");
@@ -305,14 +268,14 @@ namespace GALNEREX.Tests
                 Search(f, "usernm", "정퇴직", true);
                 Assert.Equal(1, g1.Rows.Count);
 
-                UltraHelper.SetControlValue(C<UltraOptionSet>(f, "radio1"), "부서검색");
+                UltraHelper.SetControlValue(Find<UltraOptionSet>(f, "radio1"), "부서검색");
                 TestEnv.DoEvents();
-                Assert.True(C<UltraTextEditor>(f, "output1").Visible);
-                Assert.False(C<UltraTextEditor>(f, "input7").Visible);
+                Assert.True(Find<UltraTextEditor>(f, "output1").Visible);
+                Assert.False(Find<UltraTextEditor>(f, "input7").Visible);
                 TestEnv.OnShown<DeptCodeListJoHoi>(p => Pick(p, "deptcd", "000101"));
                 Click(f, "btnSearchDept");
                 Click(f, "btnSearch");
-                Assert.Equal(new[] { "doc01", "future01" }, AllRows(g1.Rows).Select(r => r.Cells["userid"].Value.ToString()).OrderBy(s => s));
+                Assert.Equal(new[] { "doc01", "future01" }, AllRows(g1).Select(r => r.Cells["userid"].Value.ToString()).OrderBy(s => s));
             });
         }
 
@@ -324,13 +287,13 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenUser();
-                TestEnv.OnShown<DoctorKindIpRyeok>(p => { UltraHelper.SetControlValue(C<UltraComboEditor>(p, "cboDoctKind"), "20"); Click(p, "btnConfirm"); });
+                TestEnv.OnShown<DoctorKindIpRyeok>(p => { UltraHelper.SetControlValue(Find<UltraComboEditor>(p, "cboDoctKind"), "20"); Click(p, "btnConfirm"); });
                 OpenUserRow(f, "doc02");
                 Assert.Equal("20", Db("select doctkind from user_hist where userid='doc02'"));
                 Assert.Equal("doc02", Val(f, "input1"));
-                Assert.Equal(1, C<UltraGrid>(f, "ultraGrid2").Rows.Count);
+                Assert.Equal(1, Find<UltraGrid>(f, "ultraGrid2").Rows.Count);
 
-                TestEnv.OnShown<OccuKindIpRyeok>(p => { UltraHelper.SetControlValue(C<UltraComboEditor>(p, "cboOccuKind"), "30"); Click(p, "btnConfirm"); });
+                TestEnv.OnShown<OccuKindIpRyeok>(p => { UltraHelper.SetControlValue(Find<UltraComboEditor>(p, "cboOccuKind"), "30"); Click(p, "btnConfirm"); });
                 OpenUserRow(f, "nurse01");
                 Assert.Equal("30", Db("select occukind from user_hist where userid='nurse01'"));
 
@@ -340,7 +303,7 @@ namespace GALNEREX.Tests
 
                 OpenUserRow(f, "retire01", true);
                 Assert.True(Said("이미 만료된 사용자"));
-                Assert.False(C<UltraButton>(f, "btnSave").Enabled);
+                Assert.False(Find<UltraButton>(f, "btnSave").Enabled);
             });
         }
 
@@ -352,25 +315,25 @@ namespace GALNEREX.Tests
             {
                 Form f = OpenUser();
                 Click(f, "btnNew");
-                TestEnv.OnShown<UserGwanRiHelp1>(p => { C<UltraTextEditor>(p, "input1").Value = "newuser1"; Click(p, "btnConfirm"); });
+                TestEnv.OnShown<UserGwanRiHelp1>(p => { Find<UltraTextEditor>(p, "input1").Value = "newuser1"; Click(p, "btnConfirm"); });
                 EditorButton(f, "input1");
                 Assert.Equal("newuser1", Val(f, "input1"));
                 TestEnv.OnShown<DeptCodeListJoHoi>(p => Pick(p, "deptcd", "000102"));
                 EditorButton(f, "input2");
                 Assert.Equal("외과", Val(f, "input5"));
-                UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo18"), "20");
-                UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo19"), "1");
-                UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo20"), "1");
+                UltraHelper.SetControlValue(Find<UltraComboEditor>(f, "combo18"), "20");
+                UltraHelper.SetControlValue(Find<UltraComboEditor>(f, "combo19"), "1");
+                UltraHelper.SetControlValue(Find<UltraComboEditor>(f, "combo20"), "1");
                 Click(f, "btnSave");
                 Assert.True(Said("필수 입력 항목"));
                 Assert.Null(Db("select userid from user_mst where userid='newuser1'"));
 
-                C<UltraTextEditor>(f, "input6").Value = "홍길동";
+                Find<UltraTextEditor>(f, "input6").Value = "홍길동";
                 Click(f, "btnSave");
                 Assert.Equal("홍길동", Db("select username from user_hist where userid='newuser1' and seqno=1"));
-                Assert.Equal("newuser1", Row(C<UltraGrid>(f, "ultraGrid1"), "userid", "newuser1").Cells["userid"].Value);
+                Assert.Equal("newuser1", Row(Find<UltraGrid>(f, "ultraGrid1"), "userid", "newuser1").Cells["userid"].Value);
 
-                C<UltraTextEditor>(f, "input6").Value = "홍길순";
+                Find<UltraTextEditor>(f, "input6").Value = "홍길순";
                 Click(f, "btnSave");
                 Assert.Equal("N", Db("select useyn from user_hist where userid='newuser1' and seqno=1"));
                 Assert.Equal("홍길순", Db("select username from user_hist where userid='newuser1' and seqno=2"));
@@ -385,7 +348,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenUser();
-                Assert.True(C<UltraButton>(f, "btnCleanPW").Visible);
+                Assert.True(Find<UltraButton>(f, "btnCleanPW").Visible);
                 OpenUserRow(f, "doc01");
                 Click(f, "btnCleanPW");
                 string hash = string.Concat(SHA256.Create().ComputeHash(Encoding.UTF8.GetBytes("doc01")).Select(b => b.ToString("x2")));
@@ -401,9 +364,9 @@ namespace GALNEREX.Tests
             {
                 Form f = OpenUser();
                 OpenUserRow(f, "future01");
-                Assert.True(C<UltraButton>(f, "button11").Enabled);
+                Assert.True(Find<UltraButton>(f, "button11").Enabled);
                 string newFrom = (DateTime.Now.Year + 1) + "0301";
-                UltraHelper.SetControlValue(C<UltraCalendarCombo>(f, "input9"), newFrom);
+                UltraHelper.SetControlValue(Find<UltraCalendarCombo>(f, "input9"), newFrom);
                 Click(f, "button11");
                 Assert.Equal(newFrom, Db("select fromdd from user_hist where userid='future01'"));
                 Click(f, "button12");
@@ -428,14 +391,14 @@ namespace GALNEREX.Tests
 
                 TestEnv.OnShown<COM_BalRyeongSaHang>(p =>
                 {
-                    UltraHelper.SetControlValue(C<UltraComboEditor>(p, "combo1"), "2");
-                    UltraHelper.SetControlValue(C<UltraCalendarCombo>(p, "cal1"), Day(0));
+                    UltraHelper.SetControlValue(Find<UltraComboEditor>(p, "combo1"), "2");
+                    UltraHelper.SetControlValue(Find<UltraCalendarCombo>(p, "cal1"), Day(0));
                     Click(p, "btnConfirm");
                 });
                 Click(f, "button4");
                 Assert.Equal(Day(-1), Db("select todd from user_hist where userid='doc02' and seqno=1"));
                 Assert.True(Said("이미 만료된 사용자"));
-                Assert.False(C<UltraButton>(f, "btnSave").Enabled);
+                Assert.False(Find<UltraButton>(f, "btnSave").Enabled);
             });
         }
 
@@ -447,18 +410,18 @@ namespace GALNEREX.Tests
             {
                 Form f = OpenUser();
                 Click(f, "btnNew");
-                UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo18"), "10");
-                Assert.True(C<UltraComboEditor>(f, "combo21").Enabled);
-                UltraHelper.SetControlValue(C<UltraComboEditor>(f, "combo18"), "20");
-                Assert.False(C<UltraComboEditor>(f, "combo21").Enabled);
-                Assert.True(C<UltraButton>(f, "btnNew").Enabled);
+                UltraHelper.SetControlValue(Find<UltraComboEditor>(f, "combo18"), "10");
+                Assert.True(Find<UltraComboEditor>(f, "combo21").Enabled);
+                UltraHelper.SetControlValue(Find<UltraComboEditor>(f, "combo18"), "20");
+                Assert.False(Find<UltraComboEditor>(f, "combo21").Enabled);
+                Assert.True(Find<UltraButton>(f, "btnNew").Enabled);
             });
             TestEnv.Exec("update rescmenu set rescparam='rolemode=LIMIT' where resccode='RESC000000020002'");
             TestEnv.Ui(() =>
             {
                 Form f = OpenUser();
-                Assert.False(C<UltraButton>(f, "btnNew").Enabled);
-                Assert.False(C<UltraComboEditor>(f, "combo18").Enabled);
+                Assert.False(Find<UltraButton>(f, "btnNew").Enabled);
+                Assert.False(Find<UltraComboEditor>(f, "combo18").Enabled);
             });
         }
 
@@ -469,7 +432,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenUser();
-                var items = C<UltraGrid>(f, "ultraGrid2").DisplayLayout.Bands[0].Columns["inetyn"].ValueList.ValueListItems;
+                var items = Find<UltraGrid>(f, "ultraGrid2").DisplayLayout.Bands[0].Columns["inetyn"].ValueList.ValueListItems;
                 Assert.Equal("예약가능", items.First(i => Convert.ToString(i.DataValue) == "Y").DisplayText);
                 Assert.Equal("예약불가능", items.First(i => Convert.ToString(i.DataValue) == "N").DisplayText);
             });
@@ -479,23 +442,23 @@ namespace GALNEREX.Tests
         #region 부서코드관리 (DeptCodeGwanRi)
         static Form OpenDept(string deptcd)
         {
-            Form f = TestEnv.OpenScreen(TestEnv.OpenMain(), "DeptCodeGwanRi");
+            Form f = TestEnv.OpenScreen("DeptCodeGwanRi");
             if (deptcd != null) SelectDept(f, deptcd);
             return f;
         }
 
         static UltraTreeNode Node(Form f, string deptcd) =>
-            TestEnv.AllNodes(C<UltraTree>(f, "treeDept").Nodes).FirstOrDefault(n => ((DataRow)n.Tag)["deptcd"].ToString() == deptcd);
+            TestEnv.AllNodes(Find<UltraTree>(f, "treeDept").Nodes).FirstOrDefault(n => ((DataRow)n.Tag)["deptcd"].ToString() == deptcd);
 
         static void SelectDept(Form f, string deptcd)
         {
             UltraTreeNode n = Node(f, deptcd);
-            C<UltraTree>(f, "treeDept").ActiveNode = n;
+            Find<UltraTree>(f, "treeDept").ActiveNode = n;
             n.Selected = true;
             TestEnv.DoEvents();
         }
 
-        static void SetDate(Form f, string name, string yyyymmdd) => UltraHelper.SetControlValue(C<UltraCalendarCombo>(f, name), yyyymmdd);
+        static void SetDate(Form f, string name, string yyyymmdd) => UltraHelper.SetControlValue(Find<UltraCalendarCombo>(f, name), yyyymmdd);
 
         [Fact]
         public void Tree_ChooseDept_ShowsHistoryAndCurrentValues()
@@ -505,11 +468,11 @@ namespace GALNEREX.Tests
             {
                 Form f = OpenDept("000101");
                 Assert.Equal("000100", ((DataRow)Node(f, "000101").Parent.Tag)["deptcd"]);
-                Assert.Equal(2, C<UltraGrid>(f, "grdDeptHistory").Rows.Count);
+                Assert.Equal(2, Find<UltraGrid>(f, "grdDeptHistory").Rows.Count);
                 Assert.Equal("내과", Val(f, "txtDeptNm"));
                 Assert.Equal("20100101", Val(f, "calFromDd"));
                 Assert.Equal("29991231", Val(f, "calTodd"));
-                Assert.True(C<UltraButton>(f, "btnSave").Enabled);
+                Assert.True(Find<UltraButton>(f, "btnSave").Enabled);
             });
         }
 
@@ -522,7 +485,7 @@ namespace GALNEREX.Tests
                 Form f = OpenDept(null);
                 TestEnv.OnShown<CommonPopUp>(p => Pick(p, "deptcd", "000102"));
                 Click(f, "btnSearchDept");
-                Assert.Equal("000102", UltraHelper.GetControlValue(C<UltraTree>(f, "treeDept"), "deptcd"));
+                Assert.Equal("000102", UltraHelper.GetControlValue(Find<UltraTree>(f, "treeDept"), "deptcd"));
                 Assert.Equal("외과", Val(f, "txtDeptNm"));
 
                 Click(f, "btnSearchDeptAll");
@@ -542,7 +505,7 @@ namespace GALNEREX.Tests
                 Assert.Equal(Day(0), Val(f, "calFromDd"));
                 Assert.Equal("29991231", Val(f, "calTodd"));
                 Assert.Equal("000100", Val(f, "txtUpDeptCd"));
-                C<UltraTextEditor>(f, "txtDeptNm").Value = "신경과";
+                Find<UltraTextEditor>(f, "txtDeptNm").Value = "신경과";
                 Click(f, "btnSave");
                 Assert.NotNull(Db("select deptcd from dept where deptnm='신경과' and updeptcd='000100' and levl=3"));
                 Assert.Contains(Node(f, "000100").Nodes, n => n.Text == "신경과");
@@ -556,7 +519,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = OpenDept("000102");
-                C<UltraTextEditor>(f, "txtDeptNm").Value = "일반외과";
+                Find<UltraTextEditor>(f, "txtDeptNm").Value = "일반외과";
                 Click(f, "btnSave");
                 Assert.Equal("1", Db("select count(*) from dept where deptcd='000102'"));
                 Assert.Equal("일반외과", Db("select deptnm from dept where deptcd='000102'"));
@@ -605,12 +568,12 @@ namespace GALNEREX.Tests
                 Form f = OpenDept("000001");
                 TestEnv.OnShown<DeptListJoHoi>(p =>
                 {
-                    UltraTree t = C<UltraTree>(p, "treeDept");
+                    UltraTree t = Find<UltraTree>(p, "treeDept");
                     t.ActiveNode = TestEnv.AllNodes(t.Nodes).First(n => ((DataRow)n.Tag)["deptcd"].ToString() == "000100");
                     t.ActiveNode.Selected = true;
                     Click(p, "btnConfirm");
                 });
-                AuthScreensTests.Enter(C<UltraTextEditor>(f, "txtUpDeptCd"));
+                Enter(f, "txtUpDeptCd");
                 Assert.Equal("000100", Val(f, "txtUpDeptCd"));
                 Click(f, "btnSave");
                 Assert.Equal("000100", Db("select updeptcd from dept where deptcd='000001'"));
@@ -630,10 +593,10 @@ namespace GALNEREX.Tests
                 Form f = OpenDept("000102");
                 Click(f, "btnSave");
                 Assert.True(Said("저장할 자료가 존재하지 않습니다"));
-                C<UltraTextEditor>(f, "txtDeptNm").Value = "";
+                Find<UltraTextEditor>(f, "txtDeptNm").Value = "";
                 Click(f, "btnSave");
                 Assert.True(Said("부서명을(를) 입력해 주세요"));
-                C<UltraTextEditor>(f, "txtDeptNm").Value = "외과";
+                Find<UltraTextEditor>(f, "txtDeptNm").Value = "외과";
                 SetDate(f, "calTodd", "19991231");
                 Click(f, "btnSave");
                 Assert.True(Said("날짜 정보가 올바르지 않습니다"));

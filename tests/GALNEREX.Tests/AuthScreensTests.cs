@@ -1,8 +1,6 @@
 using System;
-using System.Collections;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALNEREX.Common.com.authweb;
 using GALNEREX.Common.com.gibonjeongboweb;
@@ -12,6 +10,7 @@ using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
@@ -26,39 +25,14 @@ namespace GALNEREX.Tests
         private static Form Open(string type)
         {
             TestEnv.FreshDatabase();
-            Form f = TestEnv.OpenScreen(TestEnv.OpenMain(), type);
+            Form f = TestEnv.OpenScreen(type);
             Assert.True(f != null, string.Join("|", TestEnv.Messages));
             return f;
         }
 
-        private static void Click(Form f, string name)
-        {
-            TestEnv.Find<UltraButton>(f, name).PerformClick();
-            TestEnv.DoEvents();
-        }
-
-        private static UltraGrid Grid(Form f, string name) { return TestEnv.Find<UltraGrid>(f, name); }
-
         private static string Cell(UltraGridRow r, string key) { return Convert.ToString(r.Cells[key].Value); }
 
-        internal static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-            TestEnv.DoEvents();
-        }
-
-        internal static void Enter(Control c) { Raise(c, "OnKeyDown", new KeyEventArgs(Keys.Enter)); }
-
-        // Where the row is drawn in the grid (client coordinates).
-        private static System.Drawing.Point PointOf(UltraGrid g, UltraGridRow row)
-        {
-            for (int y = 1; y < g.Height; y += 4)
-                for (int x = 30; x < g.Width; x += 40)
-                    if (g.DisplayLayout.UIElement.ElementFromPoint(new System.Drawing.Point(x, y))?.GetContext(typeof(UltraGridRow)) == row)
-                        return new System.Drawing.Point(x, y);
-            throw new ArgumentException("row not shown");
-        }
-
+        // A double-click where the row is drawn: the grid's MouseDoubleClick.
         private static void DoubleClick(UltraGrid g, UltraGridRow row)
         {
             var p = PointOf(g, row);
@@ -66,61 +40,12 @@ namespace GALNEREX.Tests
             Raise(g, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0));
         }
 
-        // Right-clicks the row and chooses the item of the context menu the screen shows (Mono's popup window).
-        internal static void RightClick(UltraGrid g, UltraGridRow row, string item)
-        {
-            var p = PointOf(g, row);
-            bool picked = false, stop = false;
-            Action pick = () =>
-            {
-                Assembly swf = typeof(Form).Assembly;
-                Type popupType = swf.GetType("System.Windows.Forms.PopUpWindow");
-                var windows = (Hashtable)swf.GetType("System.Windows.Forms.Hwnd").GetField("windows", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-                foreach (object hwnd in windows.Values.Cast<object>().ToList())
-                {
-                    Control c = Control.FromHandle((IntPtr)hwnd.GetType().GetProperty("Handle").GetValue(hwnd, null));
-                    if (picked || stop || c == null || !popupType.IsInstanceOfType(c) || !c.Visible) continue;
-                    var menu = (ContextMenu)popupType.GetField("menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c);
-                    MenuItem mi = menu.MenuItems.Cast<MenuItem>().First(m => m.Text == item);
-                    popupType.GetMethod("HideWindow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(c, null);
-                    menu.SourceControl.BeginInvoke((MethodInvoker)mi.PerformClick);
-                    picked = true;
-                }
-            };
-            // The menu runs its own message loop, where timers do not tick: posted calls still run.
-            var poster = new System.Threading.Thread(() => { while (!picked && !stop && !g.IsDisposed) { System.Threading.Thread.Sleep(50); g.BeginInvoke(pick); } }) { IsBackground = true };
-            poster.Start();
-            Raise(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, p.X, p.Y, 0));
-            stop = true;
-            Assert.True(picked, "context menu item " + item);
-        }
-
-        // Every row of the grid, child band rows after the root rows.
-        private static System.Collections.Generic.IEnumerable<UltraGridRow> AllRows(UltraGrid g)
-        {
-            return g.Rows.Cast<UltraGridRow>().Concat(g.Rows.Cast<UltraGridRow>().SelectMany(Children));
-        }
-
-        private static System.Collections.Generic.IEnumerable<UltraGridRow> Children(UltraGridRow r)
-        {
-            foreach (UltraGridChildBand b in r.ChildBands)
-                foreach (UltraGridRow c in b.Rows)
-                {
-                    yield return c;
-                    foreach (UltraGridRow d in Children(c)) yield return d;
-                }
-        }
-
-        private static UltraGridRow Row(UltraGrid g, string key, string value) { return AllRows(g).First(r => Cell(r, key) == value); }
-
-        private static string[] Column(UltraGrid g, string key) { return AllRows(g).Select(r => Cell(r, key)).ToArray(); }
-
         // 권한관리 with the role list searched and the given role chosen.
         private static Form Roles(string rolecode)
         {
             Form f = Open("COM_AuthGwanRi");
             Click(f, "button1");
-            Row(Grid(f, "ultraGrid1"), "rolecode", rolecode).Activate();
+            Row(Find<UltraGrid>(f, "ultraGrid1"), "rolecode", rolecode).Activate();
             TestEnv.DoEvents();
             return f;
         }
@@ -135,11 +60,11 @@ namespace GALNEREX.Tests
                 Form f = Open("COM_AuthGwanRi");
                 TestEnv.Find<UltraTextEditor>(f, "input7").Text = "일반";
                 Click(f, "button1");
-                Assert.Equal(new[] { "ROLE0002" }, Column(Grid(f, "ultraGrid1"), "rolecode"));
+                Assert.Equal(new[] { "ROLE0002" }, Column(Find<UltraGrid>(f, "ultraGrid1"), "rolecode"));
                 TestEnv.Find<UltraComboEditor>(f, "combo1").Value = "02";
                 TestEnv.Find<UltraTextEditor>(f, "input7").Text = "ROLE";
-                Enter(TestEnv.Find<UltraTextEditor>(f, "input7"));
-                Assert.Equal(new[] { "ROLE0001", "ROLE0002" }, Column(Grid(f, "ultraGrid1"), "rolecode"));
+                Enter(f, "input7");
+                Assert.Equal(new[] { "ROLE0001", "ROLE0002" }, Column(Find<UltraGrid>(f, "ultraGrid1"), "rolecode"));
             });
         }
 
@@ -149,12 +74,12 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Roles("ROLE0001");
-                UltraGrid g = Grid(f, "ultraGrid1");
-                TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "감사"; TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick(); });
+                UltraGrid g = Find<UltraGrid>(f, "ultraGrid1");
+                TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "감사"; Click(p, "btnConfirm"); });
                 RightClick(g, Row(g, "rolecode", "ROLE0001"), "추가");
                 UltraGridRow added = Row(g, "rolename", "감사");
                 Assert.Equal("I", Cell(added, "tempstat"));
-                TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "내부감사"; TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick(); });
+                TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "내부감사"; Click(p, "btnConfirm"); });
                 RightClick(g, added, "수정");
                 Assert.Equal("내부감사", Cell(added, "rolename"));
                 RightClick(g, Row(g, "rolecode", "ROLE0002"), "삭제");
@@ -170,18 +95,18 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Roles("ROLE0001");
-                Assert.Equal(new[] { "admin", "000010" }, Column(Grid(f, "ultraGrid3"), "asgnusercode"));
-                Assert.Equal(new[] { "nurse01" }, Column(Grid(f, "ultraGrid7"), "asgnusercode"));
-                Assert.Equal(4, Grid(f, "ultraGrid5").Rows.Count);
-                Row(Grid(f, "ultraGrid1"), "rolecode", "ROLE0002").Activate();
+                Assert.Equal(new[] { "admin", "000010" }, Column(Find<UltraGrid>(f, "ultraGrid3"), "asgnusercode"));
+                Assert.Equal(new[] { "nurse01" }, Column(Find<UltraGrid>(f, "ultraGrid7"), "asgnusercode"));
+                Assert.Equal(4, Find<UltraGrid>(f, "ultraGrid5").Rows.Count);
+                Row(Find<UltraGrid>(f, "ultraGrid1"), "rolecode", "ROLE0002").Activate();
                 TestEnv.DoEvents();
-                Assert.Equal(new[] { "G0002", "doc01", "000102" }, Column(Grid(f, "ultraGrid3"), "asgnusercode"));
-                Assert.Equal(new[] { "RESC000000020001", "SVRC00000004", "RESC000000020002" }, Column(Grid(f, "ultraGrid5"), "asgnresccode"));
-                RightClick(Grid(f, "ultraGrid3"), Row(Grid(f, "ultraGrid3"), "asgnusercode", "doc01"), "삭제");
-                Row(Grid(f, "ultraGrid1"), "rolecode", "ROLE0001").Activate();
+                Assert.Equal(new[] { "G0002", "doc01", "000102" }, Column(Find<UltraGrid>(f, "ultraGrid3"), "asgnusercode"));
+                Assert.Equal(new[] { "RESC000000020001", "SVRC00000004", "RESC000000020002" }, Column(Find<UltraGrid>(f, "ultraGrid5"), "asgnresccode"));
+                RightClick(Find<UltraGrid>(f, "ultraGrid3"), Row(Find<UltraGrid>(f, "ultraGrid3"), "asgnusercode", "doc01"), "삭제");
+                Row(Find<UltraGrid>(f, "ultraGrid1"), "rolecode", "ROLE0001").Activate();
                 TestEnv.DoEvents();
                 Assert.Contains(TestEnv.Messages, m => m.Contains("저장해 주세요"));
-                Assert.Equal("D", Cell(Row(Grid(f, "ultraGrid3"), "asgnusercode", "doc01"), "tempstat"));
+                Assert.Equal("D", Cell(Row(Find<UltraGrid>(f, "ultraGrid3"), "asgnusercode", "doc01"), "tempstat"));
             });
         }
 
@@ -191,7 +116,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Roles("ROLE0002");
-                UltraGrid g2 = Grid(f, "ultraGrid2"), g3 = Grid(f, "ultraGrid3"), g7 = Grid(f, "ultraGrid7");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2"), g3 = Find<UltraGrid>(f, "ultraGrid3"), g7 = Find<UltraGrid>(f, "ultraGrid7");
                 TestEnv.Find<UltraOptionSet>(f, "radio1").Value = "D";
                 TestEnv.Find<UltraTextEditor>(f, "input1").Text = "외과";
                 Click(f, "button2");
@@ -221,7 +146,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Roles("ROLE0002");
-                UltraGrid g4 = Grid(f, "ultraGrid4"), g5 = Grid(f, "ultraGrid5");
+                UltraGrid g4 = Find<UltraGrid>(f, "ultraGrid4"), g5 = Find<UltraGrid>(f, "ultraGrid5");
                 TestEnv.Find<UltraComboEditor>(f, "combo6").Value = "SVRC00000001";
                 TestEnv.DoEvents();
                 Assert.Equal(5, Column(g4, "menu_resccode").Length);
@@ -248,7 +173,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Roles("ROLE0002");
-                UltraGrid g3 = Grid(f, "ultraGrid3"), g5 = Grid(f, "ultraGrid5");
+                UltraGrid g3 = Find<UltraGrid>(f, "ultraGrid3"), g5 = Find<UltraGrid>(f, "ultraGrid5");
                 Row(g3, "asgnusercode", "doc01").Activate();
                 Click(f, "button10");
                 Row(g5, "asgnresccode", "SVRC00000004").Cells["d"].Value = "true";
@@ -256,7 +181,7 @@ namespace GALNEREX.Tests
                 Click(f, "button6");
                 Click(f, "button7");
                 Assert.Equal("정상적으로 처리되었습니다.", TestEnv.Find<UltraStatusBar>(f, "sbMessage").Text);
-                Assert.Equal(new[] { "-", "-" }, Column(Grid(f, "ultraGrid1"), "tempstat"));
+                Assert.Equal(new[] { "-", "-" }, Column(Find<UltraGrid>(f, "ultraGrid1"), "tempstat"));
             });
             Assert.Equal("D", TestEnv.Query("select status from role_user where rolecode = 'ROLE0002' and asgnusercode = 'doc01'").Rows[0][0]);
             Assert.Equal("true", TestEnv.Query("select d from role_resc where rolecode = 'ROLE0002' and asgnresccode = 'SVRC00000004'").Rows[0][0]);
@@ -280,7 +205,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Roles("ROLE0002");
-                UltraGridColumn stat = Grid(f, "ultraGrid5").DisplayLayout.Bands["relHierarchy1"].Columns["stat"];
+                UltraGridColumn stat = Find<UltraGrid>(f, "ultraGrid5").DisplayLayout.Bands["relHierarchy1"].Columns["stat"];
                 Assert.Equal(new[] { "수정", "삭제" }, new[] { "U", "D" }.Select(v => stat.ValueList.ValueListItems.First(i => (string)i.DataValue == v).DisplayText));
             });
         }
@@ -293,16 +218,16 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = Open("COM_UserAuthGwanRi");
-                UltraGrid g1 = Grid(f, "ultraGrid1");
+                UltraGrid g1 = Find<UltraGrid>(f, "ultraGrid1");
                 var combo1 = TestEnv.Find<UltraComboEditor>(f, "combo1");
                 TestEnv.Find<UltraTextEditor>(f, "input1").Text = "의사";
-                Enter(TestEnv.Find<UltraTextEditor>(f, "input1"));
+                Enter(f, "input1");
                 Assert.Equal(new[] { "doc01" }, Column(g1, "userid"));
                 combo1.Value = "USERID";
                 Assert.Equal("", TestEnv.Find<UltraTextEditor>(f, "input1").Text);
                 Assert.Equal("USERID", TestEnv.Find<UltraTabControl>(f, "ultraTabControl1").SelectedTab.Key);
                 TestEnv.Find<UltraTextEditor>(f, "input2").Text = "doc0";
-                Enter(TestEnv.Find<UltraTextEditor>(f, "input2"));
+                Enter(f, "input2");
                 Assert.Equal(new[] { "doc01", "doc02", "doc03" }, Column(g1, "userid"));
                 combo1.Value = "DEPTCD";
                 TestEnv.Find<UltraTextEditor>(f, "input3").Text = "000102";
@@ -322,19 +247,11 @@ namespace GALNEREX.Tests
             {
                 Form f = Open("COM_UserAuthGwanRi");
                 TestEnv.Find<UltraComboEditor>(f, "combo1").Value = "DEPTCD";
-                TestEnv.OnShown<DeptCodeListJoHoi>(p =>
-                {
-                    Row(Grid(p, "ultraGrid1"), "deptcd", "000103").Activate();
-                    TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick();
-                });
+                TestEnv.OnShown<DeptCodeListJoHoi>(p => Pick(p, "deptcd", "000103"));
                 Click(f, "button4");
                 Assert.Equal("000103", TestEnv.Find<UltraTextEditor>(f, "input3").Text);
                 TestEnv.Find<UltraComboEditor>(f, "combo1").Value = "USRGRP";
-                TestEnv.OnShown<COM_UserGrpHelp>(p =>
-                {
-                    Row(Grid(p, "ultraGrid1"), "asgncode", "G0002").Activate();
-                    TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick();
-                });
+                TestEnv.OnShown<COM_UserGrpHelp>(p => Pick(p, "asgncode", "G0002"));
                 Click(f, "button5");
                 Assert.Equal("G0002", TestEnv.Find<UltraTextEditor>(f, "input4").Text);
             });
@@ -347,7 +264,7 @@ namespace GALNEREX.Tests
             TestEnv.Find<UltraComboEditor>(f, "combo1").Value = "USERID";
             TestEnv.Find<UltraTextEditor>(f, "input2").Text = userid;
             Click(f, "button1");
-            UltraGrid g1 = Grid(f, "ultraGrid1");
+            UltraGrid g1 = Find<UltraGrid>(f, "ultraGrid1");
             DoubleClick(g1, Row(g1, "userid", userid));
             return f;
         }
@@ -361,10 +278,10 @@ namespace GALNEREX.Tests
                 Assert.Equal("admin", TestEnv.Find<UltraTextEditor>(f, "input9").Text);
                 Assert.Equal("000010", TestEnv.Find<UltraTextEditor>(f, "input6").Text);
                 Assert.Equal("전산실", TestEnv.Find<UltraTextEditor>(f, "input5").Text);
-                UltraGrid g2 = Grid(f, "ultraGrid2");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2");
                 Assert.Equal(new[] { "G0001" }, g2.Rows.Cast<UltraGridRow>().Select(r => Cell(r, "ugrpcode")));
                 Assert.Equal(new[] { "G0001", "G0002" }, Column(g2, "ugrpcode"));
-                Assert.Equal(new[] { "ROLE0001", "ROLE0001", "ROLE0002" }, Column(Grid(f, "ultraGrid3"), "rolecode"));
+                Assert.Equal(new[] { "ROLE0001", "ROLE0001", "ROLE0002" }, Column(Find<UltraGrid>(f, "ultraGrid3"), "rolecode"));
             });
         }
 
@@ -374,7 +291,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = UserRights("doc01");
-                UltraGrid g3 = Grid(f, "ultraGrid3"), g4 = Grid(f, "ultraGrid4"), g5 = Grid(f, "ultraGrid5");
+                UltraGrid g3 = Find<UltraGrid>(f, "ultraGrid3"), g4 = Find<UltraGrid>(f, "ultraGrid4"), g5 = Find<UltraGrid>(f, "ultraGrid5");
                 DoubleClick(g3, Row(g3, "rolecode", "ROLE0002"));
                 Assert.Equal("ROLE0002", TestEnv.Find<UltraTextEditor>(f, "input7").Text);
                 Assert.Equal(new[] { "SVRC00000002", "SVRC00000004" }, Column(g4, "svrccode"));
@@ -394,7 +311,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = UserRights("doc01");
-                UltraGrid g2 = Grid(f, "ultraGrid2"), g3 = Grid(f, "ultraGrid3");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2"), g3 = Find<UltraGrid>(f, "ultraGrid3");
                 RightClick(g3, Row(g3, "asgnuserflag", "G"), "권한제거");
                 Assert.Contains(TestEnv.Messages, m => m.Contains("직접 등록된 권한이 아니기"));
                 Row(g3, "asgnuserflag", "U").Cells["isselect"].Value = "true";
@@ -413,14 +330,14 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 Form f = UserRights("admin");
-                UltraGrid g2 = Grid(f, "ultraGrid2"), g3 = Grid(f, "ultraGrid3");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2"), g3 = Find<UltraGrid>(f, "ultraGrid3");
                 Assert.Equal(Activation.NoEdit, Row(g3, "asgnuserflag", "D").Cells["isselect"].Activation);
                 Assert.NotEqual(Activation.NoEdit, Row(g3, "asgnuserflag", "U").Cells["isselect"].Activation);
                 Assert.NotEqual(Activation.NoEdit, Row(g2, "ugrpcode", "G0001").Cells["isselect"].Activation);
                 Assert.Equal(Activation.NoEdit, Row(g2, "ugrpcode", "G0002").Cells["isselect"].Activation);
                 Row(g2, "ugrpcode", "G0001").Cells["isselect"].Value = "true";
                 Click(f, "button8");
-                Assert.Equal("N", Cell(Row(Grid(f, "ultraGrid2"), "ugrpcode", "G0001"), "ownyn"));
+                Assert.Equal("N", Cell(Row(Find<UltraGrid>(f, "ultraGrid2"), "ugrpcode", "G0001"), "ownyn"));
             });
             Assert.Equal("D", TestEnv.Query("select status from ugrp_member where ugrpcode = 'G0001' and asgncode = 'admin'").Rows[0][0]);
         }

@@ -44,12 +44,6 @@ namespace GALNEREX.Tests
             }
         }
 
-        private static void Mouse(Control c, string handler, System.Drawing.Point p, int clicks)
-        {
-            typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(c, new object[] { new MouseEventArgs(MouseButtons.Left, clicks, p.X, p.Y, 0) });
-        }
-
         // A click on the tab's close glyph.
         private static void CloseTab(UltraTabControlBase tabs, UltraTab tab)
         {
@@ -57,7 +51,7 @@ namespace GALNEREX.Tests
                 .GetMethod("HeaderRects", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tabs, null);
             var close = (Rectangle)typeof(UltraTabControlBase).GetMethod("CloseRect", BindingFlags.NonPublic | BindingFlags.Static)
                 .Invoke(null, new object[] { headers.First(h => h.Key == tab).Value });
-            Mouse(tabs, "OnMouseDown", new Point(close.X + close.Width / 2, close.Y + close.Height / 2), 1);
+            TestEnv.Raise(tabs, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, close.X + close.Width / 2, close.Y + close.Height / 2, 0));
         }
 
         private static UltraTabControlBase Tabs(DravezaMain main)
@@ -248,9 +242,9 @@ namespace GALNEREX.Tests
 
                 tree.ExpandAll();
                 UltraTreeNode node = TestEnv.AllNodes(tree.Nodes).First(n => n.Tag is DataRow && ((DataRow)n.Tag)["rescnameeng"].ToString().EndsWith("DEV_Complex_UI"));
-                Point p = new Point(node.Bounds.X + 5, node.Bounds.Y + node.Bounds.Height / 2);
-                Mouse(tree, "OnMouseMove", p, 0);
-                Mouse(tree, "OnMouseDoubleClick", p, 2);
+                int x = node.Bounds.X + 5, y = node.Bounds.Y + node.Bounds.Height / 2;
+                TestEnv.Raise(tree, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, x, y, 0));
+                TestEnv.Raise(tree, "OnMouseDoubleClick", new MouseEventArgs(MouseButtons.Left, 2, x, y, 0));
                 TestEnv.DoEvents();
                 Assert.Single(TestEnv.Find<Control>(main, "pnlFormArea2").Controls);
             });

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using GALNEREX.Common.clsLib;
 using GALNEREX.Common.com.authweb;
@@ -16,6 +14,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Xunit;
+using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
@@ -24,67 +23,6 @@ namespace GALNEREX.Tests
     public class PopupTests : IDisposable
     {
         public void Dispose() { TestEnv.FreshDatabase(); }
-
-        static T C<T>(Form f, string name) where T : Control => TestEnv.Find<T>(f, name);
-
-        static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-            TestEnv.DoEvents();
-        }
-
-        static void Click(Form f, string button) => Raise(C<UltraButton>(f, button), "OnClick", EventArgs.Empty);
-        static void Enter(Form f, string input) => Raise(C<UltraTextEditor>(f, input), "OnKeyDown", new KeyEventArgs(Keys.Enter));
-
-        static void Set(Form f, string name, object value)
-        {
-            Control c = TestEnv.Find<Control>(f, name);
-            if (c is UltraComboEditor) ((UltraComboEditor)c).Value = value;
-            else if (c is UltraOptionSet) ((UltraOptionSet)c).Value = value;
-            else c.Text = (string)value;
-            TestEnv.DoEvents();
-        }
-
-        static string[] Column(Form f, string grid, string key) => C<UltraGrid>(f, grid).Rows.Select(r => r.Cells[key].Value.ToString()).ToArray();
-
-        static void Activate(Form f, string grid, string key, string value)
-        {
-            UltraGrid g = C<UltraGrid>(f, grid);
-            g.ActiveRow = g.Rows.First(r => r.Cells[key].Value.ToString() == value);
-        }
-
-        static DataGridView View(Form f, string grid) => C<UltraGrid>(f, grid).Controls.OfType<DataGridView>().First();
-
-        static void DoubleClick(Form f, string grid, int row)
-        {
-            TestEnv.DoEvents();
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(View(f, grid), new object[] { new DataGridViewCellEventArgs(0, row) });
-            TestEnv.DoEvents();
-        }
-
-        // A right-click on a shown grid row, then a pick in the context menu it opens. The menu runs its own
-        // message loop, so the pick is posted from another thread and runs inside that loop.
-        static void ContextMenuPick(Form f, string grid, int row, string item)
-        {
-            DataGridView v = View(f, grid);
-            Rectangle r = v.GetRowDisplayRectangle(row, false);
-            new Thread(() =>
-            {
-                Thread.Sleep(300);
-                f.BeginInvoke((MethodInvoker)(() =>
-                {
-                    Type hwnd = typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd");
-                    var all = ((Hashtable)hwnd.GetField("windows", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Values.Cast<object>().ToList();
-                    Control popup = all.Select(h => Control.FromHandle((IntPtr)hwnd.GetProperty("Handle").GetValue(h)))
-                        .First(c => c != null && c.GetType().Name == "PopUpWindow" && c.Visible);
-                    var menu = (Menu)popup.GetType().GetField("menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(popup);
-                    object tracker = typeof(Menu).GetField("tracker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(menu);
-                    tracker.GetType().GetMethod("Deactivate", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(tracker, null);
-                    menu.MenuItems.Cast<MenuItem>().First(m => m.Text == item).PerformClick();
-                }));
-            }) { IsBackground = true }.Start();
-            Raise(C<UltraGrid>(f, grid), "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, r.X + 5 + v.Left, r.Y + 3 + v.Top, 0));
-        }
 
         // OpenPopUp as a screen calls it, with the shown popup handed to the handler; returns the dictionary.
         static Dictionary<string, object> Open<T>(string id, string code, string text, string keyword, UltraTextEditor txtCode, UltraTextEditor txtName,
@@ -108,7 +46,7 @@ namespace GALNEREX.Tests
             var code = new UltraTextEditor();
             Open<DeptListJoHoi>("DeptListJoHoi", "deptcd", null, "000010", code, null, null, null, f =>
             {
-                UltraTree tree = C<UltraTree>(f, "treeDept");
+                UltraTree tree = Find<UltraTree>(f, "treeDept");
                 Assert.Equal("0000000", tree.Nodes[0].Key);
                 Assert.Equal("000010", tree.ActiveNode.Key);
                 Click(f, "btnConfirm");
@@ -118,7 +56,7 @@ namespace GALNEREX.Tests
 
             Open<DeptListJoHoi>("DeptListJoHoi", "deptcd", null, "", code, null, null, null, f =>
             {
-                UltraTree tree = C<UltraTree>(f, "treeDept");
+                UltraTree tree = Find<UltraTree>(f, "treeDept");
                 Click(f, "btnConfirm");                                      // nothing selected
                 Assert.Equal("선택된 열이 존재하지 않습니다.", TestEnv.Messages.Last());
                 tree.Nodes[0].Expanded = true;
@@ -140,7 +78,7 @@ namespace GALNEREX.Tests
             var code = new UltraTextEditor();
             Open<DoctorKindIpRyeok>("DoctorKindIpRyeok", "bascode", null, "30", code, null, null, null, f =>
             {
-                Assert.Equal("30", C<UltraComboEditor>(f, "cboDoctKind").Value);   // the passed keyword, not "10"
+                Assert.Equal("30", Find<UltraComboEditor>(f, "cboDoctKind").Value);   // the passed keyword, not "10"
                 Click(f, "btnConfirm");
             });
             Assert.Equal("30", code.Text);
@@ -148,7 +86,7 @@ namespace GALNEREX.Tests
 
             Open<DoctorKindIpRyeok>("DoctorKindIpRyeok", "bascode", null, "", code, null, null, null, f =>
             {
-                Assert.Equal("10", C<UltraComboEditor>(f, "cboDoctKind").Value);
+                Assert.Equal("10", Find<UltraComboEditor>(f, "cboDoctKind").Value);
                 Click(f, "btnClose");
             });
             Assert.Null(clsCommonPopUp._objItem);
@@ -160,12 +98,12 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 var main = TestEnv.OpenMain();
-                TestEnv.OnShown<DoctorKindIpRyeok>(f => { Assert.Equal("10", C<UltraComboEditor>(f, "cboDoctKind").Value); Click(f, "btnConfirm"); });
+                TestEnv.OnShown<DoctorKindIpRyeok>(f => { Assert.Equal("10", Find<UltraComboEditor>(f, "cboDoctKind").Value); Click(f, "btnConfirm"); });
                 TestEnv.OpenScreen(main, "DoctorKindIpRyeok");
                 Assert.Equal("교수", Item["bascdnm"]);
                 TestEnv.OnShown<DeptListJoHoi>(f =>
                 {
-                    C<UltraTree>(f, "treeDept").ActiveNode = C<UltraTree>(f, "treeDept").Nodes[0];
+                    Find<UltraTree>(f, "treeDept").ActiveNode = Find<UltraTree>(f, "treeDept").Nodes[0];
                     Click(f, "btnConfirm");
                 });
                 TestEnv.OpenScreen(main, "DeptListJoHoi");
@@ -203,8 +141,9 @@ namespace GALNEREX.Tests
                     Click(f, "button4");
                     Assert.Equal(new[] { "admin", "000010", "doc01", "000101", "000102", "000103" }, Column(f, "ultraGrid3", "ugrph_asgncode"));
 
-                    ContextMenuPick(f, "ultraGrid3", 0, "삭제");               // right-click 삭제: a loaded member moves
-                    ContextMenuPick(f, "ultraGrid3", 4, "삭제");               // a new one (000103) is just dropped
+                    UltraGrid g3 = Find<UltraGrid>(f, "ultraGrid3");
+                    RightClick(g3, g3.Rows[0], "삭제");                        // right-click 삭제: a loaded member moves
+                    RightClick(g3, g3.Rows[4], "삭제");                        // a new one (000103) is just dropped
                     Assert.Equal(new[] { "nurse01", "admin" }, Column(f, "ultraGrid2", "ugrph_asgncode"));
 
                     Activate(f, "ultraGrid2", "ugrph_asgncode", "nurse01");  // 복원
@@ -223,7 +162,7 @@ namespace GALNEREX.Tests
                 {
                     Click(f, "button6");                                     // 복원 (all): the removed admin
                     Assert.Contains("admin", Column(f, "ultraGrid3", "ugrph_asgncode"));
-                    Assert.Empty(C<UltraGrid>(f, "ultraGrid2").Rows);
+                    Assert.Empty(Find<UltraGrid>(f, "ultraGrid2").Rows);
                     Click(f, "btnSearch");                                   // groups (radio1 G)
                     Assert.Equal(new[] { "G0001", "G0002" }, Column(f, "ultraGrid1", "asgncode"));
                     Click(f, "btnClose");
@@ -249,7 +188,7 @@ namespace GALNEREX.Tests
                 Set(f, "input1", "과");
                 Enter(f, "input1");
                 Assert.Equal(new[] { "000101", "000102", "000103" }, Column(f, "ultraGrid1", "deptcd"));
-                DoubleClick(f, "ultraGrid1", 1);
+                DoubleClickRow(f, "ultraGrid1", 1);
             });
             Assert.Equal("000102", code.Text);
             Assert.Equal("외과", name.Text);
@@ -277,7 +216,7 @@ namespace GALNEREX.Tests
                 Open<CommonPopUp>(id, "x", "y", "", null, null, null, null, f =>
                 {
                     Assert.Equal(id, f.GetType().Name == "CommonPopUp" ? id : f.GetType().Name);
-                    if (C<UltraGrid>(f, "ultraGrid1").Rows.Count > 0) found.Add(id);
+                    if (Find<UltraGrid>(f, "ultraGrid1").Rows.Count > 0) found.Add(id);
                     Click(f, "btnClose");
                 });
             Assert.Equal(new[] { "UserCodeHelp", "ZipCodeDaumApiHelp", "PatientGichoList", "COM_QuickMenuGwanRi", "COM_QuickMenuGwanRiHelp1",
@@ -292,10 +231,10 @@ namespace GALNEREX.Tests
             object cbItem = null;
             Open<DeptCodeListJoHoi>("DeptCodeListJoHoi", "deptcd", "deptnm", "", code, name, null, null, f =>
             {
-                Assert.Equal(9, C<UltraGrid>(f, "ultraGrid1").Rows.Count);
+                Assert.Equal(9, Find<UltraGrid>(f, "ultraGrid1").Rows.Count);
                 Set(f, "input1", "외");
                 Click(f, "btnSearch");
-                DoubleClick(f, "ultraGrid1", 0);
+                DoubleClickRow(f, "ultraGrid1", 0);
             }, (item, p) => cbItem = item);
             Assert.Equal("000102", code.Text);
             Assert.Equal("외과", name.Text);
@@ -334,10 +273,10 @@ namespace GALNEREX.Tests
             var ht = new Hashtable { { "MRD_GRJoHoiHelp.parm", "doc01" }, { "MRD_GRJoHoiHelp.Mode", "Y" } };
             Open<MRD_GRJoHoiHelp>("MRD_GRJoHoiHelp", null, null, "doc01", null, null, ht, null, f =>
             {
-                Assert.Equal("김의사", C<UltraTextEditor>(f, "output2").Text);
-                Assert.Equal("내과", C<UltraTextEditor>(f, "output4").Text);
-                Assert.Equal("교수", C<UltraTextEditor>(f, "output6").Text);
-                Assert.True(C<UltraTextEditor>(f, "output1").ReadOnly);
+                Assert.Equal("김의사", Find<UltraTextEditor>(f, "output2").Text);
+                Assert.Equal("내과", Find<UltraTextEditor>(f, "output4").Text);
+                Assert.Equal("교수", Find<UltraTextEditor>(f, "output6").Text);
+                Assert.True(Find<UltraTextEditor>(f, "output1").ReadOnly);
                 Click(f, "btnClose");
             });
 
@@ -360,7 +299,7 @@ namespace GALNEREX.Tests
                 d = Open<COM_BalRyeongSaHang>("COM_BalRyeongSaHang", null, null, "", null, null, row, new Hashtable { { "rtnCode", "N" } }, f =>
                 {
                     Set(f, "combo1", "2");                                   // 만료 of the current row: refused on its first day
-                    Assert.False(C<UltraComboEditor>(f, "combo2").Enabled);
+                    Assert.False(Find<UltraComboEditor>(f, "combo2").Enabled);
                     Click(f, "btnConfirm");
                     Assert.StartsWith("발령일자는", TestEnv.Messages.Last());
                     Click(f, "btnClose");
@@ -388,7 +327,7 @@ namespace GALNEREX.Tests
                 new Hashtable { { "sStatus", "U" }, { "svrc_svrcname", "원무관리" }, { "svrc_deptnm", "진료부" }, { "svrc_deptcd", "000100" } },
                 new Hashtable { { "rtnflag", "N" } }, f =>
                 {
-                    Assert.Equal("원무관리", C<UltraTextEditor>(f, "input1").Text);
+                    Assert.Equal("원무관리", Find<UltraTextEditor>(f, "input1").Text);
                     Set(f, "combo1", "000101");
                     Click(f, "btnConfirm");
                 });
@@ -402,7 +341,7 @@ namespace GALNEREX.Tests
                     Set(f, "input1", "부서");
                     Enter(f, "input1");
                     Assert.Equal(new[] { "DeptCodeGwanRi", "DeptListJoHoi" }, Column(f, "ultraGrid1", "rescid"));
-                    DoubleClick(f, "ultraGrid1", 1);
+                    DoubleClickRow(f, "ultraGrid1", 1);
                 });
             Assert.Equal("Y", Param(d, "rtnflag"));
             Assert.Equal("DeptListJoHoi/P", ((DataRow)d["objItem"])["rescid"] + "/" + ((DataRow)d["objItem"])["rescflag"]);
@@ -414,7 +353,7 @@ namespace GALNEREX.Tests
             d = Open<COM_UserGrpHelp>("COM_UserGrpHelp", "asgncode", "asgnname", "", code, null, null, null, f =>
             {
                 Assert.Equal(new[] { "G0001", "G0002" }, Column(f, "ultraGrid1", "asgncode"));
-                DoubleClick(f, "ultraGrid1", 1);
+                DoubleClickRow(f, "ultraGrid1", 1);
             });
             Assert.Equal("G0002", code.Text);
             Assert.Equal("Y", Param(d, "rtnflag"));

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using AxClipsoft;
 using GALNEREX.Common.com.gibonjeongboweb;
@@ -10,6 +9,7 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Xunit;
+using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
@@ -26,23 +26,13 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() => body(TestEnv.OpenScreen("DutyRecordCopy")));
         }
 
-        static T C<T>(Form f, string name) where T : Control => TestEnv.Find<T>(f, name);
-
-        static void Call(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-            TestEnv.DoEvents();
-        }
-
-        static void Click(Form f, string button) { C<UltraButton>(f, button).PerformClick(); TestEnv.DoEvents(); }
-
         static void EnterPid(Form f, string pid)
         {
-            C<UltraTextEditor>(f, "utePid").Text = pid;
-            Call(C<UltraTextEditor>(f, "utePid"), "OnKeyPress", new KeyPressEventArgs('\r'));
+            Find<UltraTextEditor>(f, "utePid").Text = pid;
+            Raise(Find<UltraTextEditor>(f, "utePid"), "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
-        static DataTable Rows(Form f, string grid) => C<UltraGrid>(f, grid).DataSource as DataTable;
+        static DataTable Rows(Form f, string grid) => Find<UltraGrid>(f, grid).DataSource as DataTable;
 
         [Fact]
         public void PatientNumberShowsNameAndSexAge_UnknownSaysSo()
@@ -50,12 +40,12 @@ namespace GALNEREX.Tests
             Screen(f =>
             {
                 EnterPid(f, Pid);
-                Assert.Equal("홍길동", C<UltraFormattedTextEditor>(f, "utfteName").Text);
-                Assert.EndsWith("/남", C<UltraFormattedTextEditor>(f, "utfteGenderAndAge").Text);
+                Assert.Equal("홍길동", Find<UltraFormattedTextEditor>(f, "utfteName").Text);
+                Assert.EndsWith("/남", Find<UltraFormattedTextEditor>(f, "utfteGenderAndAge").Text);
 
                 EnterPid(f, "99999999");
                 Assert.Contains(TestEnv.Messages, m => m.Contains("등록되지 않은"));
-                Assert.Equal("", C<UltraFormattedTextEditor>(f, "utfteName").Text);
+                Assert.Equal("", Find<UltraFormattedTextEditor>(f, "utfteName").Text);
             });
         }
 
@@ -64,16 +54,16 @@ namespace GALNEREX.Tests
         {
             Screen(f =>
             {
-                C<UltraTextEditor>(f, "utePid").Text = "10000002";
+                Find<UltraTextEditor>(f, "utePid").Text = "10000002";
                 TestEnv.OnShown<PatientGichoList>(p =>
                 {
                     TestEnv.DoEvents();
                     Assert.Equal(1, TestEnv.Find<UltraGrid>(p, "ultraGrid1").Rows.Count);
-                    TestEnv.Find<UltraButton>(p, "btnConfirm").PerformClick();
+                    Click(p, "btnConfirm");
                 });
                 Click(f, "utbtnPidSearch");
-                Assert.Equal("김영희", C<UltraFormattedTextEditor>(f, "utfteName").Text);
-                Assert.EndsWith("/여", C<UltraFormattedTextEditor>(f, "utfteGenderAndAge").Text);
+                Assert.Equal("김영희", Find<UltraFormattedTextEditor>(f, "utfteName").Text);
+                Assert.EndsWith("/여", Find<UltraFormattedTextEditor>(f, "utfteGenderAndAge").Text);
             });
         }
 
@@ -82,26 +72,26 @@ namespace GALNEREX.Tests
         {
             Screen(f =>
             {
-                TabControl tabs = C<TabControl>(f, "tabControl1");
+                TabControl tabs = Find<TabControl>(f, "tabControl1");
                 string[] subs = { "utbtDoctor", "utbtGeomsa", "utbtCheobang", "utbtGanho", "utbtOCR", "utbtJiweon" };
-                Assert.All(subs, s => Assert.False(C<UltraButton>(f, s).Visible));
+                Assert.All(subs, s => Assert.False(Find<UltraButton>(f, s).Visible));
 
                 Click(f, "utbtGiganbyeolSearch");
                 Assert.Equal("tabPage2", tabs.SelectedTab.Name);
                 Click(f, "utbtSeosikjibyeolSearch");
                 Assert.Equal("tabPage3", tabs.SelectedTab.Name);
-                Assert.All(subs, s => Assert.True(C<UltraButton>(f, s).Visible));
+                Assert.All(subs, s => Assert.True(Find<UltraButton>(f, s).Visible));
                 for (int i = 0; i < subs.Length; i++)
                 {
                     Click(f, subs[i]);
                     Assert.Equal("tabPage" + (i + 3), tabs.SelectedTab.Name);
-                    Assert.Equal(subs[i], subs.Single(s => C<UltraButton>(f, s).Appearance.BackColor != SystemColorsControl));
+                    Assert.Equal(subs[i], subs.Single(s => Find<UltraButton>(f, s).Appearance.BackColor != SystemColorsControl));
                 }
                 Click(f, "utbtSujingwabyeolSearch");
                 Assert.Equal("tabPage1", tabs.SelectedTab.Name);
-                Assert.All(subs, s => Assert.False(C<UltraButton>(f, s).Visible));
-                Assert.NotEqual(SystemColorsControl, C<UltraButton>(f, "utbtSujingwabyeolSearch").Appearance.BackColor);
-                Assert.Equal(SystemColorsControl, C<UltraButton>(f, "utbtSeosikjibyeolSearch").Appearance.BackColor);
+                Assert.All(subs, s => Assert.False(Find<UltraButton>(f, s).Visible));
+                Assert.NotEqual(SystemColorsControl, Find<UltraButton>(f, "utbtSujingwabyeolSearch").Appearance.BackColor);
+                Assert.Equal(SystemColorsControl, Find<UltraButton>(f, "utbtSeosikjibyeolSearch").Appearance.BackColor);
             });
         }
 
@@ -114,7 +104,7 @@ namespace GALNEREX.Tests
             {
                 for (int tab = 1; tab <= 6; tab++)
                 {
-                    UltraCombo dept = C<UltraCombo>(f, "utcFlashDept" + tab), doctor = C<UltraCombo>(f, "utcFlashDoctor" + tab);
+                    UltraCombo dept = Find<UltraCombo>(f, "utcFlashDept" + tab), doctor = Find<UltraCombo>(f, "utcFlashDoctor" + tab);
                     Assert.Contains(dept.Rows, r => r.Cells["deptnm"].Value.ToString() == "내과");
                     dept.Value = "000102";   // 외과: doc02 이외과 only, after 전체
                     Assert.Equal(new[] { "전체", "이외과" }, doctor.Rows.Select(r => r.Cells["drnm"].Value.ToString()).ToArray());
@@ -159,8 +149,8 @@ namespace GALNEREX.Tests
             {
                 EnterPid(f, Pid);
                 Click(f, "utbtSeosikjibyeolSearch");
-                C<UltraCheckEditor>(f, "uceIPSusul1").Checked = true;
-                C<UltraCheckEditor>(f, "uceIPEtc1").Checked = true;
+                Find<UltraCheckEditor>(f, "uceIPSusul1").Checked = true;
+                Find<UltraCheckEditor>(f, "uceIPEtc1").Checked = true;
                 Click(f, "utbtListSearch3");
                 Assert.Equal(new[] { "I:SUSUL", "I:ETC" }, Rows(f, "ugDoctor").Rows.Cast<DataRow>().Select(r => r["ioflag"] + ":" + r["reckind"]).ToArray());
             });
@@ -177,23 +167,23 @@ namespace GALNEREX.Tests
                 Click(f, "utbtPrintSearch3");
                 Assert.Contains(TestEnv.Messages, m => m.Contains("출력할 기록을 선택"));
 
-                UltraGrid grid = C<UltraGrid>(f, "ugDoctor");
+                UltraGrid grid = Find<UltraGrid>(f, "ugDoctor");
                 DataGridView view = grid.Controls.OfType<DataGridView>().Single();
                 int col = view.Columns["isselect"].Index;
-                Call(view, "OnCellClick", new DataGridViewCellEventArgs(col, 0));
-                Call(view, "OnCellClick", new DataGridViewCellEventArgs(col, 1));
-                Call(view, "OnCellClick", new DataGridViewCellEventArgs(col, 1));
+                Raise(view, "OnCellClick", new DataGridViewCellEventArgs(col, 0));
+                Raise(view, "OnCellClick", new DataGridViewCellEventArgs(col, 1));
+                Raise(view, "OnCellClick", new DataGridViewCellEventArgs(col, 1));
                 DataTable dt = Rows(f, "ugDoctor");
                 Assert.Equal(new[] { "true", "false" }, new[] { dt.Rows[0]["isselect"], dt.Rows[1]["isselect"] });
 
                 Click(f, "utbtPrintSearch3");
-                AxRexViewerCtrl30 viewer = C<AxRexViewerCtrl30>(f, "axrvDoctor");
+                AxRexViewerCtrl30 viewer = Find<AxRexViewerCtrl30>(f, "axrvDoctor");
                 Assert.Equal(dt.Rows[0]["recno"], viewer.Records.Rows.Cast<DataRow>().Single()["recno"]);
                 Assert.Contains((string)dt.Rows[0]["recnm"], viewer.PageText);
 
                 // A left click on a record shows that record alone (preview).
                 System.Drawing.Rectangle cell = view.GetCellDisplayRectangle(col + 2, 2, false);
-                Call(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, view.Left + cell.X + 3, view.Top + cell.Y + 3, 0));
+                Raise(grid, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, view.Left + cell.X + 3, view.Top + cell.Y + 3, 0));
                 Assert.Equal(dt.Rows[2]["recno"], viewer.Records.Rows.Cast<DataRow>().Single()["recno"]);
 
                 // 수진과별: a checked visit prints all of its records.
@@ -202,7 +192,7 @@ namespace GALNEREX.Tests
                 DataRow visit = Rows(f, "ugSujingwabyeol").Rows[0];
                 visit["isselect"] = "true";
                 Click(f, "utbtPrintSearch1");
-                Assert.Equal(int.Parse((string)visit["reccnt"]), C<AxRexViewerCtrl30>(f, "axrvSujingwabyeol").Records.Rows.Count);
+                Assert.Equal(int.Parse((string)visit["reccnt"]), Find<AxRexViewerCtrl30>(f, "axrvSujingwabyeol").Records.Rows.Count);
             });
         }
 
@@ -212,19 +202,19 @@ namespace GALNEREX.Tests
             Screen(f =>
             {
                 string[] ip = { "uceIPChojin1", "uceIPKyeongwa1", "uceIPSusul1", "uceIPIptwewonYoyakDangi1", "uceIPMachee1", "uceIPTagwaHwesin1", "uceIPEtc1" };
-                UltraCheckEditor all = C<UltraCheckEditor>(f, "uceIPAll1"), etc = C<UltraCheckEditor>(f, "uceIPEtc1");
+                UltraCheckEditor all = Find<UltraCheckEditor>(f, "uceIPAll1"), etc = Find<UltraCheckEditor>(f, "uceIPEtc1");
                 all.Checked = true;
-                Assert.All(ip, n => Assert.True(C<UltraCheckEditor>(f, n).Checked));
+                Assert.All(ip, n => Assert.True(Find<UltraCheckEditor>(f, n).Checked));
                 etc.Checked = false;
                 Assert.False(all.Checked);
-                Assert.True(C<UltraCheckEditor>(f, "uceIPChojin1").Checked);
+                Assert.True(Find<UltraCheckEditor>(f, "uceIPChojin1").Checked);
                 etc.Checked = true;
                 Assert.True(all.Checked);
 
-                C<UltraCheckEditor>(f, "uceAll5").Checked = true;
-                Assert.All(new[] { "uceOP5", "uceIP5", "uceEM5" }, n => Assert.True(C<UltraCheckEditor>(f, n).Checked));
-                C<UltraCheckEditor>(f, "ucePRAll1").Checked = true;
-                Assert.True(C<UltraCheckEditor>(f, "ucePRJisee1").Checked);
+                Find<UltraCheckEditor>(f, "uceAll5").Checked = true;
+                Assert.All(new[] { "uceOP5", "uceIP5", "uceEM5" }, n => Assert.True(Find<UltraCheckEditor>(f, n).Checked));
+                Find<UltraCheckEditor>(f, "ucePRAll1").Checked = true;
+                Assert.True(Find<UltraCheckEditor>(f, "ucePRJisee1").Checked);
             });
         }
 
@@ -237,8 +227,8 @@ namespace GALNEREX.Tests
                 Click(f, "utbtListSearch1");
                 Rows(f, "ugSujingwabyeol").Rows[0]["isselect"] = "true";
                 Click(f, "utbtPrintSearch1");
-                AxRexViewerCtrl30 viewer = C<AxRexViewerCtrl30>(f, "axrvSujingwabyeol");
-                UltraGrid grid = C<UltraGrid>(f, "ugSujingwabyeol");
+                AxRexViewerCtrl30 viewer = Find<AxRexViewerCtrl30>(f, "axrvSujingwabyeol");
+                UltraGrid grid = Find<UltraGrid>(f, "ugSujingwabyeol");
                 Assert.NotNull(viewer.Records);
                 f.Close();
                 TestEnv.DoEvents();

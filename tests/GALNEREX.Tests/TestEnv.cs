@@ -1,7 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -12,6 +14,9 @@ using System.Windows.Forms;
 using System.Xml;
 using GALNEREX.Backend;
 using GALNEREX.DRAVEZA.kismainweb;
+using Infragistics.Win.Misc;
+using Infragistics.Win.UltraWinEditors;
+using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTree;
 using Taldavia.Fx.CORE;
 
@@ -170,6 +175,144 @@ namespace GALNEREX.Tests
             Control[] found = root.Controls.Find(name, true);
             if (found.Length == 0) throw new ArgumentException("no control " + name + " in " + root.Name);
             return (T)found[0];
+        }
+
+        // Raises the control's own event through its protected On<Event> method (also for a control that is
+        // not shown), then lets what it posted run.
+        public static void Raise(Control c, string method, EventArgs e)
+        {
+            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
+            DoEvents();
+        }
+
+        // A click as the user makes it (nothing happens on a hidden or disabled button).
+        public static void Click(Control root, string button)
+        {
+            Find<UltraButton>(root, button).PerformClick();
+            DoEvents();
+        }
+
+        // The button's Click raised directly: also for a button on a page that is not shown.
+        public static void RaiseClick(Control root, string button)
+        {
+            Raise(Find<UltraButton>(root, button), "OnClick", EventArgs.Empty);
+        }
+
+        // Enter pressed in the input.
+        public static void Enter(Control root, string input)
+        {
+            Raise(Find<Control>(root, input), "OnKeyDown", new KeyEventArgs(Keys.Enter));
+        }
+
+        // A value chosen or typed: the Value of a combo or option set, the Text of other controls.
+        public static void Set(Control root, string name, object value)
+        {
+            Control c = Find<Control>(root, name);
+            if (c is UltraComboEditor) ((UltraComboEditor)c).Value = value;
+            else if (c is UltraOptionSet) ((UltraOptionSet)c).Value = value;
+            else c.Text = (string)value;
+            DoEvents();
+        }
+
+        // Every row of the grid: the root rows, then below each root the rows of its child bands (depth first).
+        public static IEnumerable<UltraGridRow> AllRows(UltraGrid g)
+        {
+            return g.Rows.Cast<UltraGridRow>().Concat(g.Rows.Cast<UltraGridRow>().SelectMany(Children));
+        }
+
+        private static IEnumerable<UltraGridRow> Children(UltraGridRow r)
+        {
+            foreach (UltraGridChildBand b in r.ChildBands)
+                foreach (UltraGridRow c in b.Rows)
+                {
+                    yield return c;
+                    foreach (UltraGridRow d in Children(c)) yield return d;
+                }
+        }
+
+        public static UltraGridRow Row(UltraGrid g, string col, string val)
+        {
+            return AllRows(g).First(r => Convert.ToString(r.Cells[col].Value) == val);
+        }
+
+        public static string[] Column(UltraGrid g, string key)
+        {
+            return AllRows(g).Select(r => Convert.ToString(r.Cells[key].Value)).ToArray();
+        }
+
+        public static string[] Column(Control root, string grid, string key)
+        {
+            return Column(Find<UltraGrid>(root, grid), key);
+        }
+
+        public static UltraGridRow Activate(Control root, string grid, string col, string val)
+        {
+            UltraGrid g = Find<UltraGrid>(root, grid);
+            UltraGridRow r = Row(g, col, val);
+            g.ActiveRow = r;
+            DoEvents();
+            return r;
+        }
+
+        // In a lookup popup: the grid row whose column has the value, then 확인.
+        public static void Pick(Form popup, string col, string val)
+        {
+            DoEvents();
+            Activate(popup, "ultraGrid1", col, val);
+            Click(popup, "btnConfirm");
+        }
+
+        // A double-click on a shown row of the grid (its first click makes the row active): the grid's DoubleClickRow.
+        public static void DoubleClickRow(Control root, string grid, int row)
+        {
+            UltraGrid g = Find<UltraGrid>(root, grid);
+            DoEvents();
+            g.ActiveRow = g.Rows[row];
+            DataGridView view = g.Controls.OfType<DataGridView>().First();
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
+            DoEvents();
+        }
+
+        // Where the row is drawn in the grid (client coordinates).
+        public static Point PointOf(UltraGrid g, UltraGridRow row)
+        {
+            for (int y = 1; y < g.Height; y += 4)
+                for (int x = 30; x < g.Width; x += 40)
+                    if (g.DisplayLayout.UIElement.ElementFromPoint(new Point(x, y))?.GetContext(typeof(UltraGridRow)) == row)
+                        return new Point(x, y);
+            throw new ArgumentException("row not shown");
+        }
+
+        // Right-clicks the row (its parents expanded) and chooses the item of the context menu the screen shows
+        // (Mono's popup window).
+        public static void RightClick(UltraGrid g, UltraGridRow row, string item)
+        {
+            for (UltraGridRow p = row.ParentRow; p != null; p = p.ParentRow) p.Expanded = true;
+            DoEvents();
+            Point at = PointOf(g, row);
+            bool picked = false, stop = false;
+            Action pick = () =>
+            {
+                Assembly swf = typeof(Form).Assembly;
+                Type popupType = swf.GetType("System.Windows.Forms.PopUpWindow");
+                var windows = (Hashtable)swf.GetType("System.Windows.Forms.Hwnd").GetField("windows", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+                foreach (object hwnd in windows.Values.Cast<object>().ToList())
+                {
+                    Control c = Control.FromHandle((IntPtr)hwnd.GetType().GetProperty("Handle").GetValue(hwnd, null));
+                    if (picked || stop || c == null || !popupType.IsInstanceOfType(c) || !c.Visible) continue;
+                    var menu = (ContextMenu)popupType.GetField("menu", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(c);
+                    MenuItem mi = menu.MenuItems.Cast<MenuItem>().First(m => m.Text == item);
+                    popupType.GetMethod("HideWindow", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(c, null);
+                    menu.SourceControl.BeginInvoke((MethodInvoker)mi.PerformClick);
+                    picked = true;
+                }
+            };
+            // The menu runs its own message loop, where timers do not tick: posted calls still run.
+            var poster = new Thread(() => { while (!picked && !stop && !g.IsDisposed) { Thread.Sleep(50); g.BeginInvoke(pick); } }) { IsBackground = true };
+            poster.Start();
+            Raise(g, "OnMouseDown", new MouseEventArgs(MouseButtons.Right, 1, at.X, at.Y, 0));
+            stop = true;
+            Xunit.Assert.True(picked, "context menu item " + item);
         }
 
         // The main window as the launcher's tile opens it.

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using GALNEREX.Common.clsLib;
 using GALNEREX.Common.com.gibonjeongboweb;
@@ -11,6 +10,7 @@ using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabControl;
 using Xunit;
+using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
@@ -20,39 +20,8 @@ namespace GALNEREX.Tests
     {
         public void Dispose() { TestEnv.FreshDatabase(); }
 
-        static T C<T>(Form f, string name) where T : Control => TestEnv.Find<T>(f, name);
-
-        static void Raise(Control c, string method, EventArgs e)
-        {
-            c.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(c, new object[] { e });
-            TestEnv.DoEvents();
-        }
-
-        static void Click(Form f, string button) => Raise(C<UltraButton>(f, button), "OnClick", EventArgs.Empty);
-        static void Enter(Form f, string input) => Raise(C<UltraTextEditor>(f, input), "OnKeyDown", new KeyEventArgs(Keys.Enter));
-
-        static void Set(Form f, string name, object value)
-        {
-            Control c = TestEnv.Find<Control>(f, name);
-            if (c is UltraComboEditor) ((UltraComboEditor)c).Value = value;
-            else if (c is UltraOptionSet) ((UltraOptionSet)c).Value = value;
-            else c.Text = (string)value;
-            TestEnv.DoEvents();
-        }
-
-        static string[] Column(Form f, string grid, string key) => C<UltraGrid>(f, grid).Rows.Select(r => r.Cells[key].Value.ToString()).ToArray();
-        static string[] Items(Form f, string combo) => C<UltraComboEditor>(f, combo).Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue.ToString()).ToArray();
-        static string Tab(Form f, string tab) => C<UltraTabControl>(f, tab).SelectedTab.Key;
-
-        // A double-click on a shown row of the grid (its first click makes the row active).
-        static void DoubleClick(Form f, string grid, int row)
-        {
-            TestEnv.DoEvents();
-            C<UltraGrid>(f, grid).ActiveRow = C<UltraGrid>(f, grid).Rows[row];
-            DataGridView view = C<UltraGrid>(f, grid).Controls.OfType<DataGridView>().First();
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { new DataGridViewCellEventArgs(0, row) });
-            TestEnv.DoEvents();
-        }
+        static string[] Items(Form f, string combo) => Find<UltraComboEditor>(f, combo).Items.Cast<Infragistics.Win.ValueListItem>().Select(i => i.DataValue.ToString()).ToArray();
+        static string Tab(Form f, string tab) => Find<UltraTabControl>(f, tab).SelectedTab.Key;
 
         // The screen as the menu opens it (modal); the body runs while it is shown.
         static void FromMenu(Action<ZipCodeNewHelp> body)
@@ -61,7 +30,7 @@ namespace GALNEREX.Tests
             {
                 clsCommonPopUp._objItem = null;
                 TestEnv.OnShown<ZipCodeNewHelp>(f => { body(f); f.Close(); });
-                TestEnv.OpenScreen(TestEnv.OpenMain(), "ZipCodeNewHelp");
+                TestEnv.OpenScreen("ZipCodeNewHelp");
             });
         }
 
@@ -77,7 +46,7 @@ namespace GALNEREX.Tests
             FromMenu(f =>
             {
                 Assert.Equal(new[] { "경기", "부산", "서울", "인천" }, Items(f, "cmbNG1"));
-                Assert.False(C<UltraComboEditor>(f, "cmbNG2").Enabled);
+                Assert.False(Find<UltraComboEditor>(f, "cmbNG2").Enabled);
                 Set(f, "cmbNG1", "서울");
                 Assert.Equal(new[] { "강남구", "중구" }, Items(f, "cmbNG2"));
                 Set(f, "cmbNG2", "중구");
@@ -89,10 +58,10 @@ namespace GALNEREX.Tests
 
                 Set(f, "cmbNG1", "부산");                               // a new 시도 empties the lower levels
                 Assert.Equal(new[] { "해운대구" }, Items(f, "cmbNG2"));
-                Assert.Null(C<UltraComboEditor>(f, "cmbNG3").Value);
-                Assert.False(C<UltraComboEditor>(f, "cmbNG3").Enabled);
+                Assert.Null(Find<UltraComboEditor>(f, "cmbNG3").Value);
+                Assert.False(Find<UltraComboEditor>(f, "cmbNG3").Enabled);
 
-                DoubleClick(f, "ultraGrid1", 1);
+                DoubleClickRow(f, "ultraGrid1", 1);
                 Assert.False(f.Visible);
             });
             Assert.Equal("100-013", ((DataRow)clsCommonPopUp._objItem)["zipcd"]);
@@ -110,20 +79,20 @@ namespace GALNEREX.Tests
                 Set(f, "input6", "080");
                 Enter(f, "input6");
                 Assert.Equal(new[] { "135-080" }, Column(f, "ultraGrid2", "zipcd"));
-                Assert.False(C<UltraGrid>(f, "ultraGrid2").DisplayLayout.Bands[0].Columns["loc"].Hidden);    // the address shows
+                Assert.False(Find<UltraGrid>(f, "ultraGrid2").DisplayLayout.Bands[0].Columns["loc"].Hidden);    // the address shows
 
                 Set(f, "OOcombo2", "3");
-                Assert.Equal("3", C<UltraComboEditor>(f, "OOcombo1").Value);
+                Assert.Equal("3", Find<UltraComboEditor>(f, "OOcombo1").Value);
                 Assert.Equal("OLDZIP_SEARCH2", Tab(f, "ultraTabControl3"));
                 Set(f, "input8", "충무로가");                            // sent as 충무로: 충무로1가 and 충무로2가
-                Click(f, "button6");
+                RaiseClick(f, "button6");
                 Assert.Equal(new[] { "100-011", "100-012" }, Column(f, "ultraGrid2", "zipcd"));
                 Set(f, "input8", "충무로1가");                           // 충무로1: not 충무로2가
                 Enter(f, "input8");
                 Assert.Equal(new[] { "100-011" }, Column(f, "ultraGrid2", "zipcd"));
 
                 Set(f, "input8", "");
-                Click(f, "button6");
+                RaiseClick(f, "button6");
                 Assert.Equal("검색할 단어를 넣어주세요.", TestEnv.Messages.Last());
             });
         }
@@ -136,19 +105,19 @@ namespace GALNEREX.Tests
                 Set(f, "radio1", "O");
                 Assert.Equal("OZIP_SEARCH2", Tab(f, "ultraTabControl2"));
                 Set(f, "input1", "영흥도");
-                Click(f, "button2");
+                RaiseClick(f, "button2");
                 Assert.Equal(new[] { "인천 옹진군 영흥면 영흥로 200" }, Column(f, "ultraGrid1", "newloc"));
 
                 Set(f, "NOcombo2", "1");
                 Assert.Equal("OZIP_SEARCH1", Tab(f, "ultraTabControl2"));
                 Set(f, "input2", "612");
-                Click(f, "button2");
+                RaiseClick(f, "button2");
                 Assert.Equal(new[] { "부산 해운대구 해운대로 570", "부산 해운대구 달맞이길 30" }, Column(f, "ultraGrid1", "newloc"));
 
                 Set(f, "radio1", "N");
                 Assert.Equal("NZIP_SEARCH", Tab(f, "ultraTabControl2"));
                 Set(f, "input4", "");
-                Click(f, "button4");
+                RaiseClick(f, "button4");
                 Assert.Equal("검색할 단어를 넣어주세요.", TestEnv.Messages.Last());
             });
         }
@@ -159,7 +128,7 @@ namespace GALNEREX.Tests
             TestEnv.Ui(() =>
             {
                 ZipCodeNewHelp f = Preset("OLD", "1", "135-080");
-                Assert.Equal("O", C<UltraOptionSet>(f, "radio1").Value);
+                Assert.Equal("O", Find<UltraOptionSet>(f, "radio1").Value);
                 Assert.Equal("OZIP_SEARCH1", Tab(f, "ultraTabControl2"));
                 Assert.Equal(new[] { "서울 강남구 테헤란로 152" }, Column(f, "ultraGrid1", "newloc"));
 
@@ -188,8 +157,8 @@ namespace GALNEREX.Tests
                 ZipCodeNewHelp f = Preset("ZIP", "3", "역삼동", zip, addr);
                 TestEnv.OnShown<ZipCodeNewHelp>(p =>
                 {
-                    C<UltraGrid>(p, "ultraGrid2").ActiveRow = C<UltraGrid>(p, "ultraGrid2").Rows[1];
-                    Click(p, "btnConfirm");
+                    Find<UltraGrid>(p, "ultraGrid2").ActiveRow = Find<UltraGrid>(p, "ultraGrid2").Rows[1];
+                    RaiseClick(p, "btnConfirm");
                 });
                 f.ShowDialog();
                 Assert.Equal("135-081", zip.Text);
@@ -198,7 +167,7 @@ namespace GALNEREX.Tests
 
                 clsCommonPopUp._objItem = null;
                 f = Preset("", "1", "테헤란로", zip, addr);
-                TestEnv.OnShown<ZipCodeNewHelp>(p => Click(p, "btnClose"));
+                TestEnv.OnShown<ZipCodeNewHelp>(p => RaiseClick(p, "btnClose"));
                 f.ShowDialog();
                 Assert.Equal("135-081", zip.Text);
                 Assert.Null(clsCommonPopUp._objItem);
@@ -223,22 +192,22 @@ namespace GALNEREX.Tests
 
                 TestEnv.OnShown<ZipCodePopUp>(p =>                        // the same address again: an empty search screen
                 {
-                    Assert.Equal("", C<UltraTextEditor>(p, "input1").Text);
-                    Assert.Equal(0, C<UltraGrid>(p, "ultraGrid1").Rows.Count);
-                    Click(p, "btnClose");
+                    Assert.Equal("", Find<UltraTextEditor>(p, "input1").Text);
+                    Assert.Equal(0, Find<UltraGrid>(p, "ultraGrid1").Rows.Count);
+                    RaiseClick(p, "btnClose");
                 });
                 open(null, "테헤란로 152");
                 Assert.Null(got[0]);
 
-                TestEnv.OnShown<ZipCodePopUp>(p => DoubleClick(p, "ultraGrid1", 1));
+                TestEnv.OnShown<ZipCodePopUp>(p => DoubleClickRow(p, "ultraGrid1", 1));
                 open(null, "소월로");                                     // two matches: the dialog
                 Assert.Equal(new[] { "100-013", "서울 중구 소월로 12 (남산빌딩)", "서울 중구 남산동 (남산빌딩) 2" }, new[] { zip.Text, addr.Text, addrS.Text });
                 Assert.Equal("서울 중구 소월로 12 (남산빌딩)", ((DataRow)got[0])["Addr"]);
 
                 TestEnv.OnShown<ZipCodePopUp>(p =>                        // "always" shows the matches; 닫기 picks nothing
                 {
-                    Assert.Equal(2, C<UltraGrid>(p, "ultraGrid1").Rows.Count);
-                    Click(p, "btnClose");
+                    Assert.Equal(2, Find<UltraGrid>(p, "ultraGrid1").Rows.Count);
+                    RaiseClick(p, "btnClose");
                 });
                 open("always", "소월로");
                 Assert.Null(got[0]);
