@@ -19,7 +19,7 @@ namespace GALNEREX.COM.gibonjeongboweb
     public partial class DeptCodeGwanRi : Taldavia.Fx.CORE.baseForm
     {
         string mv_sStatus = "";     // "" 조회, "I" 신규, "U" 수정
-        string mv_deptnm = "";      // 선택한(신규는 상위) 부서명
+        string mv_deptnm = "";      // 신규 부서의 상위 부서명 (fDeptDeungRok 이 쓰고 저장 후 비운다; 읽는 곳은 없다)
 
         clsUltraTreeNode clsNode = null;
 
@@ -201,7 +201,6 @@ namespace GALNEREX.COM.gibonjeongboweb
                     UltraHelper.SetDataRowToPanel(pnlForm, dr);
 
                     mv_sStatus = "U";
-                    mv_deptnm = dr["deptnm"].ToString();
                     this.fControlEnable("U");
                 }
                 else
