@@ -23,11 +23,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
     public partial class CommonPopUp : baseForm
     {
         #region  매개변수
-        public string strEventType
-        {
-            get { return this.eventType; }
-            set { this.eventType = value; }
-        }
         public string _strPopId
         {
             get { return this.popId; }
@@ -53,16 +48,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             get { return this.nameEditor; }
             set { this.nameEditor = value; }
         }
-        public int _ipopWidth
-        {
-            get { return this.popWidth; }
-            set { this.popWidth = value; }
-        }
-        public int _ipopHeight
-        {
-            get { return this.popHeight; }
-            set { this.popHeight = value; }
-        }
         public string _strSearchKeyword
         {
             get { return this.searchKeyword; }
@@ -78,14 +63,11 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             get { return this.objParam; }
             set { this.objParam = value; }
         }
-        private string eventType;
         private string popId;
         private string codeColumnName;
         private string textColumnName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor codeEditor;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor nameEditor;
-        private int popWidth;
-        private int popHeight;
         private string searchKeyword;
         private Hashtable etcSearch;
         private object objParam;
@@ -93,6 +75,11 @@ namespace GALNEREX.Common.com.gibonjeongboweb
 
         // InitGridView 를 거치지 않고 열린 경우(호출측이 부르지 않는 팝업 ID) Load 에서 조회한다
         private bool mv_bInitGrid = false;
+
+        // 마지막 GetSearchData 의 검색어와 결과 : 디스패처가 팝업 전에 조회한 검색어 그대로 InitGridView 가 불리면
+        // 다시 조회하지 않고 그 결과를 보여준다
+        private string mv_strSearchedKeyword = null;
+        private DataTable mv_dtSearched = null;
 
         // 조회 문장 (null 이면 팝업 ID 문장 TALDAVIACommonMap.팝업ID)
         protected string mv_strCommandId = null;
@@ -153,9 +140,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             {
                 if (_width > 0) this.Width = _width;
                 if (_Height > 0) this.Height = _Height;
-                this._ipopWidth = _width;
-                this._ipopHeight = _Height;
-                this.strEventType = _strEventType;
                 this._txtCode = _txtCode;
                 this._txtName = _txtName;
                 this._strCodeColumnName = strCodeColumnName;
@@ -218,6 +202,9 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 this.dsReq.htParam = htSearch;
                 this.dsRes = baseExtension.SelectCommand(this.dsReq);
 
+                this.mv_strSearchedKeyword = UltraHelper.GetControlValue(this.input1);
+                this.mv_dtSearched = null;
+
                 if (this.dsRes.strResultCode != "0")
                 {
                     if (this.mv_bWarnError) MessageBoxs.WarningBox(this.dsRes.strMessage);
@@ -225,7 +212,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                     return null;
                 }
 
-                return this.dsRes.DtFirstResult;
+                this.mv_dtSearched = this.dsRes.DtFirstResult;
+                return this.mv_dtSearched;
             }
             catch (System.Exception ex)
             {
@@ -238,7 +226,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         }
 
         /// <summary>
-        /// 그리드 초기화 후 조회
+        /// 그리드 초기화 후 조회 (팝업 전에 같은 검색어로 조회했으면 그 결과)
         /// </summary>
         public virtual void InitGridView()
         {
@@ -248,7 +236,14 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 UltraGridHelper.SetGridFormat(this.ultraGrid1, UltraGridType.OnlyViewer, Infragistics.Win.UltraWinGrid.Scrollbars.Both, false);
                 this.fInitGridColumns();
 
-                this.Search();
+                if (this.mv_strSearchedKeyword != null && this.mv_strSearchedKeyword == UltraHelper.GetControlValue(this.input1))
+                {
+                    this.fBindSearchData(this.mv_dtSearched);
+                }
+                else
+                {
+                    this.Search();
+                }
             }
             catch (System.Exception ex)
             {
@@ -268,8 +263,14 @@ namespace GALNEREX.Common.com.gibonjeongboweb
 
         protected virtual void Search()
         {
-            DataTable dt = this.GetSearchData();
+            this.fBindSearchData(this.GetSearchData());
+        }
 
+        /// <summary>
+        /// 조회 결과를 그리드에 보이고 건수를 알린다 (null : 조회 실패)
+        /// </summary>
+        private void fBindSearchData(DataTable dt)
+        {
             if (dt != null && dt.Rows.Count > 0)
             {
                 this.ultraGrid1.DataSource = dt;
