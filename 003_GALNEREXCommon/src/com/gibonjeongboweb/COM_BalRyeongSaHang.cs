@@ -22,11 +22,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
     public partial class COM_BalRyeongSaHang : baseForm
     {
         #region  매개변수
-        public string _strPopId
-        {
-            get { return this.popId; }
-            set { this.popId = value; }
-        }
         public Hashtable _htObjEtcSearch
         {
             get { return this.etcSearch; }
@@ -37,7 +32,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             get { return this.objParam; }
             set { this.objParam = value; }
         }
-        private string popId;
         private Hashtable etcSearch;
         private object objParam;
         #endregion
@@ -50,7 +44,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             {
                 if (_width > 0) this.Width = _width;
                 if (_Height > 0) this.Height = _Height;
-                this._strPopId = _PopId;
                 this._htObjEtcSearch = htObjEtcSearch;
                 this._objParam = objParam;
 

@@ -17,49 +17,26 @@ namespace GALNEREX.Common.com.gibonjeongboweb
     /// </summary>
     public partial class OccuKindIpRyeok : baseForm
     {
-        private string _strEventType;
-        private string popId;
         private string codeColumnName;
         private string textColumnName;
         private UltraTextEditor txtCodeEditor;
         private UltraTextEditor txtNameEditor;
-        private string searchKeyword;
-        private Hashtable etcSearch;
 
+        /// <summary>
+        /// The list is built with the keyword, so a passed code is preselected.
+        /// </summary>
         public OccuKindIpRyeok(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, UltraTextEditor _txtCode, UltraTextEditor _txtName, Hashtable htObjEtcSearch)
         {
             this.InitializeComponent();
             try
             {
-                this.InitOccuKindIpRyeok(_strEventType, _PopId, _width, _Height, strCodeColumnName, strTextColumnName, strSearchKeyword, _txtCode, _txtName, htObjEtcSearch);
-            }
-            catch (Exception exception)
-            {
-                throw exception;
-            }
-            finally
-            {
-            }
-        }
-
-        /// <summary>
-        /// The keyword is stored before the list is built, so a passed code is preselected.
-        /// </summary>
-        public void InitOccuKindIpRyeok(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, UltraTextEditor _txtCode, UltraTextEditor _txtName, Hashtable htObjEtcSearch)
-        {
-            try
-            {
                 if (_width > 0) base.Width = _width;
                 if (_Height > 0) base.Height = _Height;
-                this.strEventType = _strEventType;
                 this._txtCode = _txtCode;
                 this._txtName = _txtName;
                 this._strCodeColumnName = strCodeColumnName;
                 this._strTextColumnName = strTextColumnName;
-                this._strPopId = _PopId;
-                this._htObjEtcSearch = htObjEtcSearch;
-                this._strSearchKeyword = strSearchKeyword;
-                this.InitDropDownList(this._strSearchKeyword);
+                this.InitDropDownList(strSearchKeyword);
             }
             catch (Exception exception)
             {
@@ -149,18 +126,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             }
         }
 
-        public string strEventType
-        {
-            get { return this._strEventType; }
-            set { this._strEventType = value; }
-        }
-
-        public string _strPopId
-        {
-            get { return this.popId; }
-            set { this.popId = value; }
-        }
-
         public string _strCodeColumnName
         {
             get { return this.codeColumnName; }
@@ -183,18 +148,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         {
             get { return this.txtNameEditor; }
             set { this.txtNameEditor = value; }
-        }
-
-        public string _strSearchKeyword
-        {
-            get { return this.searchKeyword; }
-            set { this.searchKeyword = value; }
-        }
-
-        public Hashtable _htObjEtcSearch
-        {
-            get { return this.etcSearch; }
-            set { this.etcSearch = value; }
         }
     }
 }

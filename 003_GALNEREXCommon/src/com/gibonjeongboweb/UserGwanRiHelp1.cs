@@ -20,48 +20,18 @@ namespace GALNEREX.Common.com.gibonjeongboweb
     public partial class UserGwanRiHelp1 : baseForm
     {
         #region  매개변수
-        public string strEventType
-        {
-            get { return this.eventType; }
-            set { this.eventType = value; }
-        }
-        public string _strPopId
-        {
-            get { return this.popId; }
-            set { this.popId = value; }
-        }
         public string _strCodeColumnName
         {
             get { return this.codeColumnName; }
             set { this.codeColumnName = value; }
-        }
-        public string _strTextColumnName
-        {
-            get { return this.textColumnName; }
-            set { this.textColumnName = value; }
         }
         public Infragistics.Win.UltraWinEditors.UltraTextEditor _txtCode
         {
             get { return this.codeEditor; }
             set { this.codeEditor = value; }
         }
-        public Infragistics.Win.UltraWinEditors.UltraTextEditor _txtName
-        {
-            get { return this.nameEditor; }
-            set { this.nameEditor = value; }
-        }
-        public Hashtable _htObjEtcSearch
-        {
-            get { return this.etcSearch; }
-            set { this.etcSearch = value; }
-        }
-        private string eventType;
-        private string popId;
         private string codeColumnName;
-        private string textColumnName;
         private Infragistics.Win.UltraWinEditors.UltraTextEditor codeEditor;
-        private Infragistics.Win.UltraWinEditors.UltraTextEditor nameEditor;
-        private Hashtable etcSearch;
         #endregion
 
         public UserGwanRiHelp1(string _strEventType, string _PopId, int _width, int _Height, string strCodeColumnName, string strTextColumnName, string strSearchKeyword, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtCode, Infragistics.Win.UltraWinEditors.UltraTextEditor _txtName, Hashtable htObjEtcSearch)
@@ -72,13 +42,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
             {
                 if (_width > 0) this.Width = _width;
                 if (_Height > 0) this.Height = _Height;
-                this.strEventType = _strEventType;
                 this._txtCode = _txtCode;
-                this._txtName = _txtName;
                 this._strCodeColumnName = strCodeColumnName;
-                this._strTextColumnName = strTextColumnName;
-                this._strPopId = _PopId;
-                this._htObjEtcSearch = htObjEtcSearch;
 
                 UltraHelper.SetControlValue(this.input1, CMFunction.NullToString(strSearchKeyword));
             }

@@ -27,7 +27,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         public UltraTextEditor _txtZipCode { get; set; }
         public UltraTextEditor _txtAddr { get; set; }
         public UltraTextEditor _txtAddr_s { get; set; }
-        public UltraButton _btnPop { get; set; }
         #endregion
 
         // GetSearchData / InitSearchKeyword 를 거치지 않고 열린 경우("always") Load 에서 검색어로 조회한다
@@ -44,7 +43,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
         /// <param name="_txtZipCode">우편번호 입력할 Control</param>
         /// <param name="_txtAddr">주소 입력할 Control</param>
         /// <param name="_txtAddr_s">지번 주소 입력할 Control</param>
-        /// <param name="_btnPop">팝업을 연 버튼</param>
+        /// <param name="_btnPop">팝업을 연 버튼 (쓰지 않는다)</param>
         public ZipCodePopUp(string _strEventType, string _PopId, int _width, int _Height, string strSearchKeyword, UltraTextEditor _txtZipCode, UltraTextEditor _txtAddr, UltraTextEditor _txtAddr_s, UltraButton _btnPop, Hashtable htObjEtcSearch)
             : base(_strEventType, _PopId, _width, _Height, null, null, strSearchKeyword, null, null, htObjEtcSearch)
         {
@@ -55,7 +54,6 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                 this._txtZipCode = _txtZipCode;
                 this._txtAddr = _txtAddr;
                 this._txtAddr_s = _txtAddr_s;
-                this._btnPop = _btnPop;
 
                 this.InitGridView();
             }

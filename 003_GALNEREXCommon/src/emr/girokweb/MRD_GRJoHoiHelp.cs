@@ -18,11 +18,6 @@ namespace GALNEREX.Common.emr.girokweb
     public partial class MRD_GRJoHoiHelp : baseForm
     {
         #region  매개변수
-        public string _strPopId
-        {
-            get { return this.popId; }
-            set { this.popId = value; }
-        }
         public string _strSearchKeyword
         {
             get { return this.searchKeyword; }
@@ -33,7 +28,6 @@ namespace GALNEREX.Common.emr.girokweb
             get { return this.etcSearch; }
             set { this.etcSearch = value; }
         }
-        private string popId;
         private string searchKeyword;
         private Hashtable etcSearch;
         #endregion
@@ -46,7 +40,6 @@ namespace GALNEREX.Common.emr.girokweb
             {
                 if (_width > 0) this.Width = _width;
                 if (_Height > 0) this.Height = _Height;
-                this._strPopId = _PopId;
                 this._strSearchKeyword = strSearchKeyword;
                 this._htObjEtcSearch = htObjEtcSearch;
 
