@@ -170,7 +170,7 @@ namespace GALNEREX.Backend
         }
 
         public new void Add(string id, Action<Ctx> run) { this[Key(id)] = run; }
-        public void Select(string id, string sql, string table = null) { Add(id, c => c.Query(sql, table)); }
+        public void Select(string id, string sql) { Add(id, c => c.Query(sql)); }
         public void Exec(string id, string sql) { Add(id, c => c.Exec(sql)); }
     }
 
@@ -216,11 +216,12 @@ namespace GALNEREX.Backend
             return cmd;
         }
 
-        /// <summary>Runs a query into a table of string columns (not added to the result).</summary>
-        public DataTable Get(string sql, Dictionary<string, object> p = null, string name = null)
+        /// <summary>Runs a query into a table of string columns and appends it to the result ("Table",
+        /// "Table1", ... unless named).</summary>
+        public void Query(string sql, string name = null)
         {
-            var t = new DataTable(name ?? "Table");
-            using (var cmd = Cmd(sql, p))
+            var t = new DataTable(name ?? (Out.Tables.Count == 0 ? "Table" : "Table" + Out.Tables.Count));
+            using (var cmd = Cmd(sql, null))
             using (var rd = cmd.ExecuteReader())
             {
                 for (int i = 0; i < rd.FieldCount; i++) t.Columns.Add(rd.GetName(i), typeof(string));
@@ -232,27 +233,18 @@ namespace GALNEREX.Backend
                     t.Rows.Add(r);
                 }
             }
-            return t;
-        }
-
-        /// <summary>Runs a query and appends it to the result ("Table", "Table1", ... unless named).</summary>
-        public DataTable Query(string sql, string name = null, Dictionary<string, object> p = null)
-        {
-            DataTable t = Get(sql, p, name ?? (Out.Tables.Count == 0 ? "Table" : "Table" + Out.Tables.Count));
             Out.Tables.Add(t);
-            return t;
         }
 
-        /// <summary>Bulk save: runs each lhtParam row's statement (its "commandId", else the one its
-        /// status names in byStatus) with the row as params; D rows first, then U, then I.</summary>
-        public void EachRow(string statusCol = "status", params string[] byStatus)
+        /// <summary>Bulk save: runs each lhtParam row's statement (its "commandId", which the client sets
+        /// on every row) with the row as params; D rows first, then U, then I.</summary>
+        public void EachRow()
         {
             var saved = P;
             string order = "DUI";
-            foreach (var row in Rows.OrderBy(r => { int i = order.IndexOf(S(statusCol, r)); return i < 0 ? 3 : i; }).ToList())
+            foreach (var row in Rows.OrderBy(r => { int i = order.IndexOf(S("status", r)); return i < 0 ? 3 : i; }).ToList())
             {
-                string id = S("commandId", row), st = S(statusCol, row);
-                if (id == "") for (int i = 0; i + 1 < byStatus.Length; i += 2) if (byStatus[i] == st) id = byStatus[i + 1];
+                string id = S("commandId", row);
                 Action<Ctx> run = Server.registry.Find(id);
                 if (run == null) throw new InvalidOperationException("등록되지 않은 문장입니다: " + id);
                 P = row;
@@ -265,9 +257,9 @@ namespace GALNEREX.Backend
             using (var cmd = Cmd(sql, p)) return cmd.ExecuteNonQuery();
         }
 
-        public string Scalar(string sql, Dictionary<string, object> p = null)
+        public string Scalar(string sql)
         {
-            using (var cmd = Cmd(sql, p)) { object v = cmd.ExecuteScalar(); return v == null || v is DBNull ? "" : Convert.ToString(v); }
+            using (var cmd = Cmd(sql, null)) { object v = cmd.ExecuteScalar(); return v == null || v is DBNull ? "" : Convert.ToString(v); }
         }
     }
 }

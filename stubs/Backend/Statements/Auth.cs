@@ -27,14 +27,13 @@ namespace GALNEREX.Backend.Statements
 from rescmenu m left join rescmenu u on u.resccode = m.upresccode left join resc c on c.rescid = m.rescid
 where m.svrccode = @cond2 and m.status <> 'D' order by m.levl, m.resccode");
 
-            r.Add("saveSvrcList", c => c.EachRow("status", "I", "insSvrcListStmt", "U", "setSvrcListStmt", "D", "setSvrcListStmt"));
+            r.Add("saveSvrcList", c => c.EachRow());
             r.Exec("AuthMap.insSvrcListStmt", @"insert into svrc (svrccode, svrcname, deptcd, deptnm, status)
   select 'SVRC' || substr('0000000' || (ifnull(max(cast(substr(svrccode, 5) as integer)), 0) + 1), -8), @svrc_svrcname, @svrc_deptcd, @svrc_deptnm, 'C' from svrc");
             r.Exec("AuthMap.setSvrcListStmt", @"update svrc set svrcname = @svrc_svrcname, deptcd = @svrc_deptcd, deptnm = @svrc_deptnm,
   status = case @status when 'D' then 'D' else ifnull(nullif(@svrc_status, ''), status) end where svrccode = @svrc_svrccode");
 
-            r.Add("saveRescMNList", c => c.EachRow("status", "I", "insRescMNListStmt", "U", "setRescMNListStmt", "D", "setRescMNDListStmt"));
-            r.Add("reqSaveRescMNList", c => c.EachRow("status", "I", "insRescMNListStmt", "U", "setRescMNListStmt", "D", "setRescMNDListStmt"));
+            r.Add("saveRescMNList", c => c.EachRow());
             // New code: RESC + the service's 8 digits + the next 4-digit number in the service.
             r.Exec("AuthMap.insRescMNListStmt", @"insert into rescmenu (resccode, svrccode, upresccode, rescname, rescid, rescparam, baseflag, dlmflag, sortno, levl, status)
   select 'RESC' || substr(@menu_svrccode, 5, 8) || substr('000' || (ifnull(max(cast(substr(resccode, 13) as integer)), 0) + 1), -4),

@@ -17,7 +17,7 @@ from ugrp_member m where (@cond1 = '' or m.ugrpcode = @cond1) and m.status = @st
                 c.P["st"] = "D"; c.Query(members, "Del_UserGrpList");
             });
 
-            r.Add("saveUserGrpList", c => c.EachRow("status", "I", "insUserGrpListStmt", "U", "setUserGrpListStmt", "D", "setUserGrpListStmt"));
+            r.Add("saveUserGrpList", c => c.EachRow());
             r.Add("AuthMap.insUserGrpListStmt", c =>
             {
                 if (c.S("ugrph_ugrpcode") == "") throw new System.InvalidOperationException("그룹이 선택되지 않았습니다.");

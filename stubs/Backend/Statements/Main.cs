@@ -52,7 +52,6 @@ select resccode, upresccode, rescnamekor, rescnameeng, rescurl, rescpos, rescsiz
  from rescmenu m join svrc s on s.svrccode = m.svrccode and s.status <> 'D' left join resc c on c.rescid = m.rescid
  where m.status <> 'D' and m.resccode in (select resccode from shown))
 order by levl, srt";
-            r.Select("MenuMap.getMenuGroupJeongBo", menu);
             r.Select("reqGetMenuContents", menu);
 
             // codeflag: comma list of groups; useyn: '' any; sorttab: "1A" sortno ascending ("..D" descending).

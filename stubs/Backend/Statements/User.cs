@@ -60,7 +60,7 @@ from user_hist h where h.userid = @userid order by h.seqno desc");
 
             // Edit: row 1 (setUserInfoForUpdateStmt) closes the shown history row, row 2
             // (insUserInfoNewStmt) adds the next one with the new values from today.
-            r.Add("TALDAVIACommonMap.setUserInfoNew", c => c.EachRow("commandType", "Update", "setUserInfoForUpdateStmt", "Insert", "insUserInfoNewStmt"));
+            r.Add("TALDAVIACommonMap.setUserInfoNew", c => c.EachRow());
             r.Exec("TALDAVIACommonMap.setUserInfoForUpdateStmt", "update user_hist set useyn = 'N', lastupdtid = @lastupdtid, lastupdtdt = @now where userid = @userid and seqno = cast(@seqno as integer)");
             r.Add("TALDAVIACommonMap.insUserInfoNewStmt", c =>
             {
