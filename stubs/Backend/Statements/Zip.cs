@@ -6,10 +6,13 @@ namespace GALNEREX.Backend.Statements
 {
     internal static class ZipStatements
     {
-        // loc: the lot-number address, 다량배달처 in parentheses; newloc: the road-name address.
+        // The lot-number address of zipcode row z, 다량배달처 in parentheses (also ZipSearch.cs).
+        internal const string Loc = @"z.sdnm || ' ' || z.sggnm || ' ' || z.emdnm || ifnull(' ' || nullif(z.rinm, ''), '') || ifnull(' ' || nullif(z.dsnm, ''), '')
+    || ifnull(' (' || nullif(z.maninm, '') || ')', '') || ifnull(' ' || nullif(z.fromblock, '') || ifnull('~' || nullif(z.toblock, ''), ''), '')";
+
+        // loc: the lot-number address; newloc: the road-name address.
         private const string Cols = @"z.zipcd1 || '-' || z.zipcd2 zipcd, z.zipcd1, z.zipcd2, z.zipcdseq,
-  z.sdnm || ' ' || z.sggnm || ' ' || z.emdnm || ifnull(' ' || nullif(z.rinm, ''), '') || ifnull(' ' || nullif(z.dsnm, ''), '')
-    || ifnull(' (' || nullif(z.maninm, '') || ')', '') || ifnull(' ' || nullif(z.fromblock, '') || ifnull('~' || nullif(z.toblock, ''), ''), '') loc,
+  " + Loc + @" loc,
   z.sdnm, z.sggnm, z.emdnm, ifnull(z.maninm, '') maninm, ifnull(z.rinm, '') rinm, ifnull(z.dsnm, '') dsnm, ifnull(z.fromblock, '') fromblock,
   ifnull(z.toblock, '') toblock, ifnull(z.lastupdtid, '') lastupdtid, ifnull(z.lastupdtdt, '') lastupdtdt, z.zipcdseq zipcdseqcp, '-' status,
   ifnull(z.bdmnno, '') bdmnno, ifnull(z.fromblock, '') || ifnull('~' || nullif(z.toblock, ''), '') blocks, ifnull(z.newloc, '') newloc, z.sggnm sigungunm";

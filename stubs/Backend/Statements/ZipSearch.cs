@@ -13,8 +13,7 @@ namespace GALNEREX.Backend.Statements
             // loc as getZipCodetStmt gives it (Zip.cs); only rows with a road-name address.
             r.Select("TALDAVIACommonMap.getZipCodetNewStmt", @"select zipcd, zipcd1, zipcd2, zipcdseq, bdmnno, loc, blocks, newloc, sigungunm from (
   select z.zipcd1 || '-' || z.zipcd2 zipcd, z.zipcd1, z.zipcd2, z.zipcdseq, ifnull(z.bdmnno, '') bdmnno,
-    z.sdnm || ' ' || z.sggnm || ' ' || z.emdnm || ifnull(' ' || nullif(z.rinm, ''), '') || ifnull(' ' || nullif(z.dsnm, ''), '')
-      || ifnull(' (' || nullif(z.maninm, '') || ')', '') || ifnull(' ' || nullif(z.fromblock, '') || ifnull('~' || nullif(z.toblock, ''), ''), '') loc,
+    " + ZipStatements.Loc + @" loc,
     ifnull(z.fromblock, '') || ifnull('~' || nullif(z.toblock, ''), '') blocks,
     ifnull(nullif(z.newloc, ''), z.sdnm || ' ' || z.sggnm || ' ' || z.roadnm || ifnull(' ' || nullif(z.bdmnno, ''), '')) newloc,
     z.sggnm sigungunm, z.sdnm, z.sggnm, z.emdnm, ifnull(z.rinm, '') rinm, ifnull(z.dsnm, '') dsnm, ifnull(z.maninm, '') maninm
