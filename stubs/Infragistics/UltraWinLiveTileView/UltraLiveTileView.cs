@@ -50,16 +50,11 @@ namespace Infragistics.Win.UltraWinLiveTileView
     public class LiveTileFrameMedium : LiveTileFrame { }
     public class LiveTileFrameLarge : LiveTileFrame { }
 
-    public class FramesCollection<T> : List<T> where T : LiveTileFrame
-    {
-        public new int Add(T frame) { base.Add(frame); return Count - 1; }
-    }
-
     public class LiveTileView
     {
-        public FramesCollection<LiveTileFrameWide> WideFrames { get; } = new FramesCollection<LiveTileFrameWide>();
-        public FramesCollection<LiveTileFrameMedium> MediumFrames { get; } = new FramesCollection<LiveTileFrameMedium>();
-        public FramesCollection<LiveTileFrameLarge> LargeFrames { get; } = new FramesCollection<LiveTileFrameLarge>();
+        public List<LiveTileFrameWide> WideFrames { get; } = new List<LiveTileFrameWide>();
+        public List<LiveTileFrameMedium> MediumFrames { get; } = new List<LiveTileFrameMedium>();
+        public List<LiveTileFrameLarge> LargeFrames { get; } = new List<LiveTileFrameLarge>();
     }
 
     public abstract class TileBase
@@ -88,25 +83,18 @@ namespace Infragistics.Win.UltraWinLiveTileView
         }
     }
 
-    public class TilesCollection : List<LiveTile>
-    {
-        internal TileGroup group;
-        public new int Add(LiveTile tile) { base.Add(tile); group.view?.Rebuild(); return Count - 1; }
-    }
-
+    // A group's tiles are shown when the group is added to the view (the designer fills them first).
     public class TileGroup
     {
-        internal UltraLiveTileView view;
-        public TileGroup() { Tiles = new TilesCollection { group = this }; }
         public string Key { get; set; }
         public string Text { get; set; }
-        public TilesCollection Tiles { get; }
+        public List<LiveTile> Tiles { get; } = new List<LiveTile>();
     }
 
     public class TileGroupsCollection : List<TileGroup>
     {
         internal UltraLiveTileView view;
-        public new int Add(TileGroup group) { base.Add(group); group.view = view; view.Rebuild(); return Count - 1; }
+        public new int Add(TileGroup group) { base.Add(group); view.Rebuild(); return Count - 1; }
     }
 
     public class TileClickEventArgs : EventArgs
