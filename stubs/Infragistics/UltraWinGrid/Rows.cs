@@ -148,7 +148,7 @@ namespace Infragistics.Win.UltraWinGrid
             return rows;
         }
 
-        internal bool HasChildRows => Grid.DisplayLayout.Bands.Any(b => b.ParentBand == Band && DataRow != null && IsAlive && DataRow.GetChildRows(b.Relation).Length > 0);
+        internal bool HasChildRows => IsAlive && Grid.DisplayLayout.Bands.Any(b => b.ParentBand == Band && DataRow.GetChildRows(b.Relation).Length > 0);
 
         public bool Expanded { get => expanded; set { expanded = value; grid.RequestDisplay(); } }
         public void ExpandAll() { Expanded = true; foreach (UltraGridChildBand cb in ChildBands) foreach (UltraGridRow r in cb.Rows) r.ExpandAll(); }
