@@ -486,6 +486,7 @@ namespace GALNEREX.Tests
                 TestEnv.OnShown<CommonPopUp>(p => Pick(p, "deptcd", "000102"));
                 Click(f, "btnSearchDept");
                 Assert.Equal("000102", UltraHelper.GetControlValue(Find<UltraTree>(f, "treeDept"), "deptcd"));
+                Assert.Equal("000102", ((DataRow)Find<UltraTree>(f, "treeDept").SelectedNode.Tag)["deptcd"]);   // highlighted
                 Assert.Equal("외과", Val(f, "txtDeptNm"));
 
                 Click(f, "btnSearchDeptAll");

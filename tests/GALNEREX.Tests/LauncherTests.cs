@@ -235,10 +235,10 @@ namespace GALNEREX.Tests
 
                 UltraTree tree = TestEnv.Find<UltraTree>(main, "treeMenu");
                 UltraButton expand = TestEnv.Find<UltraButton>(main, "btnMenuTreeDisplayToggle");
+                expand.PerformClick();                                       // a fresh tree is folded: the first click unfolds
+                Assert.True(tree.Nodes[0].Expanded);
                 expand.PerformClick();
-                bool first = tree.Nodes[0].Expanded;
-                expand.PerformClick();
-                Assert.NotEqual(first, tree.Nodes[0].Expanded);
+                Assert.False(tree.Nodes[0].Expanded);
 
                 tree.ExpandAll();
                 UltraTreeNode node = TestEnv.AllNodes(tree.Nodes).First(n => n.Tag is DataRow && ((DataRow)n.Tag)["rescnameeng"].ToString().EndsWith("DEV_Complex_UI"));

@@ -49,6 +49,7 @@ namespace GALNEREX.Tests
                 UltraTree tree = Find<UltraTree>(f, "treeDept");
                 Assert.Equal("0000000", tree.Nodes[0].Key);
                 Assert.Equal("000010", tree.ActiveNode.Key);
+                Assert.True(tree.ActiveNode.Parent.Expanded && tree.SelectedNode == tree.ActiveNode);   // in view, highlighted
                 Click(f, "btnConfirm");
             });
             Assert.Equal("000010", code.Text);

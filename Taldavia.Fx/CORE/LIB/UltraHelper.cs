@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Infragistics.Win;
@@ -480,7 +481,7 @@ namespace Taldavia.Fx.CORE.LIB
                 node.Selected = false;
         }
 
-        // 활성 노드로 (상위 노드 펼침)
+        // 활성 + 선택 노드로 (상위 노드 펼침)
         public static void SetTreeSelectedActiveNode(UltraTree tree, string strKey, clsUltraTreeNode clsNode)
         {
             UltraTreeNode node = FindNode(tree, strKey, clsNode);
@@ -488,6 +489,7 @@ namespace Taldavia.Fx.CORE.LIB
                 return;
             ExpandParents(node);
             tree.ActiveNode = node;
+            node.Selected = true;
         }
 
         // 활성 + 선택 (AfterSelect 발생)
@@ -512,17 +514,12 @@ namespace Taldavia.Fx.CORE.LIB
             tree.ActiveNode = node;
         }
 
-        // 트리별 펼침 상태 (토글용)
-        private static readonly ConditionalWeakTable<UltraTree, bool[]> mv_treeExpanded = new ConditionalWeakTable<UltraTree, bool[]>();
-
-        // mode: true = 모두 펼침, false = 모두 접음, null = 토글 (처음은 접음)
+        // mode: true = 모두 펼침, false = 모두 접음, null = 토글 (접힌 노드가 있으면 모두 펼침, 아니면 모두 접음)
         public static void SetTreeExpandedToggle(UltraTree tree, bool? mode = null)
         {
-            bool[] state = mv_treeExpanded.GetValue(tree, t => new bool[] { true });
-            bool expand = mode ?? !state[0];
+            bool expand = mode ?? AllNodes(tree.Nodes).Any(n => n.Nodes.Count > 0 && !n.Expanded);
             foreach (UltraTreeNode node in AllNodes(tree.Nodes))
                 node.Expanded = expand;
-            state[0] = expand;
         }
         #endregion
 
