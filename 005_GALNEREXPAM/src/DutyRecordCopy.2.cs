@@ -66,6 +66,7 @@ namespace GALNEREX.PAM
             this.utcFlashDept8.Name = "utcFlashDept8";
             this.utcFlashDept8.Size = new System.Drawing.Size(121, 24);
             this.utcFlashDept8.TabIndex = 32;
+            this.utcFlashDept8.RowSelected += new Infragistics.Win.UltraWinGrid.RowSelectedEventHandler(this.utcFlashDept8_RowSelected);
             appearance297.ImageHAlign = Infragistics.Win.HAlign.Right;
             appearance297.ImageVAlign = Infragistics.Win.VAlign.Bottom;
             appearance297.TextHAlignAsString = "Center";

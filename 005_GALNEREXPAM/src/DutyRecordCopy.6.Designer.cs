@@ -258,6 +258,7 @@ namespace GALNEREX.PAM
             this.utcFlashDept7.Name = "utcFlashDept7";
             this.utcFlashDept7.Size = new System.Drawing.Size(121, 24);
             this.utcFlashDept7.TabIndex = 32;
+            this.utcFlashDept7.RowSelected += new Infragistics.Win.UltraWinGrid.RowSelectedEventHandler(this.utcFlashDept7_RowSelected);
             // 
             // ultraLabel30
             // 

@@ -203,7 +203,7 @@ namespace GALNEREX.Tests
                 Assert.Equal("Yes", LastMessage);
 
                 RaiseClick(f, "btnLog");
-                string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", DateTime.Now.ToString("yyyyMMdd") + ".log");
+                string log = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "Appl", DateTime.Now.ToString("yyyyMMdd") + ".log");
                 Assert.Contains("로그 사용 예", File.ReadAllLines(log).Last());
 
                 RaiseClick(f, "ultraButton3");

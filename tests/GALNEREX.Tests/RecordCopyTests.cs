@@ -102,7 +102,7 @@ namespace GALNEREX.Tests
         {
             Screen(f =>
             {
-                for (int tab = 1; tab <= 6; tab++)
+                for (int tab = 1; tab <= 8; tab++)
                 {
                     UltraCombo dept = Find<UltraCombo>(f, "utcFlashDept" + tab), doctor = Find<UltraCombo>(f, "utcFlashDoctor" + tab);
                     Assert.Contains(dept.Rows, r => r.Cells["deptnm"].Value.ToString() == "내과");
@@ -148,6 +148,10 @@ namespace GALNEREX.Tests
             Screen(f =>
             {
                 EnterPid(f, Pid);
+                Click(f, "utbtGiganbyeolSearch");
+                Find<UltraCheckEditor>(f, "uceOP2").Checked = Find<UltraCheckEditor>(f, "uceIP2").Checked = true;
+                Click(f, "utbtListSearch2");
+                Assert.Contains(Rows(f, "ugGiganbyeol").Rows.Cast<DataRow>(), r => (string)r["ioflag"] == "E");   // 입원 covers 응급
                 Click(f, "utbtSeosikjibyeolSearch");
                 Find<UltraCheckEditor>(f, "uceIPSusul1").Checked = true;
                 Find<UltraCheckEditor>(f, "uceIPEtc1").Checked = true;
