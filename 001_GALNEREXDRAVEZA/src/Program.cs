@@ -32,6 +32,8 @@ namespace GALNEREX.DRAVEZA
             Global.TaldaviaInfo.session.username = drUser["username"].ToString();
             Global.TaldaviaInfo.session.userdeptcd = drUser["deptcd"].ToString();
 
+            // 화면 이벤트에서 처리되지 않은 예외는 .NET 기본과 같이 예외 대화상자로 알리고 계속한다(Mono는 없으면 Application.Run을 끝낸다).
+            Application.ThreadException += (s, e) => new ThreadExceptionDialog(e.Exception).ShowDialog();
             Application.Run(new frmMetro(args.Length > 1 ? args[1] : null));
             return 0;
         }
