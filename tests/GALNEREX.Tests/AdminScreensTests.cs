@@ -83,13 +83,15 @@ namespace GALNEREX.Tests
                     Click(p, "btnConfirm");
                 });
                 RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000001", "추가");
+                TestEnv.OnShown<COM_RescGrpGwanRiHelp1>(p => { Find<UltraTextEditor>(p, "input1").Value = "신규업무2"; Click(p, "btnConfirm"); });
+                RightClick(f, "ultraGrid1", "svrc_svrcname", "신규업무", "수정");
                 TestEnv.OnShown<COM_RescGrpGwanRiHelp1>(p => { Find<UltraTextEditor>(p, "input1").Value = "원무"; Click(p, "btnConfirm"); });
                 RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000004", "수정");
                 RightClick(f, "ultraGrid1", "svrc_svrccode", "SVRC00000003", "삭제");
                 Click(f, "button2");
 
                 Assert.Equal(4, g1.Rows.Count);
-                Assert.Contains(AllRows(g1), r => r.Cells["svrc_svrcname"].Value.ToString() == "신규업무" && r.Cells["status"].Value.ToString() == "-");
+                Assert.Contains(AllRows(g1), r => r.Cells["svrc_svrcname"].Value.ToString() == "신규업무2" && r.Cells["status"].Value.ToString() == "-");
                 Assert.Equal("원무", Db("select svrcname from svrc where svrccode='SVRC00000004'"));
                 Assert.Equal("D", Db("select status from svrc where svrccode='SVRC00000003'"));
             });
@@ -107,6 +109,10 @@ namespace GALNEREX.Tests
                 Assert.Equal("개발템플릿", Val(f, "output2"));
                 UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2");
                 Assert.IsType<DataTable>(g2.DataSource);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000030001", "업무추가");
+                g2.ActiveRow.Cells["menu_rescname"].Value = "평면하위";
+                MenuSave(f);
+                Assert.Equal("2", Db("select levl from rescmenu where rescname='평면하위' and upresccode='RESC000000030001'"));
 
                 Click(f, "button10");
                 g2.ActiveRow.Cells["menu_rescname"].Value = "새메뉴";
@@ -211,6 +217,13 @@ namespace GALNEREX.Tests
                 MenuSave(f);
                 Assert.Equal("-", Db("select baseflag from rescmenu where resccode='RESC000000020003'"));
                 Assert.Equal("-", Db("select dlmflag from rescmenu where resccode='RESC000000020002'"));
+
+                // One default per service: moved to a level-3 menu and back, after reloads.
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "기본업무설정");
+                MenuSave(f);
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "기본업무설정");
+                MenuSave(f);
+                Assert.Equal("RESC000000020002", Db("select group_concat(resccode) from rescmenu where svrccode='SVRC00000002' and baseflag='Y'"));
             });
         }
 
@@ -218,6 +231,7 @@ namespace GALNEREX.Tests
         public void CopyMenu_PasteUnderAnother_AddsNewRows()
         {
             TestEnv.FreshDatabase();
+            TestEnv.Exec("delete from rescmenu where resccode='RESC000000030002'");
             TestEnv.Ui(() =>
             {
                 Form f = OpenResc("SVRC00000002");
@@ -231,6 +245,11 @@ namespace GALNEREX.Tests
                 Assert.Equal("RESC000000020004", added.Cells["menu_upresccode"].Value);
                 MenuSave(f);
                 Assert.Equal("2", Db("select count(*) from rescmenu where upresccode='RESC000000020004' and rescid='DeptListJoHoi' and levl=3"));
+
+                Activate(f, "ultraGrid1", "svrc_svrccode", "SVRC00000003");     // a single menu, bound flat
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000030001", "메뉴붙이기");
+                MenuSave(f);
+                Assert.Equal("1", Db("select count(*) from rescmenu where upresccode='RESC000000030001' and rescid='DeptListJoHoi' and levl=2"));
             });
         }
         #endregion

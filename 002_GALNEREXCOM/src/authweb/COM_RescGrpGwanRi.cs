@@ -166,8 +166,7 @@ namespace GALNEREX.COM.authweb
         private int COM_RescGrpGwanRi_copyMenu_bottomLevel;
         string notice = string.Empty;
         /// <summary>
-        /// Counts default-screen assignments made in this form instance. It is never reset, not
-        /// even on reload.
+        /// Counts default-screen assignments made since the menu was last loaded; each load resets it.
         /// </summary>
         int g_counter = 0;
 
@@ -202,6 +201,7 @@ namespace GALNEREX.COM.authweb
                     return;
                 }
 
+                g_counter = 0;
                 // A single row is bound as a flat DataTable, and only multiple rows are built into
                 // the band hierarchy. Other handlers branch on the DataSource type for this
                 // reason.
@@ -260,9 +260,8 @@ namespace GALNEREX.COM.authweb
 
                 if (ultraGrid2.Rows.Count > 0 && ultraGrid2.Rows[0] != null)
                 {
-                    // Only Tables[1] is searched, so a default flag on a row stored in any other
-                    // table is not picked up here.
-                    DataRow[] dr = ((DataSet)ultraGrid2.DataSource).Tables[1].Select(" menu_baseflag = 'Y' ");
+                    // The default may sit at any level, so every table is searched.
+                    DataRow[] dr = ((DataSet)ultraGrid2.DataSource).Tables.Cast<DataTable>().SelectMany(t => t.Select(" menu_baseflag = 'Y' ")).ToArray();
                     if (dr.Length > 0)
                     {
                         int ind = ((DataSet)ultraGrid2.DataSource).Tables[1].Rows.IndexOf(dr[0]);
@@ -483,7 +482,7 @@ namespace GALNEREX.COM.authweb
 
                 Hashtable pParam = null;
                 pParam = new Hashtable();
-                pParam.Add("sStatus", "U");
+                pParam.Add("sStatus", status == "I" ? "I" : "U");
                 pParam.Add("svrc_svrcname", pSvrcName);
                 pParam.Add("svrc_deptnm", pSvrcDeptNm);
                 pParam.Add("svrc_deptcd", pSvrcDeptCd);
@@ -506,7 +505,7 @@ namespace GALNEREX.COM.authweb
                     return;
                 }
 
-                // The status comes from the popup, and the popup was passed "U".
+                // The status comes from the popup, which was passed "U", or "I" for a new row that stays new.
                 status = ((DataRow)rtnpopDic["objItem"])["sStatus"].ToString();
                 pSvrcName = ((DataRow)rtnpopDic["objItem"])["svrc_svrcname"].ToString();
                 pSvrcDeptNm = ((DataRow)rtnpopDic["objItem"])["svrc_deptnm"].ToString();
@@ -660,8 +659,8 @@ namespace GALNEREX.COM.authweb
                 }
 
                 // The child band for a level-n parent is "relHierarchy" + n. For example, a
-                // level-1 parent adds into relHierarchy1 with levl 2.
-                UltraGridRow ret = ultraGrid2.DisplayLayout.Bands["relHierarchy" + levlid].AddNew();
+                // level-1 parent adds into relHierarchy1 with levl 2; a flat single menu, into band 0.
+                UltraGridRow ret = ultraGrid2.DataSource.GetType().Name == "DataTable" ? ultraGrid2.DisplayLayout.Bands[0].AddNew() : ultraGrid2.DisplayLayout.Bands["relHierarchy" + levlid].AddNew();
                 ret.Cells["menu_svrccode"].Value = svrc_svrccode;
                 ret.Cells["levl"].Value = newlevl.ToString();
                 ret.Cells["menu_upresccode"].Value = resccode;
@@ -1206,8 +1205,8 @@ namespace GALNEREX.COM.authweb
 
                 foreach (DataRow drCopy in copyrescmnlist.Rows)
                 {
-                    // A level-n row is added through band 0 for level 1, else through "relHierarchy" + (n - 1).
-                    UltraGridRow ret = destRowLevel == 1 ? ultraGrid2.DisplayLayout.Bands[0].AddNew() : ultraGrid2.DisplayLayout.Bands["relHierarchy" + (destRowLevel - 1)].AddNew();
+                    // A level-n row is added through band 0 for level 1 or a flat single menu, else through "relHierarchy" + (n - 1).
+                    UltraGridRow ret = destRowLevel == 1 || ultraGrid2.DataSource.GetType().Name == "DataTable" ? ultraGrid2.DisplayLayout.Bands[0].AddNew() : ultraGrid2.DisplayLayout.Bands["relHierarchy" + (destRowLevel - 1)].AddNew();
                     foreach (string col in new string[] { "menu_rescname", "menu_baseflag", "menu_dlmflag", "menu_sortno", "resc_rescname", "resc_rescid", "resc_rescflag", "resc_rescparam" })
                     {
                         ret.Cells[col].Value = drCopy[col];
@@ -1406,7 +1405,7 @@ namespace GALNEREX.COM.authweb
                     return;
                 }
 
-                // After the first assignment in this session, the earlier row is reset back to
+                // After the first assignment since the load, the earlier row is reset back to
                 // unchanged ("-") rather than "U". This relies on old_dr not being null once
                 // g_counter is above zero.
                 if (g_counter > 0)
