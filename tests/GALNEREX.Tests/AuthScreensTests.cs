@@ -75,6 +75,13 @@ namespace GALNEREX.Tests
             {
                 Form f = Roles("ROLE0001");
                 UltraGrid g = Find<UltraGrid>(f, "ultraGrid1");
+                // A new role removed before saving leaves nothing to save: another role can be chosen.
+                TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "임시"; Click(p, "btnConfirm"); });
+                RightClick(g, Row(g, "rolecode", "ROLE0001"), "추가");
+                RightClick(g, Row(g, "rolename", "임시"), "삭제");
+                Row(g, "rolecode", "ROLE0002").Activate();
+                TestEnv.DoEvents();
+                Assert.Equal(new[] { "G0002", "doc01", "000102" }, Column(Find<UltraGrid>(f, "ultraGrid3"), "asgnusercode"));
                 TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "감사"; Click(p, "btnConfirm"); });
                 RightClick(g, Row(g, "rolecode", "ROLE0001"), "추가");
                 UltraGridRow added = Row(g, "rolename", "감사");
@@ -107,6 +114,25 @@ namespace GALNEREX.Tests
                 TestEnv.DoEvents();
                 Assert.Contains(TestEnv.Messages, m => m.Contains("저장해 주세요"));
                 Assert.Equal("D", Cell(Row(Find<UltraGrid>(f, "ultraGrid3"), "asgnusercode", "doc01"), "tempstat"));
+            });
+            TestEnv.Ui(() =>
+            {
+                Form f = Roles("ROLE0002");
+                UltraGrid g1 = Find<UltraGrid>(f, "ultraGrid1"), g3 = Find<UltraGrid>(f, "ultraGrid3"), g7 = Find<UltraGrid>(f, "ultraGrid7");
+                Row(g3, "asgnusercode", "doc01").Activate();
+                Click(f, "button10");
+                Row(g1, "rolecode", "ROLE0001").Activate();
+                TestEnv.DoEvents();
+                Assert.Contains(TestEnv.Messages, m => m.Contains("저장해 주세요"));
+                Assert.Equal(new[] { "doc01" }, Column(g7, "asgnusercode"));
+                // Both undone: the save finds nothing and clears the marks, so the role can be changed.
+                RightClick(g7, g7.Rows[0], "삭제");
+                RightClick(g3, Row(g3, "asgnusercode", "doc01"), "삭제");
+                Click(f, "button7");
+                Row(g1, "rolecode", "ROLE0002").Activate();
+                Row(g1, "rolecode", "ROLE0001").Activate();
+                TestEnv.DoEvents();
+                Assert.Equal(new[] { "admin", "000010" }, Column(g3, "asgnusercode"));
             });
         }
 
@@ -165,6 +191,27 @@ namespace GALNEREX.Tests
                 whole.Cells["d"].Value = "true";
                 Assert.Equal("U", Cell(whole, "tempstat"));
             });
+            // A role without grants: menus granted, a just-granted one and a whole service removed, another granted.
+            TestEnv.Ui(() =>
+            {
+                Form f = Open("COM_AuthGwanRi");
+                TestEnv.Exec("delete from role_resc where rolecode = 'ROLE0002'");
+                Click(f, "button1");
+                UltraGrid g4 = Find<UltraGrid>(f, "ultraGrid4"), g5 = Find<UltraGrid>(f, "ultraGrid5");
+                Row(Find<UltraGrid>(f, "ultraGrid1"), "rolecode", "ROLE0002").Activate();
+                TestEnv.Find<UltraComboEditor>(f, "combo6").Value = "SVRC00000001";
+                TestEnv.DoEvents();
+                Row(g4, "menu_resccode", "RESC000000010002").Activate();
+                Click(f, "button5");
+                Row(g5, "asgnresccode", "RESC000000010002").Activate();
+                Click(f, "button4");
+                Click(f, "button6");
+                Click(f, "button4");
+                Row(g4, "menu_resccode", "RESC000000010003").Activate();
+                Click(f, "button5");
+                Click(f, "button7");
+            });
+            Assert.Equal(new object[] { "RESC000000010001", "RESC000000010003" }, TestEnv.Query("select asgnresccode from role_resc where rolecode = 'ROLE0002' order by 1").Rows.Cast<DataRow>().Select(r => r[0]));
         }
 
         [Fact]

@@ -256,6 +256,7 @@ namespace GALNEREX.COM.authweb
                 // goes ahead when at least one of the four grids has changes.
                 if (roleflag == "N" && asgnflag1 == "N" && asgnflag2 == "N" && asgnflag3 == "N")
                 {
+                    fClearRoleInfoChange();
                     MessageBoxs.InformationBox("저장할 자료가 존재하지 않습니다.");
                     return;
                 }
@@ -539,6 +540,7 @@ namespace GALNEREX.COM.authweb
                 #endregion
 
                 UltraGridRow uRow = this.ultraGrid5.DisplayLayout.Bands[0].AddNew();
+                uRow.Cells["levl"].Value = "1";
                 uRow.Cells["rolecode"].Value = rolecode;
                 uRow.Cells["asgnrescname"].Value = asgnResourceName;
                 uRow.Cells["asgnresccode"].Value = asgnResourceCode;

@@ -163,12 +163,21 @@ namespace GALNEREX.COM.authweb
                         {
                             code = GenCodeValue(code);
                             uppercode = dtchk1.Rows[0]["code"].ToString();
+                            // 하위 밴드의 AddNew는 활성 행 아래에 추가하므로 이미 있는 상위 행(1, 2레벨)을 활성화한다.
+                            foreach (UltraGridRow p in this.ultraGrid5.Rows)
+                            {
+                                if (p.Cells["code"].Value.ToString() == uppercode) p.Activate();
+                                foreach (UltraGridChildBand cb in p.ChildBands)
+                                    foreach (UltraGridRow c in cb.Rows)
+                                        if (c.Cells["code"].Value.ToString() == uppercode) c.Activate();
+                            }
                         }
 
                         // levl selects the band: level 1 goes to band 0, level 2 to band 1, and so
                         // on. The list must therefore contain only rows with levl of 1 or more
                         // that match the grid's band layout.
                         row = this.ultraGrid5.DisplayLayout.Bands[levl - 1].AddNew();
+                        row.Cells["levl"].Value = wlevl;
                         row.Cells["rolecode"].Value = wrolecode;
                         row.Cells["asgnrescname"].Value = wresc_rescname;
                         row.Cells["asgnresccode"].Value = wresc_resccode;
@@ -861,8 +870,9 @@ namespace GALNEREX.COM.authweb
                 }
 
                 // After a change to the role itself, the user, resource and member grids are reset
-                // to "-". Their own pending marks do not stay alongside the role change.
-                fSetRoleInfoChange("rolecode", "Y");
+                // to "-". Their own pending marks do not stay alongside the role change. A new role
+                // removed outright leaves no role change behind, so the mark follows the grid.
+                fSetRoleInfoChange("rolecode", UltraHelper.fCOM_GridSetCheck(this.ultraGrid1, "tempstat"));
 
                 fnGridInit(ultraGrid3);
                 fnGridInit(ultraGrid5);

@@ -106,9 +106,10 @@ namespace GALNEREX.COM.authweb
 				string sRoleUser01 = this.fGetRoleInfoChange("roleuser").ToString();
 				string sRoleCode01 = this.fGetRoleInfoChange("rolecode").ToString();
 				string sRoleResc01 = this.fGetRoleInfoChange("roleresc").ToString();
+				string sDelRoleUser01 = this.fGetRoleInfoChange("delroleuser").ToString();
 
 				//신규로 변경된 정보가 있을 경우 해당 정보 저장 여부 확인
-				if (sRoleUser01 == "Y" || sRoleCode01 == "Y" || sRoleResc01 == "Y")
+				if (sRoleUser01 == "Y" || sRoleCode01 == "Y" || sRoleResc01 == "Y" || sDelRoleUser01 == "Y")
 				{
 					MessageBoxs.InformationBox("새로운 롤 정보를 조회하기 전에 이전에 작업한 내용을 저장해 주세요.");
 					return;
@@ -177,7 +178,8 @@ namespace GALNEREX.COM.authweb
 				}
 				else
 				{
-					UltraGridHelper.InitGridControl(ultraGrid5);
+					// 빈 목록도 같은 계층으로 바인딩해야 메뉴부여가 레벨별 밴드에 추가할 수 있다.
+					fGrid5TreeSetting(dsRes);
 					isdata = false;
 				}
 
