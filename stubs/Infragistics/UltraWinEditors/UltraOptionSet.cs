@@ -63,7 +63,8 @@ namespace Infragistics.Win.UltraWinEditors
         void Place()
         {
             int x = 0;
-            foreach (var r in radios) { r.Location = new System.Drawing.Point(x, ItemSpacingVertical); x += r.PreferredSize.Width + ItemSpacingHorizontal + 4; }
+            // As wide as spaced: Mono leaves AutoSize radios at the default width, over the next one.
+            foreach (var r in radios) { r.Location = new System.Drawing.Point(x, ItemSpacingVertical); r.Width = r.PreferredSize.Width; x += r.Width + ItemSpacingHorizontal + 4; }
         }
 
         public void BeginInit() { }
