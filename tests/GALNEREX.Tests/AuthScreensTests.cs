@@ -254,6 +254,9 @@ namespace GALNEREX.Tests
                 TestEnv.OnShown<COM_UserGrpHelp>(p => Pick(p, "asgncode", "G0002"));
                 Click(f, "button5");
                 Assert.Equal("G0002", TestEnv.Find<UltraTextEditor>(f, "input4").Text);
+                // The group lookup's hidden columns do not carry over to the next grid: 사용자관리's user list.
+                Form u = TestEnv.OpenScreen("UserGwanRi");
+                Assert.False(Find<UltraGrid>(u, "ultraGrid1").DisplayLayout.Bands[0].Columns["deptnm"].Hidden);
             });
         }
 

@@ -30,7 +30,7 @@ namespace Taldavia.Fx.CORE.LIB
             Gv_InitGridView(grid.DisplayLayout.Bands[0]);
         }
 
-        // 밴드에 컬럼을 만들고(바인딩 전이어도) 설정을 적용한다. 끝나면 dicColumnItems 는 새 빈 사전
+        // 밴드에 컬럼을 만들고(바인딩 전이어도) 설정을 적용한다. 끝나면 dicColumnItems 는 새 빈 사전, Hidden 은 ""
         public void Gv_InitGridView(UltraGridBand band)
         {
             string[] arrKey = Split(UltraGrid_Bind_Data.ColumnKey, ',');
@@ -98,6 +98,7 @@ namespace Taldavia.Fx.CORE.LIB
             }
 
             UltraGrid_Bind_Data.dicColumnItems = new Dictionary<string, Hashtable>();
+            UltraGrid_Bind_Data.Hidden = "";
         }
 
         private static string[] Split(string value, char separator)

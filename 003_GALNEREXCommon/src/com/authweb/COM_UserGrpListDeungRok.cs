@@ -306,8 +306,8 @@ namespace GALNEREX.Common.com.authweb
                 //그리드 속성
                 BaseUltraGrid.UltraGrid_Bind_Data.ColCount = 7;
                 // Same keys as ultraGrid3, so rows can be copied cell by cell between the two
-                // member grids. ColumnStyle and Hidden are not assigned here, so the values left
-                // by the block above are still in the shared settings.
+                // member grids. ColumnStyle is not assigned here, so the value left by the block
+                // above is still in the shared settings (Hidden is reset after each grid).
                 BaseUltraGrid.UltraGrid_Bind_Data.ColumnKey = "ugrph_asgnname,ugrph_asgncode,ugrph_asgnflag,ugrph_ugrpcode,ugrph_ugrpseq,ugrph_status,status";
                 BaseUltraGrid.UltraGrid_Bind_Data.HDCaption = "명^ID^플래그^코드^순번^STATUS^상태";
                 // Only name and ID get width. The flag, code, sequence and status cells still
