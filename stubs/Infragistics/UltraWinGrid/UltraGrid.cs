@@ -155,6 +155,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (column.Style == ColumnStyle.CheckBox) return ToBool(v);
             if (v == null || v is DBNull) return null;
+            if (column.Style == ColumnStyle.Date && DateTime.TryParse(Convert.ToString(v), out DateTime d)) return d.ToShortDateString();
             if (column.ValueList != null)
                 return column.ValueList.ValueListItems.FirstOrDefault(i => Convert.ToString(i.DataValue) == Convert.ToString(v))?.DisplayText ?? Convert.ToString(v);
             return v;
