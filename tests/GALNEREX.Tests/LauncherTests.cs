@@ -193,16 +193,24 @@ namespace GALNEREX.Tests
                 Form dept = TestEnv.OpenScreen(main, "DeptCodeGwanRi");
                 UltraTabControlBase tabs = Tabs(main);
                 Assert.Equal(2, tabs.Tabs.Count);
+                Action<Form> choose = f => { tabs.SelectedTab = tabs.Tabs.Cast<UltraTab>().First(t => t.Key == ((DataRow)f.Tag)["resccode"].ToString()); TestEnv.DoEvents(); };
 
-                dept.WindowState = FormWindowState.Maximized;
+                Rectangle bounds = dev.Bounds;   // minimized at normal size, back at its bounds
+                dev.WindowState = FormWindowState.Minimized;
+                TestEnv.DoEvents();
+                choose(dept);
+                choose(dev);
+                Assert.Equal(bounds, dev.Bounds);
+
+                dept.WindowState = FormWindowState.Maximized;   // not the selected screen, as by its caption button
                 TestEnv.DoEvents();
                 Assert.Equal(FormWindowState.Maximized, dev.WindowState);
+                Assert.Equal(((DataRow)TestEnv.Find<Control>(main, "pnlFormArea2").Controls[0].Tag)["resccode"].ToString(), tabs.SelectedTab.Key);
 
                 dev.WindowState = FormWindowState.Minimized;
                 TestEnv.DoEvents();
                 Assert.False(dev.Visible, "minimized " + dev.WindowState);
-                tabs.SelectedTab = tabs.Tabs.Cast<UltraTab>().First(t => t.Key == ((DataRow)dev.Tag)["resccode"].ToString());
-                TestEnv.DoEvents();
+                choose(dev);
                 Assert.True(dev.Visible, "restored " + dev.WindowState);
                 Assert.Equal(FormWindowState.Maximized, dev.WindowState);
 

@@ -256,6 +256,10 @@ namespace GALNEREX.DRAVEZA.kismainweb
         void frmResize(object sender, EventArgs e)
         {
             Form frmItem = (Form)sender;
+            // The loop below changes each screen's state, which raises its Resize and comes back
+            // here; a screen already in the shared state leaves the others as they are.
+            if (frmItem.WindowState == mvFormWindowState)
+                return;
             switch (frmItem.WindowState)
             {
                 case FormWindowState.Minimized:
@@ -265,13 +269,14 @@ namespace GALNEREX.DRAVEZA.kismainweb
                     break;
                 case FormWindowState.Maximized:
                     // Maximizing or restoring one screen applies the same state to every screen in
-                    // the panel and records it for screens opened later.
+                    // the panel and records it for screens opened later. The screen comes to front with
+                    // its tab selected (a click on its caption button does not activate it under Mono).
                     mvFormWindowState = FormWindowState.Maximized;
                     foreach (Form frmItem2 in pnlFormArea2.Controls)
                     {
                         frmItem2.WindowState = FormWindowState.Maximized;
                     }
-                    frmItem.BringToFront();
+                    Formfocus_Activated(frmItem, e);
                     break;
                 case FormWindowState.Normal:
                     mvFormWindowState = FormWindowState.Normal;
@@ -279,7 +284,7 @@ namespace GALNEREX.DRAVEZA.kismainweb
                     {
                         frmItem2.WindowState = FormWindowState.Normal;
                     }
-                    frmItem.BringToFront();
+                    Formfocus_Activated(frmItem, e);
                     break;
                 default:
                     break;
@@ -348,9 +353,9 @@ namespace GALNEREX.DRAVEZA.kismainweb
                 string strMenuCodeItem = dr["resccode"].ToString();
                 if (strMenuCodeItem == strMenuCode)
                 {
-                    // Only a screen hidden by minimizing is made visible and given the shared
-                    // state. A visible one is just raised.
-                    if (frmItem.WindowState == FormWindowState.Minimized && frmItem.Visible == false)
+                    // Only a screen hidden by minimizing (frmResize may have changed its state since)
+                    // is made visible and given the shared state. A visible one is just raised.
+                    if (frmItem.Visible == false)
                     {
                         // The state is restored before the screen is shown: showing it while still
                         // minimized raises Resize, and frmResize would hide it again.
@@ -360,10 +365,15 @@ namespace GALNEREX.DRAVEZA.kismainweb
                         }
                         else
                         {
+                            // Under Mono the hidden screen keeps its bounds but restoring gives it the
+                            // minimized icon's bounds, so they are put back.
+                            System.Drawing.Rectangle rectBounds = frmItem.Bounds;
                             frmItem.WindowState = FormWindowState.Normal;
+                            frmItem.Bounds = rectBounds;
                         }
                         frmItem.Visible = true;
-
+                        // Raised once shown, as raising it while hidden does not.
+                        frmItem.BringToFront();
                     }
                     else
                     {
