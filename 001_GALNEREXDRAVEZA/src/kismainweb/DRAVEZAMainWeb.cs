@@ -372,13 +372,9 @@ namespace GALNEREX.DRAVEZA.kismainweb
                             frmItem.Bounds = rectBounds;
                         }
                         frmItem.Visible = true;
-                        // Raised once shown, as raising it while hidden does not.
-                        frmItem.BringToFront();
                     }
-                    else
-                    {
-                        frmItem.BringToFront();
-                    }
+                    // A screen made visible is raised once shown, as raising it while hidden does not.
+                    frmItem.BringToFront();
                 }
             }
         }

@@ -484,12 +484,7 @@ namespace Taldavia.Fx.CORE.LIB
         // 활성 + 선택 노드로 (상위 노드 펼침)
         public static void SetTreeSelectedActiveNode(UltraTree tree, string strKey, clsUltraTreeNode clsNode)
         {
-            UltraTreeNode node = FindNode(tree, strKey, clsNode);
-            if (node == null)
-                return;
-            ExpandParents(node);
-            tree.ActiveNode = node;
-            node.Selected = true;
+            SetTreeSelectedNode(tree, strKey, clsNode);
         }
 
         // 활성 + 선택 (AfterSelect 발생)
