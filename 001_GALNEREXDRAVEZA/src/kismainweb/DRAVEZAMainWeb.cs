@@ -268,13 +268,14 @@ namespace GALNEREX.DRAVEZA.kismainweb
                     frmItem.Visible = false;
                     break;
                 case FormWindowState.Maximized:
-                    // Maximizing or restoring one screen applies the same state to every screen in
+                    // Maximizing or restoring one screen applies the same state to every shown screen in
                     // the panel and records it for screens opened later. The screen comes to front with
                     // its tab selected (a click on its caption button does not activate it under Mono).
                     mvFormWindowState = FormWindowState.Maximized;
                     foreach (Form frmItem2 in pnlFormArea2.Controls)
                     {
-                        frmItem2.WindowState = FormWindowState.Maximized;
+                        if (frmItem2.Visible)
+                            frmItem2.WindowState = FormWindowState.Maximized;
                     }
                     Formfocus_Activated(frmItem, e);
                     break;
@@ -282,7 +283,8 @@ namespace GALNEREX.DRAVEZA.kismainweb
                     mvFormWindowState = FormWindowState.Normal;
                     foreach (Form frmItem2 in pnlFormArea2.Controls)
                     {
-                        frmItem2.WindowState = FormWindowState.Normal;
+                        if (frmItem2.Visible)
+                            frmItem2.WindowState = FormWindowState.Normal;
                     }
                     Formfocus_Activated(frmItem, e);
                     break;
@@ -353,8 +355,8 @@ namespace GALNEREX.DRAVEZA.kismainweb
                 string strMenuCodeItem = dr["resccode"].ToString();
                 if (strMenuCodeItem == strMenuCode)
                 {
-                    // Only a screen hidden by minimizing (frmResize may have changed its state since)
-                    // is made visible and given the shared state. A visible one is just raised.
+                    // Only a screen hidden by minimizing (frmResize leaves it minimized) is made
+                    // visible and given the shared state. A visible one is just raised.
                     if (frmItem.Visible == false)
                     {
                         // The state is restored before the screen is shown: showing it while still
