@@ -89,6 +89,7 @@ namespace GALNEREX.Tests
                 TestEnv.OnShown<COM_RoleJeongBoDeungRok>(p => { TestEnv.Find<UltraTextEditor>(p, "input1").Text = "내부감사"; Click(p, "btnConfirm"); });
                 RightClick(g, added, "수정");
                 Assert.Equal("내부감사", Cell(added, "rolename"));
+                Assert.Equal("I", Cell(added, "tempstat"));                     // still new after renaming
                 RightClick(g, Row(g, "rolecode", "ROLE0002"), "삭제");
                 Assert.Equal("D", Cell(Row(g, "rolecode", "ROLE0002"), "tempstat"));
                 Click(f, "button7");

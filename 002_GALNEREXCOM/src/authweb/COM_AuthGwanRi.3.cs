@@ -59,7 +59,7 @@ namespace GALNEREX.COM.authweb
             try
             {
                 dWorkRow = UltraHelper.GetDataRowToUltraGrid(this.ultraGrid1);
-                string rollstatus = dWorkRow["tempstat"].ToString();
+                string rollstatus = dWorkRow == null ? "" : dWorkRow["tempstat"].ToString();
                 // A role already marked for delete cannot receive new resources. The check runs
                 // before any lookup in the menu grid.
                 if (rollstatus == "D")
@@ -1044,7 +1044,7 @@ namespace GALNEREX.COM.authweb
                 rName = ((DataRow)(dReturn["objItem"]))["rolename"].ToString();
 
 
-                dr["tempstat"] = tmpstat;
+                dr["tempstat"] = "I";
                 dr["rolename"] = rName;
 
 
