@@ -216,6 +216,8 @@ namespace GALNEREX.COM.authweb
                 {
                     drSelect = UltraHelper.GetDataRowToUltraGrid(ultraGrid1);
 
+                    if (drSelect == null) return;
+
                     UltraHelper.SetControlValue(input5, drSelect["deptnm"].ToString());
                     UltraHelper.SetControlValue(input6, drSelect["deptcd"].ToString());
 
