@@ -290,7 +290,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                 // position and must each have exactly ColCount (22) entries. Adding a column means
                 // editing all five lists at the same index.
                 BaseUltraGrid.UltraGrid_Bind_Data.ColumnKey = "userid,username,usersubname,deptcd,deptnm,occukind,doctkind,apptordyn,inetyn,fromdd,todd,useyn,seqno,bitauth,bitprtauth,lastupdtdt,lastupdtid,licensecd,remark,emplsbject,fingeryn,insauseryn";
-                BaseUltraGrid.UltraGrid_Bind_Data.HDCaption = "아이디^사용자명^보조명칭^부서코드^부서명^직종^의사직위구분^선택진료여부^인터넷예약가능^적용시작일자^적용종료일자^유효아이디여부^히스토리순서^광파일출력권한^광파일사용권한^최종수정일시^최종수정자^자격면허번호^비고^전공분야^지문인증^인사사용자연동여부";
+                BaseUltraGrid.UltraGrid_Bind_Data.HDCaption = "아이디^사용자명^보조명칭^부서코드^부서명^직종^의사직위구분^선택진료여부^인터넷예약가능^적용시작일자^적용종료일자^유효아이디여부^히스토리순서^광파일사용권한^광파일출력권한^최종수정일시^최종수정자^자격면허번호^비고^전공분야^지문인증^인사사용자연동여부";
                 // Columns with width 0 (useyn, seqno, lastupdtdt, lastupdtid, insauseryn) stay in
                 // the bound data but take no visible space.
                 BaseUltraGrid.UltraGrid_Bind_Data.Width = "68,84,58,60,120,72,88,60,60,80,80,0,0,80,80,0,0,60,72,76,36,0";
@@ -323,6 +323,9 @@ namespace GALNEREX.COM.gibonjeongboweb
                 // code table.
                 htCommonItem = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("Y,N", "Y,N", "-,해당사항없음");
                 BaseUltraGrid.UltraGrid_Bind_Data.dicColumnItems.Add("fingeryn", htCommonItem);
+
+                htCommonItem = Taldavia.Common.Biz.CmmnCombo_Biz.GetCommonCombo("Y,N", "예약가능,예약불가능", "-,해당사항없음");
+                BaseUltraGrid.UltraGrid_Bind_Data.dicColumnItems.Add("inetyn", htCommonItem);
 
                 objGrid.Gv_InitGridView(ultraGrid1.DisplayLayout.Bands[0]);
 
