@@ -169,6 +169,15 @@ namespace GALNEREX.Tests
                     Click(f, "btnClose");
                 });
                 Assert.Equal("N", Param(d, "rtnflag"));
+
+                Open<COM_UserGrpListDeungRok>("COM_UserGrpListDeungRok", null, null, "", null, null, ht, new Hashtable(), f =>
+                {
+                    Click(f, "button6");
+                    Click(f, "btnConfirm");                                  // 저장, "추가 작업?" Yes: the members are read again
+                    Click(f, "btnConfirm");                                  // so nothing is sent twice
+                    Assert.Equal("저장할 자료가 존재하지 않습니다.", TestEnv.Messages.Last());
+                    Click(f, "btnClose");
+                });
             }
             finally { TestEnv.FreshDatabase(); }
         }

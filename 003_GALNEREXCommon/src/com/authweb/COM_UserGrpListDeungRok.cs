@@ -709,7 +709,7 @@ namespace GALNEREX.Common.com.authweb
                     }
                 }
 
-                ultraGrid3.ActiveRowScrollRegion.ScrollRowIntoView(row);
+                if (row != null) ultraGrid3.ActiveRowScrollRegion.ScrollRowIntoView(row);
             }
             catch (Exception ex)
             {
@@ -829,7 +829,7 @@ namespace GALNEREX.Common.com.authweb
                     ultraGrid3.UpdateData();
                 }
 
-                ultraGrid3.ActiveRowScrollRegion.ScrollRowIntoView(row);
+                if (row != null) ultraGrid3.ActiveRowScrollRegion.ScrollRowIntoView(row);
             }
             catch (Exception ex)
             {
@@ -1026,7 +1026,7 @@ namespace GALNEREX.Common.com.authweb
 
                 // Result code "0" means success, and only then is "Y" reported. It is recorded
                 // before the follow-up question, so answering Yes keeps the form open with "Y"
-                // already set and the grids not reloaded.
+                // already set and the member grids reloaded.
                 if (dsRes.strResultCode == "0")
                 {
                     clsLib.clsCommonPopUp._objParam = Taldavia.Fx.CORE.LIB.UltraHelper.AddHashtableItem(_objParam, "rtnflag", "Y");
@@ -1038,6 +1038,8 @@ namespace GALNEREX.Common.com.authweb
                         this.Close();
                         return;
                     }
+
+                    fSelect_getUserGrpList("");
                 }   
             }
             catch (Exception ex)
