@@ -16,7 +16,7 @@ using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
-    // Part 004, the developer sample screen DEV_Complex_UI, opened from its menu row (issue 10).
+    // Part 004, the developer sample screen DEV_Complex_UI, opened from its menu row.
     public class DevSampleTests : IDisposable
     {
         public void Dispose() { TestEnv.FreshDatabase(); }

@@ -19,7 +19,7 @@ using static GALNEREX.Tests.TestEnv;
 namespace GALNEREX.Tests
 {
     // Part 003, the popup dispatcher: each popup opened through clsCommonPopUp.OpenPopUp as the screens call
-    // it (and from the menu where it has a menu row), over the seeded data (issue 3).
+    // it (and from the menu where it has a menu row), over the seeded data.
     public class PopupTests : IDisposable
     {
         public void Dispose() { TestEnv.FreshDatabase(); }

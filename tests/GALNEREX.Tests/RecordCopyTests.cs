@@ -13,7 +13,7 @@ using static GALNEREX.Tests.TestEnv;
 
 namespace GALNEREX.Tests
 {
-    // Part 005, DutyRecordCopy (의무기록 사본), opened from its menu row (issue 11).
+    // Part 005, DutyRecordCopy (의무기록 사본), opened from its menu row.
     public class RecordCopyTests : IDisposable
     {
         public void Dispose() { TestEnv.FreshDatabase(); }

@@ -15,7 +15,7 @@ using static GALNEREX.Tests.TestEnv;
 namespace GALNEREX.Tests
 {
     // Part 003, postal code search: ZipCodeNewHelp from its menu row and with a caller's preset, and the
-    // address popup through clsZipCodePopUp.OpenPopUp (issue 4), over the seeded zipcode rows.
+    // address popup through clsZipCodePopUp.OpenPopUp, over the seeded zipcode rows.
     public class ZipCodeTests : IDisposable
     {
         public void Dispose() { TestEnv.FreshDatabase(); }
