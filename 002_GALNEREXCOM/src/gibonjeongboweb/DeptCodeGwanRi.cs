@@ -105,7 +105,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                     // it fails.
                     foreach (UltraGridRow nodes in grdDeptHistory.Rows)
                     {
-                        if (((((object)(nodes.Cells["todd"].Value)).ToString()) == (itodd.ToString())) && sTermGb != "01")
+                        if (nodes.Cells["todd"].Value.ToString() == itodd && sTermGb != "01")
                         {
                             MessageBoxs.WarningBox("종료일자가 존재 합니다. 종료일자를 확인해 주세요", "확인");
                             calTodd.Focus();

@@ -366,7 +366,7 @@ namespace GALNEREX.COM.gibonjeongboweb
                 AppearNow3.ForeColor = Color.Gray; 
 
                 //2.바인딩 조건 미리 체크하기
-                System.Data.DataRow dr = (System.Data.DataRow)((System.Data.DataRowView)e.Row.ListObject).Row;
+                System.Data.DataRow dr = ((System.Data.DataRowView)e.Row.ListObject).Row;
                 // A DBNull fromdd or todd becomes an empty string and int.Parse throws. The
                 // rethrow then stops formatting for this row.
                 fDdTime = int.Parse(dr["fromdd"].ToString());
