@@ -28,8 +28,7 @@ namespace Taldavia.Common.Biz
             DsRequest dsReq = new DsRequest("CmmnCombo_Biz");
             dsReq.commandId = "CmmnComboMap.getInitData";
             dsReq.htParam = htParam;
-            DsResponse dsRes = dsReq.SelectCommand();
-            return dsRes.DtFirstResult;
+            return dsReq.SelectCommand().DtFirstResult;
         }
         #endregion
 

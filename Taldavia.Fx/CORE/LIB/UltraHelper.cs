@@ -527,8 +527,7 @@ namespace Taldavia.Fx.CORE.LIB
         // Key 탭이 없으면 추가하고 선택
         public static void UltraTreeStripAddTab(UltraTabStripControl tabStrip, string strKey, string strText)
         {
-            UltraTab tab = tabStrip.Tabs[strKey] ?? tabStrip.Tabs.Add(strKey, strText);
-            tabStrip.SelectedTab = tab;
+            tabStrip.SelectedTab = tabStrip.Tabs[strKey] ?? tabStrip.Tabs.Add(strKey, strText);
         }
         #endregion
     }

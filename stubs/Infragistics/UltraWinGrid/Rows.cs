@@ -142,8 +142,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (children == null) children = new Dictionary<UltraGridBand, RowsCollection>();
             if (!children.TryGetValue(band, out RowsCollection rows))
             {
-                DataRowView drv = ListObject as DataRowView;
-                children[band] = rows = grid.TrackRows(new RowsCollection(grid, band, this, drv?.CreateChildView(band.Relation)));
+                children[band] = rows = grid.TrackRows(new RowsCollection(grid, band, this, (ListObject as DataRowView)?.CreateChildView(band.Relation)));
             }
             return rows;
         }

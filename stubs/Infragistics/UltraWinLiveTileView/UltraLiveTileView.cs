@@ -123,8 +123,7 @@ namespace Infragistics.Win.UltraWinLiveTileView
                 column.Controls.Add(new Label { Text = g.Text, AutoSize = true, Font = new Font(Font.FontFamily, Font.Size * 1.3f) });
                 foreach (var t in g.Tiles)
                 {
-                    var frame = t.FirstFrame;
-                    var content = frame?.Content;
+                    var content = t.FirstFrame?.Content;
                     var b = new Button
                     {
                         Size = t.CurrentSize == TileSize.Wide ? new Size(310, 150) : t.CurrentSize == TileSize.Large ? new Size(310, 310) : t.CurrentSize == TileSize.Small ? new Size(70, 70) : new Size(150, 150),
@@ -134,8 +133,7 @@ namespace Infragistics.Win.UltraWinLiveTileView
                         TextAlign = ContentAlignment.BottomLeft,
                         Tag = t,
                     };
-                    var tile = t;
-                    b.Click += (s, e) => TileClick?.Invoke(this, new TileClickEventArgs(tile));
+                    b.Click += (s, e) => TileClick?.Invoke(this, new TileClickEventArgs(t));
                     column.Controls.Add(b);
                 }
                 Controls.Add(column);
