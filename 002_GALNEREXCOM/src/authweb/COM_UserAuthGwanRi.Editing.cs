@@ -32,7 +32,6 @@ namespace GALNEREX.COM.authweb
 			DataRow  dr		 = null;
 			string ownyn    = "";				// Query 결과 처리용
 
-			int jj			= 0;				//
 			List<Hashtable> arrHt = null;
             Hashtable rsltHt = null;
 			
