@@ -355,9 +355,9 @@ namespace GALNEREX.DRAVEZA.kismainweb
                 string strMenuCodeItem = dr["resccode"].ToString();
                 if (strMenuCodeItem == strMenuCode)
                 {
-                    // Only a screen hidden by minimizing (frmResize leaves it minimized) is made
-                    // visible and given the shared state. A visible one is just raised.
-                    if (frmItem.Visible == false)
+                    // Only a screen hidden by minimizing is made visible and given the shared
+                    // state. A visible one is just raised.
+                    if (frmItem.WindowState == FormWindowState.Minimized && frmItem.Visible == false)
                     {
                         // The state is restored before the screen is shown: showing it while still
                         // minimized raises Resize, and frmResize would hide it again.
