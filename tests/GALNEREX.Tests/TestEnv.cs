@@ -119,6 +119,8 @@ namespace GALNEREX.Tests
                         try { f.Close(); f.Dispose(); } catch { }
                 }
             });
+            // In the background: a body that hangs fails its test and does not keep the test host from ending.
+            thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             if (!thread.Join(TimeSpan.FromSeconds(90)))
@@ -295,6 +297,9 @@ namespace GALNEREX.Tests
             {
                 Assembly swf = typeof(Form).Assembly;
                 Type popupType = swf.GetType("System.Windows.Forms.PopUpWindow");
+                // Not while the popup is being shown: showing waits for its window to map and runs posted calls
+                // meanwhile, and a popup hidden then comes back, so that the menu never returns.
+                if (new System.Diagnostics.StackTrace().GetFrames().Any(fr => fr.GetMethod()?.DeclaringType == popupType)) return;
                 var windows = (Hashtable)swf.GetType("System.Windows.Forms.Hwnd").GetField("windows", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
                 foreach (object hwnd in windows.Values.Cast<object>().ToList())
                 {
