@@ -195,6 +195,13 @@ namespace GALNEREX.Tests
                 Assert.Equal("I", Row(Find<UltraGrid>(f, "ultraGrid2"), "menu_resccode", "RESC000000020003").Cells["rescstat"].Value);
                 MenuSave(f);
                 Assert.Equal("ZipCodeNewHelp", Db("select rescid from rescmenu where resccode='RESC000000020003'"));
+
+                // Removed and attached again before saving, the resource stays.
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "리소스삭제");
+                TestEnv.OnShown<COM_RescGrpGwanRiHelp2>(p => Pick(p, "rescid", "UserGwanRi"));
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "리소스추가");
+                MenuSave(f);
+                Assert.Equal("UserGwanRi", Db("select rescid from rescmenu where resccode='RESC000000020002'"));
             });
         }
 
@@ -228,6 +235,49 @@ namespace GALNEREX.Tests
         }
 
         [Fact]
+        public void DefaultScreenSeparatorAndResource_KeepNewRowsAndEdits()
+        {
+            TestEnv.FreshDatabase();
+            TestEnv.Exec("update rescmenu set baseflag='-'");
+            TestEnv.Ui(() =>
+            {
+                Form f = OpenResc("SVRC00000002");
+                UltraGrid g2 = Find<UltraGrid>(f, "ultraGrid2");
+                // With no default loaded, cancelling one keeps the row's edit.
+                Activate(f, "ultraGrid2", "menu_resccode", "RESC000000020003").Cells["menu_rescname"].Value = "부서코드관리2";
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "기본업무취소");
+                MenuSave(f);
+                Assert.Equal("부서코드관리2", Db("select rescname from rescmenu where resccode='RESC000000020003'"));
+
+                // A new row stays new through separators, resources and a default that moves on.
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020001", "업무추가");
+                g2.ActiveRow.Cells["menu_rescname"].Value = "새메뉴";
+                foreach (string item in new[] { "구분자추가", "구분자삭제", "구분자추가", "리소스추가", "리소스삭제", "리소스추가", "기본업무설정" })
+                {
+                    if (item == "리소스추가") TestEnv.OnShown<COM_RescGrpGwanRiHelp2>(p => Pick(p, "rescid", "ZipCodeNewHelp"));
+                    RightClick(f, "ultraGrid2", "menu_rescname", "새메뉴", item);
+                }
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "기본업무설정");
+                MenuSave(f);
+                Assert.Equal("Y-ZipCodeNewHelp", Db("select dlmflag || baseflag || rescid from rescmenu where rescname='새메뉴'"));
+                Assert.Equal("RESC000000020002", Db("select group_concat(resccode) from rescmenu where svrccode='SVRC00000002' and baseflag='Y'"));
+
+                // A default cancelled and set again stays.
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "기본업무취소");
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "기본업무설정");
+                MenuSave(f);
+                Assert.Equal("RESC000000020002", Db("select group_concat(resccode) from rescmenu where svrccode='SVRC00000002' and baseflag='Y'"));
+
+                // The stored default, cancelled after a move, is cleared when the default moves on.
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020003", "기본업무설정");
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020002", "기본업무취소");
+                RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "기본업무설정");
+                MenuSave(f);
+                Assert.Equal("RESC000000020005", Db("select group_concat(resccode) from rescmenu where svrccode='SVRC00000002' and baseflag='Y'"));
+            });
+        }
+
+        [Fact]
         public void CopyMenu_PasteUnderAnother_AddsNewRows()
         {
             TestEnv.FreshDatabase();
@@ -236,6 +286,8 @@ namespace GALNEREX.Tests
             {
                 Form f = OpenResc("SVRC00000002");
                 RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "메뉴복사");
+                UltraGridRow source = Row(Find<UltraGrid>(f, "ultraGrid2"), "menu_resccode", "RESC000000020005");
+                Assert.Equal("1", Convert.ToString(source.Cells["menu_sortno"].Value));   // the copy is cleared, not the row
                 RightClick(f, "ultraGrid2", "menu_resccode", "RESC000000020005", "메뉴붙이기");
                 Assert.True(Said("Depth가 너무 깊어"));
 

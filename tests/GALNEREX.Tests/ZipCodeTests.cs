@@ -140,6 +140,11 @@ namespace GALNEREX.Tests
                 f = Preset("ZIP", "1", "100-013");
                 Assert.Equal(new[] { "100-013", "100-013" }, Column(f, "ultraGrid2", "zipcd"));
 
+                f = Preset("OLD", "1", "612");                           // a zipcode without a '-' is its first part
+                Assert.Equal(new[] { "부산 해운대구 해운대로 570", "부산 해운대구 달맞이길 30" }, Column(f, "ultraGrid1", "newloc"));
+                f = Preset("ZIP", "1", "100");
+                Assert.Equal("100", Find<UltraTextEditor>(f, "input7").Value);
+
                 f = Preset("", "2", "남산빌딩");
                 Assert.Equal("NZIP_SEARCH", Tab(f, "ultraTabControl2"));
                 Assert.Equal(new[] { "100-013" }, Column(f, "ultraGrid1", "zipcd"));

@@ -1021,9 +1021,11 @@ namespace GALNEREX.COM.authweb
                 }
 
                 dr["menu_dlmflag"] = "-";
-                dr["status"] = "U";
-                dr["viewstat"] = "U";
-                dr["menustat"] = "U";
+                // A new row keeps its "I" marks, so it is still inserted.
+                string stat = dr["status"].ToString() == "I" ? "I" : "U";
+                dr["status"] = stat;
+                dr["viewstat"] = stat;
+                dr["menustat"] = stat;
             }
             catch (System.Exception exp)
             {
@@ -1092,9 +1094,11 @@ namespace GALNEREX.COM.authweb
                 }
 
                 dr["menu_dlmflag"] = "Y";
-                dr["status"] = "U";
-                dr["viewstat"] = "U";
-                dr["menustat"] = "U";
+                // A new row keeps its "I" marks, so it is still inserted.
+                string stat = dr["status"].ToString() == "I" ? "I" : "U";
+                dr["status"] = stat;
+                dr["viewstat"] = stat;
+                dr["menustat"] = stat;
             }
             catch (System.Exception exp)
             {
@@ -1273,8 +1277,8 @@ namespace GALNEREX.COM.authweb
         }
 
         /// <summary>
-        /// Before importing, this clears the default flag and sort order on the source row itself,
-        /// not on a copy. The live grid row is changed as well.
+        /// Imports the source row into the copy buffer and clears the default flag and sort order on
+        /// the copy. The live grid row is left as it is.
         /// </summary>
         private void fCopyMenuElements(DataRow srcRow)
         {
@@ -1282,11 +1286,10 @@ namespace GALNEREX.COM.authweb
             {
                 if (copyrescmnlist == null)
                     copyrescmnlist = ConvertHelper.ConvertUltraGridToDataTable(ultraGrid2).Clone();
-                DataRow sourceData = srcRow;
+                copyrescmnlist.ImportRow(srcRow);
+                DataRow sourceData = copyrescmnlist.Rows[copyrescmnlist.Rows.Count - 1];
                 sourceData["menu_baseflag"] = "-";
                 sourceData["menu_sortno"] = "";
-
-                copyrescmnlist.ImportRow(sourceData);
 
                 //현재 선택된 row의 레벨이 copyMenu_bottomLevel보다 큰 경우 copyMenu_bottomLevel 변수를 업데이트한다.
                 if (Int32.Parse(srcRow["levl"].ToString()) - this.COM_RescGrpGwanRi_copyMenu_bottomLevel > 0)
@@ -1304,8 +1307,8 @@ namespace GALNEREX.COM.authweb
         }
 
         /// <summary>
-        /// Clears the default flag on the active row. When a previous default exists, both rows are
-        /// flagged "U" so that both are saved.
+        /// Clears the default flag on the active row and flags it "U" (a new row keeps "I") so that
+        /// the change is saved. When a previous default exists, it is flagged the same way.
         /// </summary>
         private void ultraGrid2_setBaseCancel(object sender, EventArgs e)
         {
@@ -1332,26 +1335,28 @@ namespace GALNEREX.COM.authweb
                     return;
                 }
 
+                string stat = dr["status"].ToString() == "I" ? "I" : "U";
                 if (old_dr == null)
                 {
                     dr["menu_baseflag"] = "-";
-                    dr["status"] = "-";
-                    dr["viewstat"] = "-";
-                    dr["menustat"] = "-";
+                    dr["status"] = stat;
+                    dr["viewstat"] = stat;
+                    dr["menustat"] = stat;
 
                     COM_RescGrpGwanRi_baseMenuRow = dr;
                 }
                 else
                 {
                     dr["menu_baseflag"] = "-";
-                    dr["status"] = "U";
-                    dr["viewstat"] = "U";
-                    dr["menustat"] = "U";
+                    dr["status"] = stat;
+                    dr["viewstat"] = stat;
+                    dr["menustat"] = stat;
 
+                    string oldStat = old_dr["status"].ToString() == "I" ? "I" : "U";
                     old_dr["menu_baseflag"] = "-";
-                    old_dr["status"] = "U";
-                    old_dr["viewstat"] = "U";
-                    old_dr["menustat"] = "U";
+                    old_dr["status"] = oldStat;
+                    old_dr["viewstat"] = oldStat;
+                    old_dr["menustat"] = oldStat;
 
                     COM_RescGrpGwanRi_baseMenuRow = dr;
                 }
@@ -1405,24 +1410,27 @@ namespace GALNEREX.COM.authweb
                     return;
                 }
 
-                // After the first assignment since the load, the earlier row is reset back to
-                // unchanged ("-") rather than "U". This relies on old_dr not being null once
-                // g_counter is above zero.
+                // After the first assignment since the load, the earlier row is flagged "U" as
+                // well, as it may hold a stored "Y" or other pending edits; a new row keeps "I".
+                // This relies on old_dr not being null once g_counter is above zero.
                 if (g_counter > 0)
                 {
+                    string oldStat = old_dr["status"].ToString() == "I" ? "I" : "U";
                     old_dr["menu_baseflag"] = "-";
-                    old_dr["status"] = "-";
-                    old_dr["viewstat"] = "-";
-                    old_dr["menustat"] = "-";
+                    old_dr["status"] = oldStat;
+                    old_dr["viewstat"] = oldStat;
+                    old_dr["menustat"] = oldStat;
                     COM_RescGrpGwanRi_baseMenuRow = dr;
                 }
 
+                // A new row keeps its "I" marks, so it is still inserted.
+                string stat = dr["status"].ToString() == "I" ? "I" : "U";
                 if (old_dr == null)
                 {
                     dr["menu_baseflag"] = "Y";
-                    dr["status"] = "U";
-                    dr["viewstat"] = "U";
-                    dr["menustat"] = "U";
+                    dr["status"] = stat;
+                    dr["viewstat"] = stat;
+                    dr["menustat"] = stat;
                     COM_RescGrpGwanRi_baseMenuRow = dr;
 
                     g_counter++;
@@ -1430,21 +1438,23 @@ namespace GALNEREX.COM.authweb
                 else
                 {
                     dr["menu_baseflag"] = "Y";
-                    dr["status"] = "U";
-                    dr["viewstat"] = "U";
-                    dr["menustat"] = "U";
+                    dr["status"] = stat;
+                    dr["viewstat"] = stat;
+                    dr["menustat"] = stat;
 
                     COM_RescGrpGwanRi_baseMenuRow = dr;
 
                     g_counter++;
                     // Only the first move marks the row loaded with the default as "U", so the
-                    // server clears its stored flag.
-                    if (this.g_counter == 1)
+                    // server clears its stored flag. A default cancelled and set again on the same
+                    // row keeps its new "Y".
+                    if (this.g_counter == 1 && old_dr != dr)
                     {
+                        string oldStat = old_dr["status"].ToString() == "I" ? "I" : "U";
                         old_dr["menu_baseflag"] = "-";
-                        old_dr["status"] = "U";
-                        old_dr["viewstat"] = "U";
-                        old_dr["menustat"] = "U";
+                        old_dr["status"] = oldStat;
+                        old_dr["viewstat"] = oldStat;
+                        old_dr["menustat"] = oldStat;
 
                         COM_RescGrpGwanRi_baseMenuRow = dr;
                     }
@@ -1522,8 +1532,10 @@ namespace GALNEREX.COM.authweb
                 dr["resc_rescname"] = "";
                 dr["resc_rescid"] = "";
 
-                dr["status"] = "U";
-                dr["viewstat"] = "U";
+                // A new row keeps its "I" marks, so it is still inserted.
+                string stat = dr["status"].ToString() == "I" ? "I" : "U";
+                dr["status"] = stat;
+                dr["viewstat"] = stat;
                 dr["rescstat"] = "D";
 
             }
@@ -1697,7 +1709,7 @@ namespace GALNEREX.COM.authweb
 
                 // Set rescstat by comparing the loaded resource id with the current one. Empty to
                 // some id gives "I", one id to another gives "U", and the same id leaves rescstat
-                // as it is.
+                // as it is, unless its resource was removed ("D") before: attached again, it is "U".
                 if (old_resc_rescid == "" && cur_resc_rescid != "")
                 {
                     drMenu["rescstat"] = "I";
@@ -1708,6 +1720,10 @@ namespace GALNEREX.COM.authweb
                     {
                         drMenu["rescstat"] = "U";
                     }
+                }
+                else if (cur_rescstat == "D")
+                {
+                    drMenu["rescstat"] = "U";
                 }
             }
             catch (System.Exception exp)

@@ -483,12 +483,12 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                     {
                         if (cond1 == "1")
                         {
-                            // Expects a zipcode holding a '-' between two parts. The first part
-                            // goes to input2 and the second to input3.
+                            // A zipcode "part-part" gives its first part to input2 and the second
+                            // to input3. Without a '-' the whole zipcode goes to input2.
                             string[] strTemp = zipcode.Split('-');
 
                             UltraHelper.SetControlValue(this.input2, strTemp[0]);
-                            UltraHelper.SetControlValue(this.input3, strTemp[1]);
+                            UltraHelper.SetControlValue(this.input3, strTemp.Length > 1 ? strTemp[1] : "");
                         }
                         else
                         {
@@ -529,8 +529,8 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                         if (cond1 == "1")
                         {
                             UltraHelper.SetControlValue(this.ultraTabControl3, "OLDZIP_SEARCH1");
-                            // Expects a zipcode in the form "part-part". The first part goes to
-                            // input7 and the second to input6.
+                            // A zipcode "part-part" gives its first part to input7 and the second
+                            // to input6. Without a '-' the whole zipcode goes to input7.
                             string[] strTemp = zipcode.Split('-');
 
                             // This sets again the cond1 value "1" set into OOcombo1 and OOcombo2
@@ -539,7 +539,7 @@ namespace GALNEREX.Common.com.gibonjeongboweb
                             UltraHelper.SetControlValue(this.OOcombo2, "1");
 
                             UltraHelper.SetControlValue(this.input7, strTemp[0]);
-                            UltraHelper.SetControlValue(this.input6, strTemp[1]);
+                            UltraHelper.SetControlValue(this.input6, strTemp.Length > 1 ? strTemp[1] : "");
 
                         }
                         else
